@@ -1,0 +1,137 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace Net
+{
+    /// <summary>
+    /// Managed wrapper over a native offset surface. It exposes a basis surface reference and a
+    /// distance.
+    /// </summary>
+    public unsafe class C3DConverterSeOffsetSurface : NetBase
+    {
+
+        /// <summary>
+        /// The constructor is private, so instances come only from CreateByNative. The owner flag
+        /// decides whether the native object is destroyed.
+        /// </summary>
+        private C3DConverterSeOffsetSurface(global::System.IntPtr native, NetBase _link, bool owner) : base (native, _link, owner)
+        {
+        }
+
+        public static C3DConverterSeOffsetSurface CreateByNative(global::System.IntPtr native, NetBase _link, bool owner)
+        {
+            return new global::Net.C3DConverterSeOffsetSurface(native, _link, owner);
+        }
+
+        /// <summary>
+        /// This calls the native destroy routine for this type. It must run only once per owned
+        /// pointer.
+        /// </summary>
+        protected override void RemoveNativePtr(global::System.IntPtr n)
+        {
+            NStruct.C3DConverterSeOffsetSurfaceDestroy((global::System.IntPtr)n);
+        }
+
+        public override bool HasDestroyImpl
+        {
+            get {return true;}
+        }
+
+        /// <summary>
+        /// The base view is non-owning and linked to this object, so it must not outlive this
+        /// surface.
+        /// </summary>
+        public unsafe global::Net.C3DConverterSeBase GetC3DConverterSeBase()
+        {
+            var __ret = NStruct.C3DConverterSeOffsetSurfaceGetC3DConverterSeBase((global::System.IntPtr)this.NPtr);
+            return global::Net.C3DConverterSeBase.CreateByNative(__ret, this, false);
+        }
+
+        /// <summary>
+        /// This matches GetC3DConverterSeBase. A null arg throws NullReferenceException when NPtr
+        /// is read.
+        /// </summary>
+        public static explicit operator global::Net.C3DConverterSeBase(C3DConverterSeOffsetSurface arg)
+        {
+            var __ret = NStruct.C3DConverterSeOffsetSurfaceGetC3DConverterSeBase(arg.NPtr);
+           return global::Net.C3DConverterSeBase.CreateByNative(__ret, arg, false);
+        }
+
+        /// <summary>
+        /// This returns a ulong reference to the basis surface, not a wrapper around it.
+        /// </summary>
+        public unsafe ulong GetBasisSurface()
+        {
+            var __ret = NStruct.C3DConverterSeOffsetSurfaceGetBasisSurface((global::System.IntPtr)this.NPtr);
+            return __ret;
+        }
+
+        /// <summary>
+        /// The distance is returned as the native double, unchanged. Its sign is not interpreted
+        /// here.
+        /// </summary>
+        public unsafe double GetDistance()
+        {
+            var __ret = NStruct.C3DConverterSeOffsetSurfaceGetDistance((global::System.IntPtr)this.NPtr);
+            return __ret;
+        }
+
+        /// <summary>
+        /// A null visitor becomes a zero pointer. KeepAlive holds the visitor until the native call
+        /// returns.
+        /// </summary>
+        public unsafe void Accept(global::Net.Visitor visitor)
+        {
+            var __arg0 = ReferenceEquals(visitor, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase) visitor;
+            NStruct.C3DConverterSeOffsetSurfaceAcceptPrmsVisitor((global::System.IntPtr)this.NPtr, __arg0);
+            global::System.GC.KeepAlive(visitor);
+        }
+
+        /// <summary>
+        /// This calls the const variant of the native visitor entry point.
+        /// </summary>
+        public unsafe void Accept1(global::Net.Visitor visitor)
+        {
+            var __arg0 = ReferenceEquals(visitor, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase) visitor;
+            NStruct.C3DConverterSeOffsetSurfaceAcceptPrmsVisitorConst((global::System.IntPtr)this.NPtr, __arg0);
+            global::System.GC.KeepAlive(visitor);
+        }
+
+        /// <summary>
+        /// Cdecl imports from capi. Each EntryPoint name must match the native export exactly.
+        /// </summary>
+        private struct NStruct
+        {
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_converter_se_offset_surface__destroy")]
+            internal static extern void C3DConverterSeOffsetSurfaceDestroy(global::System.IntPtr self);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="__c_3d_converter_se_offset_surface__get_c_3d_converter_se_base")]
+            internal static extern global::System.IntPtr C3DConverterSeOffsetSurfaceGetC3DConverterSeBase(global::System.IntPtr self);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_converter_se_offset_surface_get_basis_surface")]
+            internal static extern ulong C3DConverterSeOffsetSurfaceGetBasisSurface(global::System.IntPtr self);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_converter_se_offset_surface_get_distance")]
+            internal static extern double C3DConverterSeOffsetSurfaceGetDistance(global::System.IntPtr self);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_converter_se_offset_surface_accept_prms_visitor")]
+            internal static extern void C3DConverterSeOffsetSurfaceAcceptPrmsVisitor(global::System.IntPtr self, global::System.IntPtr visitor);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_converter_se_offset_surface_accept_prms_visitor_const")]
+            internal static extern void C3DConverterSeOffsetSurfaceAcceptPrmsVisitorConst(global::System.IntPtr self, global::System.IntPtr visitor);
+        }
+    }
+}

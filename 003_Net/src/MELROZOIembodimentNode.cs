@@ -1,0 +1,103 @@
+namespace Net
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    /// <summary>
+    /// Managed wrapper over a native embodiment node; native calls take NPtr, and the native object
+    /// is released through RemoveNativePtr.
+    /// </summary>
+    public unsafe class MELROZOIembodimentNode : Net.NetBase
+    {
+        private MELROZOIembodimentNode(global::System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
+        {
+        }
+
+        /// <summary>
+        /// The owner flag decides whether this wrapper destroys the native node; _link ties the
+        /// lifetime of the wrapper to another managed object.
+        /// </summary>
+        public static global::Net.MELROZOIembodimentNode CreateByNative(global::System.IntPtr native, Net.NetBase _link, bool owner)
+        {
+            return new global::Net.MELROZOIembodimentNode(native, _link, owner);
+        }
+
+        protected override void RemoveNativePtr(global::System.IntPtr n)
+        {
+            NStruct.MELROZOIembodimentNodeDestroy(n);
+        }
+
+        public override bool HasDestroyImpl
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Returns a raw pointer with no wrapper or owner, so the caller decides how to wrap it and
+        /// who releases it.
+        /// </summary>
+        public global::System.IntPtr Downcast(Net.CstTypes downcast_type)
+        {
+            global::System.IntPtr __ret = NStruct.MELROZOIembodimentNodeDowncast(NPtr, downcast_type);
+            return __ret;
+        }
+
+        public Net.MELROZOImodelTreeNode GetModelTreeNode()
+        {
+            // Wrapped as owned and linked to this node, so the returned tree node is destroyed
+            // with its own wrapper and keeps this node alive meanwhile.
+            Net.MELROZOImodelTreeNode __ret = Net.MELROZOImodelTreeNode.CreateByNative(NStruct.MELROZOIembodimentNodeGetModelTreeNode(NPtr), this, true);
+            return __ret;
+        }
+
+        public Net.MELROZOMbItemData GetEmbodimentData()
+        {
+            Net.MELROZOMbItemData __ret = Net.MELROZOMbItemData.CreateByNative(NStruct.MELROZOIembodimentNodeGetEmbodimentData(NPtr), this, true);
+            return __ret;
+        }
+
+        /// <summary>
+        /// A null child is passed to the native side as a zero pointer.
+        /// </summary>
+        public void AddChild(Net.MELROZOIembodimentNode child)
+        {
+            global::System.IntPtr arg0 = child == null ? global::System.IntPtr.Zero : child;
+            NStruct.MELROZOIembodimentNodeAddChild(NPtr, arg0);
+            // Keeps the child wrapper reachable until the native call returns, so its finalizer
+            // cannot destroy the pointer that is still in use.
+            global::System.GC.KeepAlive(child);
+        }
+
+        private struct NStruct
+        {
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_iembodiment_node__destroy")]
+            internal static extern void MELROZOIembodimentNodeDestroy(global::System.IntPtr self);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="__c_3d_iembodiment_node__downcast")]
+            internal static extern global::System.IntPtr MELROZOIembodimentNodeDowncast(global::System.IntPtr self, Net.CstTypes downcast_type);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_iembodiment_node_get_model_tree_node")]
+            internal static extern global::System.IntPtr MELROZOIembodimentNodeGetModelTreeNode(global::System.IntPtr self);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_iembodiment_node_get_embodiment_data")]
+            internal static extern global::System.IntPtr MELROZOIembodimentNodeGetEmbodimentData(global::System.IntPtr self);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_iembodiment_node_add_child")]
+            internal static extern void MELROZOIembodimentNodeAddChild(global::System.IntPtr self, global::System.IntPtr child);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace Net
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    /// <summary>
+    /// Managed wrapper over a native embodiment tree.
+    /// </summary>
+    public unsafe class MELROZOIembodimentTree : Net.NetBase
+    {
+        private MELROZOIembodimentTree(global::System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
+        {
+        }
+
+        public static global::Net.MELROZOIembodimentTree CreateByNative(global::System.IntPtr native, Net.NetBase _link, bool owner)
+        {
+            return new global::Net.MELROZOIembodimentTree(native, _link, owner);
+        }
+
+        protected override void RemoveNativePtr(global::System.IntPtr n)
+        {
+            NStruct.MELROZOIembodimentTreeDestroy(n);
+        }
+
+        public override bool HasDestroyImpl
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// The parameterless constructor creates a new native tree that this wrapper owns and that
+        /// is linked to nothing.
+        /// </summary>
+        public MELROZOIembodimentTree() : base(NStruct.MELROZOIembodimentTreeCreate(), null, true)
+        {
+        }
+
+        private struct NStruct
+        {
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_iembodiment_tree__destroy")]
+            internal static extern void MELROZOIembodimentTreeDestroy(global::System.IntPtr self);
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="c_3d_iembodiment_tree__create")]
+            internal static extern global::System.IntPtr MELROZOIembodimentTreeCreate();
+        }
+    }
+}

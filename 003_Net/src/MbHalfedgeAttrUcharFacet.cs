@@ -1,0 +1,192 @@
+using System;
+using System.Runtime.InteropServices;
+namespace Net
+{
+    /// <summary>
+    /// <para>Класс MbHalfedgeAttrUcharFacet описывает атрибут с именем mb_halfedge_attr_uchar и значением по умолчанию '0' на гранях.</para>
+    /// </summary>
+    public unsafe class MbHalfedgeAttrUcharFacet : NetBase
+    {
+        /// <summary>
+        /// Private so that outside code wraps existing native pointers only through CreateByNative.
+        /// </summary>
+        private MbHalfedgeAttrUcharFacet(IntPtr native, NetBase _link, bool owner)
+            : base(native, _link, owner)
+        {
+        }
+
+        /// <summary>
+        /// <para>Создает интерфейсный класс по нативному указателю IntPtr.</para>
+        /// </summary>
+        public static MbHalfedgeAttrUcharFacet CreateByNative(IntPtr native, NetBase _link, bool owner)
+        {
+            // The owner flag decides whether disposing this wrapper destroys the native attribute;
+            // pass false for pointers owned elsewhere.
+            return new MbHalfedgeAttrUcharFacet(native, _link, owner);
+        }
+
+        /// <summary>
+        /// Called by the base class to free the native attribute; it pairs with HasDestroyImpl
+        /// returning true.
+        /// </summary>
+        protected override void RemoveNativePtr(IntPtr n)
+        {
+            // The pointer must come from one of the create entry points of this facet uchar class.
+            NStruct.MbHalfedgeAttrUcharFacetDestroy(n);
+        }
+
+        /// <summary>
+        /// <para>Класс MbHalfedgeAttrUcharFacet имеет перегрузку RemoveNativePtr(System.IntPtr n)</para>
+        /// </summary>
+        public override bool HasDestroyImpl
+        {
+            // Always true, which tells the base class that RemoveNativePtr is overridden here.
+            get
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// <para>Конструктор класса.</para>
+        /// <para>Конструктор. Регистрирует атрибут в топологии.</para>
+        /// <para>Входные параметры:<paramref name = "topo">Топология.</paramref></para>
+        /// </summary>
+        public MbHalfedgeAttrUcharFacet(MbHalfedge topo)
+    : base(IntPtr.Zero, null, true)
+        {
+            // A null topology is passed as a zero pointer, and the native side decides what to do
+            // with it.
+            var ret = NStruct.MbHalfedgeAttrUcharFacetCreatePrmsMbHalfedge(topo == null ? IntPtr.Zero : topo);
+            // The base constructor got a zero pointer, so the native object is attached only here.
+            SetNative(ret);
+            // The topology is linked to this attribute, so it stays alive for as long as the
+            // attribute does.
+            AddLink(topo);
+            // Keeps topo reachable until the native call has returned, so its finalizer cannot
+            // free the pointer during the call.
+            GC.KeepAlive(topo);
+        }
+
+        /// <summary>
+        /// <para>Определение типа атрибута.</para>
+        /// </summary>
+        /// <returns>Возвращает ссылку на тип атрибута.</returns>
+        public static MbeTypeAttr IsA()
+        {
+            // Static and needs no instance; the tag is the same for every facet uchar attribute.
+            var __ret = NStruct.MbHalfedgeAttrUcharFacetIsA();
+            return __ret;
+        }
+
+        /// <summary>
+        /// <para>Значение по умолчанию.</para>
+        /// </summary>
+        /// <returns>Возвращает указатель на значение по умолчанию.</returns>
+        public byte* DefaultValue()
+        {
+            // Gives a raw byte pointer into native memory, valid only while this wrapper is alive
+            // and not disposed.
+            var __ret = NStruct.MbHalfedgeAttrUcharFacetDefaultValue(NPtr);
+            return __ret;
+        }
+
+        /// <summary>
+        /// <para>Чтение из потока.</para>
+        /// <para>Входные параметры:<paramref name = "in">Входной поток.</paramref>
+        /// <paramref name = "obj">Считанный объект.</paramref></para>
+        /// </summary>
+        public static void Read(ReaderC @in, MbHalfedgeAttrUcharFacet obj)
+        {
+            // Null arguments become zero pointers; no managed check is made before the native
+            // call.
+            var __ret = @in == null ? IntPtr.Zero : @in;
+            var __ret0 = obj == null ? IntPtr.Zero : obj;
+            NStruct.MbHalfedgeAttrUcharFacetRead(__ret, __ret0);
+            // Both wrappers stay reachable until the native read has finished with their pointers.
+            GC.KeepAlive(obj);
+            GC.KeepAlive(@in);
+        }
+
+        /// <summary>
+        /// <para>Запись в поток.</para>
+        /// <para>Входные параметры:<paramref name = "out">Выходной поток.</paramref>
+        /// <paramref name = "obj">Записываемый объект.</paramref></para>
+        /// </summary>
+        public static void Write(WriterC @out, MbHalfedgeAttrUcharFacet obj)
+        {
+            // Null arguments become zero pointers; no managed check is made before the native
+            // call.
+            var __ret = @out == null ? IntPtr.Zero : @out;
+            var __ret0 = obj == null ? IntPtr.Zero : obj;
+            NStruct.MbHalfedgeAttrUcharFacetWrite(__ret, __ret0);
+            // Both wrappers stay reachable until the native write has finished with their
+            // pointers.
+            GC.KeepAlive(obj);
+            GC.KeepAlive(@out);
+        }
+
+        /// <summary>
+        /// Builds an empty attribute for stream reading. It has no link to any topology and owns
+        /// its native object.
+        /// </summary>
+        public MbHalfedgeAttrUcharFacet(TapeInit prm_0)
+            : base(NStruct.MbHalfedgeAttrUcharFacetCreatePrmsTapeInit(prm_0), null, true)
+        {
+        }
+
+        /// <summary>
+        /// <para>Получить дескриптор класса.</para>
+        /// <para>Входные параметры:<paramref name = "prm_0">Версия формата записи данных в поток.</paramref></para>
+        /// </summary>
+        /// <returns>Возвращает дескриптор класса.</returns>
+        public ClassDescriptor GetClassDescriptor(VersionContainer prm_0)
+        {
+            var __ret = prm_0 == null ? IntPtr.Zero : prm_0;
+            // The descriptor owns its native pointer and is linked to this attribute, which stays
+            // alive while the descriptor does.
+            var __ret0 = ClassDescriptor.CreateByNative(NStruct.MbHalfedgeAttrUcharFacetGetClassDescriptor(NPtr, __ret), this, true);
+            GC.KeepAlive(prm_0);
+            return __ret0;
+        }
+
+        /// <summary>
+        /// The entry point names must match the exports of the capi library exactly, and every
+        /// export uses the cdecl convention.
+        /// </summary>
+        private struct NStruct
+        {
+            [DllImport("capi", EntryPoint = "mb_halfedge_attr_uchar_facet__destroy", CallingConvention = CallingConvention.Cdecl)]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbHalfedgeAttrUcharFacetDestroy(System.IntPtr self);
+
+            [DllImport("capi", EntryPoint = "mb_halfedge_attr_uchar_facet__create_prms_mb_halfedge", CallingConvention = CallingConvention.Cdecl)]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbHalfedgeAttrUcharFacetCreatePrmsMbHalfedge(System.IntPtr topo);
+
+            [DllImport("capi", EntryPoint = "mb_halfedge_attr_uchar_facet_is_a", CallingConvention = CallingConvention.Cdecl)]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern MbeTypeAttr MbHalfedgeAttrUcharFacetIsA();
+
+            [DllImport("capi", EntryPoint = "mb_halfedge_attr_uchar_facet_default_value", CallingConvention = CallingConvention.Cdecl)]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern byte* MbHalfedgeAttrUcharFacetDefaultValue(System.IntPtr self);
+
+            [DllImport("capi", EntryPoint = "mb_halfedge_attr_uchar_facet_read", CallingConvention = CallingConvention.Cdecl)]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbHalfedgeAttrUcharFacetRead(System.IntPtr @in, System.IntPtr obj);
+
+            [DllImport("capi", EntryPoint = "mb_halfedge_attr_uchar_facet_write", CallingConvention = CallingConvention.Cdecl)]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbHalfedgeAttrUcharFacetWrite(System.IntPtr @out, System.IntPtr obj);
+
+            [DllImport("capi", EntryPoint = "mb_halfedge_attr_uchar_facet__create_prms_tape_init", CallingConvention = CallingConvention.Cdecl)]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbHalfedgeAttrUcharFacetCreatePrmsTapeInit(Net.TapeInit prm_0);
+
+            [DllImport("capi", EntryPoint = "mb_halfedge_attr_uchar_facet_get_class_descriptor", CallingConvention = CallingConvention.Cdecl)]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbHalfedgeAttrUcharFacetGetClassDescriptor(System.IntPtr self, System.IntPtr prm_0);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Security;
+
+namespace Net
+{
+    /// <summary>
+    /// Параметры необработанной поверхности, полученной из семейства NURBS-поверхностей.
+    /// </summary>
+    public unsafe partial class MbNurbsSurfacesShellParams : NetBase
+    {
+    }
+}

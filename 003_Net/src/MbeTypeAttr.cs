@@ -1,0 +1,71 @@
+namespace Net
+{
+    /// <summary>
+    /// Attribute numbers below 1000 are one group and 1000 onward a second group; both ranges must
+    /// stay in step with native code.
+    /// </summary>
+    public enum MbeTypeAttr : uint
+    {
+        TaUndefined = 0,
+        TaBoolValuesFacet = 1,
+        TaBoolValuesEdge = 2,
+        TaBoolValuesVertex = 3,
+        TaUintValuesFacet = 4,
+        TaUintValuesEdge = 5,
+        TaUintValuesVertex = 6,
+        TaIntValuesFacet = 7,
+        TaIntValuesEdge = 8,
+        TaIntValuesVertex = 9,
+        TaSizetValuesFacet = 10,
+        TaSizetValuesEdge = 11,
+        TaSizetValuesVertex = 12,
+        TaDoubleValuesFacet = 13,
+        TaDoubleValuesEdge = 14,
+        TaDoubleValuesVertex = 15,
+        TaFloatValuesFacet = 16,
+        TaFloatValuesEdge = 17,
+        TaFloatValuesVertex = 18,
+        TaPoints3D = 19,
+        TaParameters2D = 20,
+        TaNormalsFacet = 21,
+        TaNormalsVertex = 22,
+        TaObrozalAngles = 23,
+        TaSharp = 24,
+        TaCurvatures = 25,
+        TaDensity = 26,
+        TaDirectionEdge3D = 27,
+        TaDirectionVertex3D = 28,
+        TaSegmentationSurface = 29,
+        TaParameters2DEdgeDependent = 30,
+        TaStrains = 31,
+        TaPairValuesEdge = 32,
+        TaUcharValuesFacet = 33,
+        TaUcharValuesEdge = 34,
+        TaUcharValuesVertex = 35,
+        /// <summary>
+        /// The second group starts at 1000, leaving room above 35 for more members of the first.
+        /// </summary>
+        TaContainerFacet = 1000,
+        TaContainerEdge = 1001,
+        TaContainerVertex = 1002,
+        TaBoolFlagsFacet = 1003,
+        TaBoolFlagsEdge = 1004,
+        TaBoolFlagsVertex = 1005,
+        TaSegmentation = 1006,
+        TaSegmentationEdge = 1007,
+        TaSegmentationRegions = 1008,
+        TaSilhouette = 1009,
+        TaIntersectEdge = 1010,
+        TaLocationFacet = 1011,
+        TaLocationVertex = 1012,
+        TaGridIds = 1013,
+        TaSegmentValues = 1014,
+        TaFacetData = 1015,
+        TaPoleSeamUvEdge = 1016,
+        TaRosy = 1017,
+        TaMoto = 1018,
+        TaComplFacet = 1019,
+        TaFiber = 1020,
+        TaSegmentationShellMap = 1021,
+    }
+}

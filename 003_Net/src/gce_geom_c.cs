@@ -1,0 +1,6 @@
+namespace Net
+{
+    public unsafe partial class gce_geom_c
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Net
+{
+    /// <summary>
+    /// Declares no members and no native counterpart.
+    /// </summary>
+    public class mb_data_c
+    {
+    }
+}

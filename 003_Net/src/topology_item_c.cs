@@ -1,0 +1,9 @@
+namespace Net
+{
+	/// <summary>
+	/// Empty class with no members; it only provides a default constructor.
+	/// </summary>
+	public class topology_item_c {
+		public topology_item_c() {}
+	}
+}

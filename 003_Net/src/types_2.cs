@@ -1,0 +1,4 @@
+namespace Net
+{
+    using System.Security;
+}
