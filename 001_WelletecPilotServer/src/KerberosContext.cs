@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Welletec.Pilot.DataClasses;
 using NSspi.Contexts;
 using NSspi.Credentials;
+using Welletec.Pilot.Server.Core;
 
 namespace Welletec.Pilot.Server
 {

@@ -1,4 +1,3 @@
-using NetEx;
 using System;
 using System.Runtime.InteropServices;
 using System.Security;

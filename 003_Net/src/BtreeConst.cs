@@ -150,16 +150,16 @@ namespace Net
             return global::Net.TapeBase.CreateByNative(__ret, arg, false);
         }
 
-        public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = __Internal.BtreeConstGetMELROZOMemoryLeaksVerifiable(NPtr);
-            return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
-        public static unsafe explicit operator global::Net.MELROZOMemoryLeaksVerifiable(global::Net.BtreeConst arg)
+        public static unsafe explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.BtreeConst arg)
         {
             var __ret = __Internal.BtreeConstGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         }
 
         public global::Net.MbRefItem GetMbRefItem()

@@ -26,7 +26,7 @@ namespace Net
         {
         }
 
-        public static BtreeNode CreateByNative(global::System.IntPtr native, global::Net.NetBase _link, bool owner)
+        public static BtreeNode CreateByNative(global::System.IntPtr native, global::Net.NetBase _link = null, bool owner = false)
         {
             return new BtreeNode(native, _link, owner);
         }
@@ -50,16 +50,16 @@ namespace Net
             return global::Net.TapeBase.CreateByNative(__ret, arg, false);
         }
 
-        public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.BtreeNodeGetMELROZOMemoryLeaksVerifiable(NPtr);
-            return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
-        public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(BtreeNode arg)
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(BtreeNode arg)
         {
             var __ret = NStruct.BtreeNodeGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         }
 
         public global::Net.MbRefItem GetMbRefItem()

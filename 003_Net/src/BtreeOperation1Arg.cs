@@ -62,19 +62,19 @@ namespace Net
             return __result0;
         }
 
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // Borrowed view used by the kernel's leak checks; it is never owned, so it never frees
             // the node.
             var __ret = Net.BtreeOperation1Arg.NStruct.BtreeOperation1argGetMELROZOMemoryLeaksVerifiable(NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.BtreeOperation1Arg arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.BtreeOperation1Arg arg)
         {
             var __ret = Net.BtreeOperation1Arg.NStruct.BtreeOperation1argGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
 

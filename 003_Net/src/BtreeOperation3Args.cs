@@ -57,18 +57,18 @@ namespace Net
             return __result0;
         }
 
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // Borrowed view used by the kernel's leak checks; it never frees the node.
             var __ret = Net.BtreeOperation3Args.NStruct.BtreeOperation3argsGetMELROZOMemoryLeaksVerifiable(NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.BtreeOperation3Args arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.BtreeOperation3Args arg)
         {
             var __ret = Net.BtreeOperation3Args.NStruct.BtreeOperation3argsGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
 

@@ -8,7 +8,7 @@ namespace Net
     /// <summary>
     /// <c3d>enum BTR_TYPE</c3d>
     /// </summary>
-    public enum BteNodeType
+    public enum BtrType
     {
         BTU_NONE = 0,
         BTU_NAME = 1,

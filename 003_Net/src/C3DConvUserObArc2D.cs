@@ -129,7 +129,6 @@ namespace Net
         /// Holds only the cdecl entry points of "capi" and is never instantiated.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 0)]
-        [SuppressUnmanagedCodeSecurity]
         private unsafe struct NStruct
         {
             

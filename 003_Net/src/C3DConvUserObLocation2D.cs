@@ -123,7 +123,6 @@ namespace Net
         /// Holds only the native entry points; it has no fields and is never instantiated.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 0)]
-        [SuppressUnmanagedCodeSecurity]
         private unsafe struct NStruct
         {
             

@@ -170,7 +170,6 @@ namespace Net
         /// match the native signatures.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 0)]
-        [SuppressUnmanagedCodeSecurity]
         private unsafe struct NStruct
         {
             

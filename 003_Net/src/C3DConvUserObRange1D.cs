@@ -92,7 +92,6 @@ namespace Net
         /// Holds only the native entry points and is never instantiated.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 0)]
-        [SuppressUnmanagedCodeSecurity]
         private unsafe struct NStruct
         {
             

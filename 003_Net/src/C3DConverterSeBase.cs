@@ -20,7 +20,7 @@ namespace Net
         /// <summary>
         /// Base-type views made by the derived classes arrive here with owner false.
         /// </summary>
-        public static global::Net.C3DConverterSeBase CreateByNative(global::System.IntPtr native, NetBase _link, bool owner)
+        public static global::Net.C3DConverterSeBase CreateByNative(global::System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new global::Net.C3DConverterSeBase(native, _link, owner);
         }

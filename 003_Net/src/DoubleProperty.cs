@@ -18,7 +18,7 @@ namespace Net
         /// <summary>
         /// Pass owner as true only when this wrapper alone should destroy the native object.
         /// </summary>
-        public static DoubleProperty CreateByNative(global::System.IntPtr native, NetBase _link, bool owner)
+        public static DoubleProperty CreateByNative(global::System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new DoubleProperty(native, _link, owner);
         }

@@ -440,7 +440,7 @@ namespace Net
         /// <returns>
         /// <para>The .Net instance</para>
         /// </returns>
-        public static Ic3DcharEncodingTransformer CreateByNative(global::System.IntPtr native, Net.NetBase _link, bool owner)
+        public static Ic3DcharEncodingTransformer CreateByNative(global::System.IntPtr native, Net.NetBase _link = null, bool owner = false)
         {
             return new Ic3DcharEncodingTransformer(native, _link, owner);
         }

@@ -88,13 +88,13 @@ namespace Net
         /// <summary>
         /// This is also a non-owning view kept alive through its link to this receiver.
         /// </summary>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.IconverterMetadataReceiverGetMELROZOMemoryLeaksVerifiable((NPtr));
-            return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
-        public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(global::Net.IconverterMetadataReceiver arg) => arg.GetMELROZOMemoryLeaksVerifiable();
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.IconverterMetadataReceiver arg) => arg.GetMELROZOMemoryLeaksVerifiable();
 
         /// <summary>
         /// <para>Initialization of the structure description for the item.</para>

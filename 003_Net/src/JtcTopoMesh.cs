@@ -91,13 +91,13 @@ namespace Net
 
         public static explicit operator global::Net.MbRefItem(global::Net.JtcTopoMesh arg) => arg.GetMbRefItem();
 
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.JtcTopoMeshGetMELROZOMemoryLeaksVerifiable((NPtr));
-            return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
-        public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(global::Net.JtcTopoMesh arg) => arg.GetMELROZOMemoryLeaksVerifiable();
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.JtcTopoMesh arg) => arg.GetMELROZOMemoryLeaksVerifiable();
 
         /// <summary>
         /// The new native converter is owned by this wrapper and is destroyed when the wrapper is

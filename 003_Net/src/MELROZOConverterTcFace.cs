@@ -130,7 +130,7 @@ namespace Net
         /// <para>Create the converter object (in a Topology Kernel context).</para>
         /// <para>The conversion result is a mesh comprised of two polygonal layers. Layers in the topology are surfaces tesselated with triangles. Triangles in the layers can meet at an angle of 0 (one tangent point all over the surfaces) or 180 (two touching surfaces have a common segment) degrees. That's the only splitting to create angles available.</para>
         /// </summary>
-        public void Create(Net.MELROZOConverterItopologyCreator topCreator)
+        public void Create(Net.C3DConverterItopologyCreator topCreator)
         {
             // The face converter is built inside the creator's topology context. The result is
             // produced through topCreator and not returned.
@@ -143,7 +143,7 @@ namespace Net
         /// <para>Initialize the converter and check its data for healing.</para>
         /// <para>If the check detects errors in the data, they can be corrected. First six parameters are used to set healing parameters. If these parameters are incorrect healing won't be carried out. Then call the HealInputData().</para>
         /// </summary>
-        public bool CheckInputData(Net.MELROZOConverterItopologyCreator topCreator)
+        public bool CheckInputData(Net.C3DConverterItopologyCreator topCreator)
         {
             // Call this before healing. If the healing parameters are wrong, no healing happens.
             var __arg0 = ReferenceEquals(topCreator, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)topCreator;

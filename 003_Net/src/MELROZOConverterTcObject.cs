@@ -100,7 +100,7 @@ namespace Net
         /// <para>Initialize the converter and check its data for healing.</para>
         /// <para>If the check detects errors in the data, they can be corrected. First six parameters are used to set healing parameters. If these parameters are incorrect healing won't be carried out. Then call the HealInputData().</para>
         /// </summary>
-        public bool CheckInputData(Net.MELROZOConverterItopologyCreator topCreator)
+        public bool CheckInputData(Net.C3DConverterItopologyCreator topCreator)
         {
             // Check must come before HealInputData. Healing runs only if the check's parameters
             // are correct.
@@ -114,7 +114,7 @@ namespace Net
         /// <para>Initialize the grid and check its data for healing.</para>
         /// <para>If the check detects errors in the data, they can be corrected automatically. If healing is enabled for some type, you can pass an empty MELROZO_CONV_COND_FIX_FACETS_TC_ERROR structure as a parameter. Another option is to call the HealInputData(MELROZO_CONVERTER_ETC_CHECK_ERROR&amp; err).</para>
         /// </summary>
-        public bool HealAllInputData(Net.MELROZOConverterItopologyCreator topCreator)
+        public bool HealAllInputData(Net.C3DConverterItopologyCreator topCreator)
         {
             // This checks the data and heals it in one step, returning the native success flag.
             var __arg0 = ReferenceEquals(topCreator, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)topCreator;

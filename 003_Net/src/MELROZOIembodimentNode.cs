@@ -46,17 +46,17 @@ namespace Net
             return __ret;
         }
 
-        public Net.MELROZOImodelTreeNode GetModelTreeNode()
+        public Net.C3DImodelTreeNode GetModelTreeNode()
         {
             // Wrapped as owned and linked to this node, so the returned tree node is destroyed
             // with its own wrapper and keeps this node alive meanwhile.
-            Net.MELROZOImodelTreeNode __ret = Net.MELROZOImodelTreeNode.CreateByNative(NStruct.MELROZOIembodimentNodeGetModelTreeNode(NPtr), this, true);
+            Net.C3DImodelTreeNode __ret = Net.C3DImodelTreeNode.CreateByNative(NStruct.MELROZOIembodimentNodeGetModelTreeNode(NPtr), this, true);
             return __ret;
         }
 
-        public Net.MELROZOMbItemData GetEmbodimentData()
+        public Net.C3DMbItemData GetEmbodimentData()
         {
-            Net.MELROZOMbItemData __ret = Net.MELROZOMbItemData.CreateByNative(NStruct.MELROZOIembodimentNodeGetEmbodimentData(NPtr), this, true);
+            Net.C3DMbItemData __ret = Net.C3DMbItemData.CreateByNative(NStruct.MELROZOIembodimentNodeGetEmbodimentData(NPtr), this, true);
             return __ret;
         }
 

@@ -16,7 +16,7 @@ namespace Net
         {
         }
         
-        public static MaAnnotationItem CreateByNative(System.IntPtr native, NetBase _link, bool owner)
+        public static MaAnnotationItem CreateByNative(System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new MaAnnotationItem(native, _link, owner);
         }
@@ -249,7 +249,6 @@ namespace Net
             GC.KeepAlive(init);
         }
         
-        [SuppressUnmanagedCodeSecurity]
         private struct NStruct
         {
             [SuppressUnmanagedCodeSecurity]

@@ -149,7 +149,6 @@ namespace Net
             GC.KeepAlive(transform);
         }
         
-        [SuppressUnmanagedCodeSecurity]
         private struct NStruct
         {
             [SuppressUnmanagedCodeSecurity]

@@ -104,7 +104,7 @@ namespace Net
         /// Returns a raw native pointer for the requested type, or whatever the native side gives
         /// when the type does not match. The caller must wrap it and pick the ownership itself.
         /// </summary>
-        public nint Downcast(NetC3D.CST.CstTypes downcast_type)
+        public nint Downcast(CstTypes downcast_type)
         {
             var __ret = NStruct.MaDimensionDowncast(NPtr, downcast_type);
             return __ret;
@@ -253,7 +253,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__ma_dimension__downcast")]
-            internal static extern global::System.IntPtr MaDimensionDowncast(global::System.IntPtr self, NetC3D.CST.CstTypes downcast_type);
+            internal static extern global::System.IntPtr MaDimensionDowncast(global::System.IntPtr self, CstTypes downcast_type);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

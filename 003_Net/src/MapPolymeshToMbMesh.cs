@@ -194,7 +194,6 @@ namespace Net
         /// affect marshaling.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
-        [SuppressUnmanagedCodeSecurity]
         internal struct NStruct
         {
             /// <summary>

@@ -153,23 +153,23 @@ namespace Net
         /// <returns>
         /// A reference to MELROZOMemoryLeaksVerifiable.
         /// </returns>
-        public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // This returns a non-owning view of the same native object as a
             // MELROZOMemoryLeaksVerifiable.
             var __ret = global::Net.MbBezier.NStruct.MbBezierGetMELROZOMemoryLeaksVerifiable(this.NPtr);
-            return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative((global::System.IntPtr) __ret, this, false);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative((global::System.IntPtr) __ret, this, false);
         }
 
         /// <summary>
         /// Provides an explicit conversion from MbBezier to MELROZOMemoryLeaksVerifiable.
         /// </summary>
         /// <param name="arg">Object for conversion instance of MbBezier.</param>
-        public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable (global::Net.MbBezier arg)
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable (global::Net.MbBezier arg)
         {
             // A null arg fails on arg.NPtr before the native call.
             var __ret = global::Net.MbBezier.NStruct.MbBezierGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative((global::System.IntPtr) __ret, arg, false);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative((global::System.IntPtr) __ret, arg, false);
         }
         /// <summary>
         /// Creates a reference to MbRefItem.

@@ -87,14 +87,14 @@ namespace Net
             return Net.TapeBase.CreateByNative(NStruct.MbBezier3DGetTapeBase(arg.NPtr), arg, false);
         }
 
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbBezier3DGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBezier3DGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(MbBezier3D arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(MbBezier3D arg)
         {
-            return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbBezier3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBezier3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         public Net.MbRefItem GetMbRefItem()

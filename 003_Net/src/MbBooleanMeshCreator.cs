@@ -75,20 +75,20 @@ namespace Net
                 }
             }
         }
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.MbBooleanMeshCreatorGetMELROZOMemoryLeaksVerifiable(NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
 
-        public static unsafe explicit operator Net.MELROZOMemoryLeaksVerifiable(MbBooleanMeshCreator arg)
+        public static unsafe explicit operator Net.C3DMemoryLeaksVerifiable(MbBooleanMeshCreator arg)
         {
             unsafe
             {
                 {
                     var __ret = NStruct.MbBooleanMeshCreatorGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-                    var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+                    var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
                     return __result0;
                 }
             }

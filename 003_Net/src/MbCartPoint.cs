@@ -870,7 +870,7 @@ namespace Net
             // Shortcut for the same wrapper, which saves four native reads.
             if (ReferenceEquals(this, other))
                 return true;
-            return Math.Abs(GetX() - other.GetX()) <= eps && Math.Abs(GetY() - other.GetY()) <= eps;
+            return System.Math.Abs(GetX() - other.GetX()) <= eps && System.Math.Abs(GetY() - other.GetY()) <= eps;
         }
 
         /// <summary>
@@ -945,7 +945,7 @@ namespace Net
             if (ReferenceEquals(left, right))
                 return false;
             return left.GetX() - right.GetX() < -eps
-                || Math.Abs(left.GetX() - right.GetX()) <= eps && left.GetY() - right.GetY() < -eps;
+                || System.Math.Abs(left.GetX() - right.GetX()) <= eps && left.GetY() - right.GetY() < -eps;
         }
 
         /// <summary>
@@ -958,7 +958,7 @@ namespace Net
             if (ReferenceEquals(left, right))
                 return false;
             return left.GetX() - right.GetX() > eps
-                || Math.Abs(left.GetX() - right.GetX()) <= eps && left.GetY() - right.GetY() > eps;
+                || System.Math.Abs(left.GetX() - right.GetX()) <= eps && left.GetY() - right.GetY() > eps;
         }
 
         /// <summary>

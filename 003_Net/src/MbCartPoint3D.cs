@@ -596,9 +596,9 @@ namespace Net
             {
                 // Every coordinate is read from the native object at call time, so the result
                 // reflects the current coordinates, not those at construction.
-                return Math.Abs(GetX() - other.GetX()) <= accuracy &&
-                       Math.Abs(GetY() - other.GetY()) <= accuracy &&
-                       Math.Abs(GetZ() - other.GetZ()) <= accuracy;
+                return System.Math.Abs(GetX() - other.GetX()) <= accuracy &&
+                       System.Math.Abs(GetY() - other.GetY()) <= accuracy &&
+                       System.Math.Abs(GetZ() - other.GetZ()) <= accuracy;
             }
         }
 
@@ -682,7 +682,7 @@ namespace Net
 
             // Here deltaX >= -eps. If it is also within eps, X ties and Y decides. Otherwise left
             // has the larger X and the result is false.
-            double absDeltaX = Math.Abs(deltaX);
+            double absDeltaX = System.Math.Abs(deltaX);
             if (absDeltaX <= eps)
             {
                 double deltaY = left.GetY() - right.GetY();
@@ -698,7 +698,7 @@ namespace Net
 
             // This line is reached only when X ties. Z is consulted only when Y ties as well, so a
             // Y difference above eps in either direction ends with false.
-            if (Math.Abs(deltaX) <= eps && Math.Abs(left.GetY() - right.GetY()) <= eps)
+            if (System.Math.Abs(deltaX) <= eps && System.Math.Abs(left.GetY() - right.GetY()) <= eps)
             {
                 double deltaZ = left.GetZ() - right.GetZ();
                 if (deltaZ < -eps)
@@ -734,7 +734,7 @@ namespace Net
 
             // Here deltaX <= eps. If it is also not below -eps, X ties and Y decides. Otherwise
             // left has the smaller X and the result is false.
-            double absDeltaX = Math.Abs(deltaX);
+            double absDeltaX = System.Math.Abs(deltaX);
             if (absDeltaX <= eps)
             {
                 double deltaY = left.GetY() - right.GetY();
@@ -749,7 +749,7 @@ namespace Net
             }
 
             // Reached only when X ties. Z decides only if Y ties as well.
-            if (Math.Abs(deltaX) <= eps && Math.Abs(left.GetY() - right.GetY()) <= eps)
+            if (System.Math.Abs(deltaX) <= eps && System.Math.Abs(left.GetY() - right.GetY()) <= eps)
             {
                 double deltaZ = left.GetZ() - right.GetZ();
                 if (deltaZ > eps)

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Security;
-using dnWrap;
 #pragma warning disable CS1591
 
 namespace Net

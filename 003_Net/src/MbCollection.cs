@@ -110,12 +110,12 @@ public unsafe class MbCollection : global::Net.NetBase, global::Net.IRefItem
     /// <summary>
     /// Non-owning view linked to this collection. Every call builds a new wrapper.
     /// </summary>
-    public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
     {
-        return global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbCollectionGetMELROZOMemoryLeaksVerifiable((NPtr)), this, false);
+        return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbCollectionGetMELROZOMemoryLeaksVerifiable((NPtr)), this, false);
     }
 
-    public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(global::Net.MbCollection __arg) {
+    public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.MbCollection __arg) {
         return __arg.GetMELROZOMemoryLeaksVerifiable();
     }
 

@@ -21,7 +21,7 @@ namespace Net
         /// Always allocates a fresh wrapper, so several wrappers may share one native pointer; only
         /// one should own it.
         /// </summary>
-        public static new global::Net.MbCommonAttribute CreateByNative(global::System.IntPtr native, global::Net.NetBase _link, bool owner)
+        public static new global::Net.MbCommonAttribute CreateByNative(global::System.IntPtr native, global::Net.NetBase _link = null, bool owner = false)
         {
             return new global::Net.MbCommonAttribute(native, _link, owner);
         }

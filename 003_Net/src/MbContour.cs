@@ -28,7 +28,7 @@ namespace Net
         /// Создать объект netкласса по указателю на класс.
         /// </summary>
         /// <returns> Созданный объект. </returns>
-        public static MbContour CreateByNative(IntPtr native, NetBase _link, bool owner) => new MbContour(native, _link, owner);
+        public static MbContour CreateByNative(IntPtr native, NetBase _link = null, bool owner = false) => new MbContour(native, _link, owner);
         /// <summary>
         /// Метод освобождения unmanaged объекта
         /// </summary>

@@ -74,20 +74,20 @@ namespace Net
         /// <summary>
         /// A non-owning base view linked to this instance, built the same way as GetMbRefItem.
         /// </summary>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.MbCreatorGetMELROZOMemoryLeaksVerifiable(NPtr);
-            var __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this);
+            var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this);
             return __result0;
         }
 
         /// <summary>
         /// Explicit cast form of the method above. The returned view keeps the argument reachable.
         /// </summary>
-        public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(MbCreator arg)
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbCreator arg)
         {
             var __ret = NStruct.MbCreatorGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            var __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg);
+            var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg);
             return __result0;
         }
 

@@ -20,7 +20,7 @@ namespace Net
         /// Factory used for every native pointer returned as a curve. It does not check the
         /// pointer, so a zero pointer still yields a wrapper object.
         /// </summary>
-        public static new MbCurve CreateByNative(System.IntPtr native, NetBase _link, bool owner)
+        public static new MbCurve CreateByNative(System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new MbCurve(native, _link, owner);
         }

@@ -23,7 +23,7 @@ namespace Net
         /// native object through RemoveNativePtr. When it is false the wrapper only refers to an
         /// object that something else owns.
         /// </summary>
-        public static Net.MbCurve3D CreateByNative(System.IntPtr native, Net.NetBase _link, bool owner)
+        public static Net.MbCurve3D CreateByNative(System.IntPtr native, Net.NetBase _link = null, bool owner = false)
         {
             // No null check is made here. A zero pointer produces a wrapper around IntPtr.Zero.
             return new Net.MbCurve3D(native, _link, owner);
@@ -988,7 +988,7 @@ namespace Net
         /// <summary>
         /// <para>The calculation of the iterated points on the difference of the tangent vectors.</para>
         /// </summary>
-        public bool NearPointProjection(Net.MbCartPoint3D pnt, double* t, bool ext, Net.MbInfinityParam tRange)
+        public bool NearPointProjection(Net.MbCartPoint3D pnt, double* t, bool ext, Net.MbRect1D tRange)
         {
             // t is the caller's pointer and receives the projected parameter. tRange may be null.
             System.IntPtr __arg0 = ReferenceEquals(pnt, null) ? System.IntPtr.Zero : pnt.NativePtr;

@@ -24,7 +24,7 @@ namespace Net
         /// <param name="_link">Ссылка на родительский класс для обертки</param>
         /// <param name="owner">Нужно ли чистить память, которую занимает объект класса, вместе с объектом класса</param>
         /// <returns>Созданный объект обертки в стиле .NET для класса реализации</returns>
-        public static MbCurveFitParametersBase CreateByNative(IntPtr native, NetBase _link, bool owner)
+        public static MbCurveFitParametersBase CreateByNative(IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new MbCurveFitParametersBase(native, _link, owner);
         }

@@ -137,14 +137,14 @@ namespace Net
         /// <para>Приведение к типу базового класса.</para>
         /// <para>Reduction to the type of the base class.</para>
         /// </summary>
-        public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
 
             // ВЫЗОВ
             global::System.IntPtr __p = NStruct.MbCurveRevolutionSolidGetMELROZOMemoryLeaksVerifiable(NPtr);
 
             // РЕЗУЛЬТАТ
-            global::Net.MELROZOMemoryLeaksVerifiable ___return = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__p, this, false); // in
+            global::Net.C3DMemoryLeaksVerifiable ___return = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__p, this, false); // in
 
             return ___return;
         }
@@ -152,14 +152,14 @@ namespace Net
         /// <para>Приведение к типу базового класса.</para>
         /// <para>Reduction to the type of the base class.</para>
         /// </summary>
-        public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(global::Net.MbCurveRevolutionSolid arg)
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.MbCurveRevolutionSolid arg)
         {
 
             // ВЫЗОВ
             global::System.IntPtr __p = NStruct.MbCurveRevolutionSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
 
             // РЕЗУЛЬТАТ
-            global::Net.MELROZOMemoryLeaksVerifiable ___return = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__p, arg, false); // in
+            global::Net.C3DMemoryLeaksVerifiable ___return = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__p, arg, false); // in
 
             return ___return;
         }

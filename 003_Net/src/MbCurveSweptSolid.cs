@@ -18,7 +18,7 @@ public class MbCurveSweptSolid : NetBase, IRefItem
   MbCurveSweptSolid(System.IntPtr native, NetBase _link, bool owner) : base(native, _link, owner) {}
 
   /// Use this method in any place to create a C# wrapper by gently pointer
-  public static MbCurveSweptSolid CreateByNative(System.IntPtr native, NetBase _link, bool owner)
+  public static MbCurveSweptSolid CreateByNative(System.IntPtr native, NetBase _link = null, bool owner = false)
   {
     return (new Net.MbCurveSweptSolid(native, _link, owner));
   }

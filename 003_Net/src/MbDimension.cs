@@ -194,14 +194,14 @@ namespace Net
         /// <summary>
         /// Non-owning view linked to this wrapper, like the other interface getters.
         /// </summary>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(MbDimension arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(MbDimension arg)
         {
-            return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

@@ -233,7 +233,6 @@ namespace Net
         /// Holds only static imports.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
-        [SuppressUnmanagedCodeSecurity]
         internal struct NStruct
         {
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -3,7 +3,6 @@ namespace Net
     using System;
     using System.Runtime.InteropServices;
 
-    using static UnsafeBinding;
 
     #pragma warning disable 1591
 

@@ -21,7 +21,7 @@ namespace Net
         /// <summary>
         /// Hides the base factory so that a native pointer is wrapped as this exact type.
         /// </summary>
-        new public static Net.MbElementaryAttribute CreateByNative(IntPtr native, NetBase _link, bool owner)
+        new public static Net.MbElementaryAttribute CreateByNative(IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new Net.MbElementaryAttribute(native, _link, owner);
         }

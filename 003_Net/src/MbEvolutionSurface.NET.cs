@@ -19,7 +19,7 @@ namespace Net
         
         
         /// Create instance of MbEvolutionSurface class by native C pointer, do not use it!!!.
-        public static MbEvolutionSurface CreateByNative(global::System.IntPtr native, NetBase _link, bool owner)
+        public static MbEvolutionSurface CreateByNative(global::System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             // Wraps an existing native pointer without creating anything. owner decides whether
             // RemoveNativePtr will destroy the pointer, and _link is the wrapper that must stay

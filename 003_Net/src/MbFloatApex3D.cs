@@ -1,6 +1,5 @@
 namespace Net
 {
-    using NetGeom;
     using System;
     using System.Runtime.InteropServices;
     using System.Security;
@@ -107,7 +106,7 @@ namespace Net
         
         /// <summary>Constructor.</summary>
         /// <param name="vert">Apex vertex index.</param>
-        public MbFloatApex3D(global::NetGeom.MbFloatPoint3D vert) : 
+        public MbFloatApex3D(global::Net.MbFloatPoint3D vert) : 
                 base(global::System.IntPtr.Zero, null, true)
         {
             // A null point is passed to the native side as a zero pointer rather than rejected
@@ -127,7 +126,7 @@ namespace Net
         
         /// <summary>Constructor.</summary>
         /// <param name="vert">Apex vertex index.</param>
-        public MbFloatApex3D(global::NetGeom.MbCartPoint3D vert) : 
+        public MbFloatApex3D(global::Net.MbCartPoint3D vert) : 
                 base(global::System.IntPtr.Zero, null, true)
         {
             // The cast to object makes the null test a reference comparison, so any equality
@@ -163,7 +162,7 @@ namespace Net
         
         /// <summary>Perform an affine transformation.</summary>
         /// <param name="matr">Affine transformation.</param>
-        public void Transform(global::NetGeom.MbMatrix3D prm_0)
+        public void Transform(global::Net.MbMatrix3D prm_0)
         {
             global::System.IntPtr arg_0 = ((object)(prm_0) == null) ? System.IntPtr.Zero : ((global::System.IntPtr)prm_0);
             // The matrix is passed as a raw pointer; KeepAlive on the next line keeps it from
@@ -174,7 +173,7 @@ namespace Net
         
         /// <summary>Translate along the vector.</summary>
         /// <param name="to_move">Translation vector.</param>
-        public void Move(global::NetGeom.MbVector3D prm_0)
+        public void Move(global::Net.MbVector3D prm_0)
         {
             global::System.IntPtr arg_0 = ((object)(prm_0) == null) ? System.IntPtr.Zero : ((global::System.IntPtr)prm_0);
             // The vector is passed as a raw pointer and must outlive the native call.
@@ -185,7 +184,7 @@ namespace Net
         /// <summary>Rotate about the axis through the specified angle.</summary>
         /// <param name="axis">Rotation axis.</param>
         /// <param name="angle">Rotation angle.</param>
-        public void Rotate(global::NetGeom.MbAxis3D prm_0, double angle)
+        public void Rotate(global::Net.MbAxis3D prm_0, double angle)
         {
             global::System.IntPtr arg_0 = ((prm_0 == null) ? System.IntPtr.Zero : ((global::System.IntPtr)prm_0));
             // The angle is passed unchanged to the native rotation.
@@ -213,7 +212,7 @@ namespace Net
         
         /// <summary>Initialazing.</summary>
         /// <param name="vert">Apex vertex index.</param>
-        public void Init(global::NetGeom.MbCartPoint3D prm_0)
+        public void Init(global::Net.MbCartPoint3D prm_0)
         {
             global::System.IntPtr arg_0 = ((object)(prm_0) == null) ? System.IntPtr.Zero : ((global::System.IntPtr)prm_0);
             // Re-initializes this vertex in place from the point; no new native object is made.
@@ -223,7 +222,7 @@ namespace Net
         
         /// <summary>Initialazing.</summary>
         /// <param name="vert">Apex vertex index.</param>
-        public void Init(global::NetGeom.MbFloatPoint3D prm_0)
+        public void Init(global::Net.MbFloatPoint3D prm_0)
         {
             global::System.IntPtr arg_0 = ((prm_0 == null) ? System.IntPtr.Zero : ((global::System.IntPtr)prm_0));
             // Float-point overload of Init; same in-place rule as the Cartesian one.
@@ -232,7 +231,7 @@ namespace Net
         }
         
         /// <summary>Get coord point.</summary>
-        public void GetPoint(global::NetGeom.MbCartPoint3D p)
+        public void GetPoint(global::Net.MbCartPoint3D p)
         {
             global::System.IntPtr arg_p = ((object)(p) == null) ? System.IntPtr.Zero : ((global::System.IntPtr)p);
             // The point is an output argument filled by the native call; the caller must supply an
@@ -242,7 +241,7 @@ namespace Net
         }
         
         /// <summary>Get coord point.</summary>
-        public void GetPoint(global::NetGeom.MbFloatPoint3D p)
+        public void GetPoint(global::Net.MbFloatPoint3D p)
         {
             global::System.IntPtr arg_p = ((p == null) ? System.IntPtr.Zero : ((global::System.IntPtr)p));
             // Float-point overload of GetPoint; the caller supplies the point to be filled.

@@ -8,7 +8,7 @@ namespace Net
     
     #region Dependencies
     
-    using MELROZOMemoryLeaksVerifiable_ = Net.MELROZOMemoryLeaksVerifiable;
+    using MELROZOMemoryLeaksVerifiable_ = Net.C3DMemoryLeaksVerifiable;
     using MbAttributeContainer_ = Net.MbAttributeContainer;
     using MbAxis3D_ = Net.MbAxis3D;
     using MbCartPoint_ = Net.MbCartPoint;

@@ -18,7 +18,7 @@ namespace Net
         /// Ownership decides whether RemoveNativePtr runs when this wrapper is released; passing
         /// true for a pointer owned elsewhere would destroy it twice.
         /// </summary>
-        public static new MbFunction CreateByNative(IntPtr native, NetBase _link, bool owner)
+        public static new MbFunction CreateByNative(IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new MbFunction(native, _link, owner);
         }

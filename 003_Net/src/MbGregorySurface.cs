@@ -98,17 +98,17 @@ namespace Net
         // <summary>
         // <para>Convert to parent class.</para>
         // </summary>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // View as MELROZOMemoryLeaksVerifiable. Not owned, and this is the link object.
-            var ret = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
             return ret;
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.MbGregorySurface arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbGregorySurface arg)
         {
             // Same as GetMELROZOMemoryLeaksVerifiable. A null arg throws on arg.NPtr.
-            var ret = (Net.MELROZOMemoryLeaksVerifiable)global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            var ret = (Net.C3DMemoryLeaksVerifiable)global::Net.C3DMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return ret;
         }
 

@@ -22,7 +22,7 @@ namespace Net
         /// Pass owner true only when the native object is not freed elsewhere, otherwise it is
         /// destroyed twice.
         /// </summary>
-        public static MbHalfedgeAttrEdgeDependentVertexBase CreateByNative(System.IntPtr native, NetBase _link, bool owner)
+        public static MbHalfedgeAttrEdgeDependentVertexBase CreateByNative(System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new MbHalfedgeAttrEdgeDependentVertexBase(native, _link, owner);
         }

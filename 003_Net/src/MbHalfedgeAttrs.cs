@@ -100,17 +100,17 @@ namespace Net
         /// <summary>
         /// Верни объект типа MELROZOMemoryLeaksVerifiable.
         /// </summary>
-        public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.MbHalfedgeAttrParamByEdgeGetMELROZOMemoryLeaksVerifiable(this.NPtr);
-            global::Net.MELROZOMemoryLeaksVerifiable ____ret = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            global::Net.C3DMemoryLeaksVerifiable ____ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return ____ret;
         }
         
-        public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(MbHalfedgeAttrParamByEdge arg)
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbHalfedgeAttrParamByEdge arg)
         {
             var __ret = NStruct.MbHalfedgeAttrParamByEdgeGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            global::Net.MELROZOMemoryLeaksVerifiable ____ret = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            global::Net.C3DMemoryLeaksVerifiable ____ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return ____ret;
         }
 

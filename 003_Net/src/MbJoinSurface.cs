@@ -765,7 +765,7 @@ namespace Net
             [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_join_surface_get_umax")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             internal static extern double MbJoinSurfaceGetUmax(global::System.IntPtr self);
-            [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtimeeee.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_join_surface_get_vmax")]
+            [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_join_surface_get_vmax")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             internal static extern double MbJoinSurfaceGetVmax(global::System.IntPtr self);
             [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_join_surface_is_uclosed")]

@@ -62,15 +62,15 @@ namespace Net
             return __ret;
         }
 
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            Net.MELROZOMemoryLeaksVerifiable __ret = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbLegendGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLegendGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
             return __ret;
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.MbLegend arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbLegend arg)
         {
-            Net.MELROZOMemoryLeaksVerifiable __ret = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbLegendGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLegendGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return __ret;
         }
 

@@ -118,21 +118,21 @@ namespace Net
     /// <para>Access to the base class</para>
     /// </summary>
     /// <returns></returns>
-    public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
     {
       global::System.IntPtr tmp;
       // Pointer to the MELROZOMemoryLeaksVerifiable part of this object, wrapped non-owning and
       // linked to this line.
       tmp = Net.MbLine3D.NStruct.MbLine3DGetMELROZOMemoryLeaksVerifiable(NPtr);
-      Net.MELROZOMemoryLeaksVerifiable ret = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(tmp, this, false);
+      Net.C3DMemoryLeaksVerifiable ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(tmp, this, false);
       return ret;
     }
 
-    public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.MbLine3D arg)
+    public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbLine3D arg)
     {
       global::System.IntPtr __p1;
       __p1 = Net.MbLine3D.NStruct.MbLine3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-      return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__p1, arg, false);
+      return Net.C3DMemoryLeaksVerifiable.CreateByNative(__p1, arg, false);
     }
     /// <summary>
     /// <para>Access to the base class</para>

@@ -298,10 +298,10 @@ namespace Net
         /// <summary>
         /// Non-owning view of the same native object, linked to this wrapper.
         /// </summary>
-        public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.MbLineFunctionGetMELROZOMemoryLeaksVerifiable(NPtr);
-            global::Net.MELROZOMemoryLeaksVerifiable __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            global::Net.C3DMemoryLeaksVerifiable __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -309,10 +309,10 @@ namespace Net
         /// Non-owning view linked to arg. The result becomes invalid once arg's native object is
         /// destroyed.
         /// </summary>
-        public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(global::Net.MbLineFunction arg)
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.MbLineFunction arg)
         {
             var __ret = NStruct.MbLineFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            global::Net.MELROZOMemoryLeaksVerifiable __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            global::Net.C3DMemoryLeaksVerifiable __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
 

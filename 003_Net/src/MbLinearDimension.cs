@@ -433,14 +433,14 @@ namespace Net
         /// <summary>
         /// Non-owning view linked to this wrapper.
         /// </summary>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbLinearDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLinearDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(MbLinearDimension arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(MbLinearDimension arg)
         {
-            return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbLinearDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLinearDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

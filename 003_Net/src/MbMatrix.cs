@@ -916,9 +916,9 @@ namespace Net
             // tolerance.
             for (var i = 0UL; i < MATRIX_DIM_2D && result; ++i)
             {
-                result = Math.Abs(this.El(i, 0) - other.El(i, 0)) <= 1e-10
-                      && Math.Abs(this.El(i, 1) - other.El(i, 1)) <= 1e-10
-                      && Math.Abs(this.El(i, 2) - other.El(i, 2)) <= 1e-10;
+                result = System.Math.Abs(this.El(i, 0) - other.El(i, 0)) <= 1e-10
+                      && System.Math.Abs(this.El(i, 1) - other.El(i, 1)) <= 1e-10
+                      && System.Math.Abs(this.El(i, 2) - other.El(i, 2)) <= 1e-10;
             }
 
             return result;

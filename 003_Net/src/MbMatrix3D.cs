@@ -788,7 +788,7 @@ namespace Net
             // flag is part of the loop condition, the loop stops after the first row with a
             // mismatch.
             for (ulong index = 0; index < MbMatrix3D.MATRIX_DIM_3D & flag; ++index)
-              flag = Math.Abs(this.El(index, 0UL) - other.El(index, 0UL)) <= 1E-10 && Math.Abs(this.El(index, 1UL) - other.El(index, 1UL)) <= 1E-10 && Math.Abs(this.El(index, 2UL) - other.El(index, 2UL)) <= 1E-10 && Math.Abs(this.El(index, 3UL) - other.El(index, 3UL)) <= 1E-10;
+              flag = System.Math.Abs(this.El(index, 0UL) - other.El(index, 0UL)) <= 1E-10 && System.Math.Abs(this.El(index, 1UL) - other.El(index, 1UL)) <= 1E-10 && System.Math.Abs(this.El(index, 2UL) - other.El(index, 2UL)) <= 1E-10 && System.Math.Abs(this.El(index, 3UL) - other.El(index, 3UL)) <= 1E-10;
             return flag;
         }
 
@@ -858,7 +858,7 @@ namespace Net
             MbMatrix3D matrix3d = new MbMatrix3D(matrix);
             // A factor within 1e-12 of one skips the loop and returns the new matrix as built. For
             // example, 1.0000000000005 leaves all sixteen elements unchanged.
-            if (Math.Abs(factor - 1.0) >= 1E-12)
+            if (System.Math.Abs(factor - 1.0) >= 1E-12)
             {
                 for (uint index = 0; index < MbMatrix3D.MATRIX_DIM_3D; ++index)
                 {
@@ -880,7 +880,7 @@ namespace Net
             // dividing by 4 multiplies every element by 0.25. That operator then skips the work if
             // 1 / factor is within 1e-12 of one. Each *= builds one more new matrix and replaces
             // the local rather than scaling it in place.
-            if (Math.Abs(factor) > 1E-171)
+            if (System.Math.Abs(factor) > 1E-171)
                 matrix3d *= 1.0 / factor;
             return matrix3d;
         }
@@ -907,7 +907,7 @@ namespace Net
                 // Because the indexes are ulong, a negative value cannot arrive here. The check
                 // lives only in this indexer; El called directly passes any index to native code
                 // unchecked.
-                if (Math.Max(i, j) >= MbMatrix3D.MATRIX_DIM_3D)
+                if (System.Math.Max(i, j) >= MbMatrix3D.MATRIX_DIM_3D)
                     throw new IndexOutOfRangeException("Index out of range.");
                 return this.El(i, j);
             }
@@ -915,7 +915,7 @@ namespace Net
             {
                 // Same 0..3 bound as the getter, so an out-of-range write throws before anything
                 // reaches native code.
-                if (Math.Max(i, j) >= MbMatrix3D.MATRIX_DIM_3D)
+                if (System.Math.Max(i, j) >= MbMatrix3D.MATRIX_DIM_3D)
                     throw new IndexOutOfRangeException("Index out of range.");
                 this.El(i, j, value);
             }

@@ -6,11 +6,6 @@ namespace Net
 
     #region Dependencies
 
-    using NetMELROZOAdd;
-    using NetConstructiveAdd;
-    using NetCurvesAdd;
-    using NetGeom;
-    using NetI3DCommon;
 
     using System.Linq.Expressions;
 

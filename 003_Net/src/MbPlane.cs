@@ -1,5 +1,4 @@
 using System;
-using NetItem;
 using System.Runtime.InteropServices;
 using System.Security;
 

@@ -12,13 +12,13 @@ namespace Net
     /// CreateByNative. The owner flag decides whether this wrapper destroys the native object, and
     /// _link is handed to the base wrapper along with it.
     /// </summary>
-    private MbPlaneCurve(global::System.IntPtr native, g::Net.NetBase _link, bool owner) : base(native, _link, owner) {}
+    private MbPlaneCurve(global::System.IntPtr native, global::Net.NetBase _link, bool owner) : base(native, _link, owner) {}
     /// <summary>
     /// Factory used wherever native code hands back a plane curve pointer. The new modifier hides
     /// the base factory, so it always yields this type. Pass owner true only when the caller is
     /// responsible for destroying the pointer.
     /// </summary>
-    public static new g::Net.MbPlaneCurve CreateByNative(global::System.IntPtr native, g::Net.NetBase _link, bool owner) => new global::Net.MbPlaneCurve(native, _link, owner);
+    public static new global::Net.MbPlaneCurve CreateByNative(global::System.IntPtr native, global::Net.NetBase _link, bool owner) => new global::Net.MbPlaneCurve(native, _link, owner);
     /// <summary>
     /// Releases the native object through its own destroy entry point. The base wrapper calls this
     /// with the native pointer it holds.
@@ -33,58 +33,58 @@ namespace Net
     /// The result is a view of a base part of this same native object, so owner is false and it
     /// never destroys it. This wrapper is passed as the link of the view.
     /// </summary>
-    public g::Net.MbCurve3D GetMbCurve3D() => g::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveGetMbCurve3D(NPtr), this, owner: false);
+    public global::Net.MbCurve3D GetMbCurve3D() => global::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveGetMbCurve3D(NPtr), this, owner: false);
     /// <summary>
     /// Same as GetMbCurve3D. A null argument throws NullReferenceException when arg.NPtr is read,
     /// before any native call.
     /// </summary>
-    public static explicit operator g::Net.MbCurve3D(g::Net.MbPlaneCurve arg) => g::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveGetMbCurve3D(arg.NPtr), arg, owner: false);
+    public static explicit operator global::Net.MbCurve3D(global::Net.MbPlaneCurve arg) => global::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveGetMbCurve3D(arg.NPtr), arg, owner: false);
     /// <summary>
     /// Non-owning view of the space-item base of this object, linked to this wrapper.
     /// </summary>
-    public g::Net.MbSpaceItem GetMbSpaceItem() => g::Net.MbSpaceItem.CreateByNative(NStruct.MbPlaneCurveGetMbSpaceItem(NPtr), this, owner: false);
+    public global::Net.MbSpaceItem GetMbSpaceItem() => global::Net.MbSpaceItem.CreateByNative(NStruct.MbPlaneCurveGetMbSpaceItem(NPtr), this, owner: false);
     /// <summary>
     /// A null argument throws NullReferenceException on arg.NPtr.
     /// </summary>
-    public static explicit operator g::Net.MbSpaceItem(g::Net.MbPlaneCurve arg) => g::Net.MbSpaceItem.CreateByNative(NStruct.MbPlaneCurveGetMbSpaceItem(arg.NPtr), arg, owner: false);
+    public static explicit operator global::Net.MbSpaceItem(global::Net.MbPlaneCurve arg) => global::Net.MbSpaceItem.CreateByNative(NStruct.MbPlaneCurveGetMbSpaceItem(arg.NPtr), arg, owner: false);
     /// <summary>
     /// Non-owning view of the TapeBase part, linked to this wrapper.
     /// </summary>
-    public g::Net.TapeBase GetTapeBase() => g::Net.TapeBase.CreateByNative(NStruct.MbPlaneCurveGetTapeBase(NPtr), this, owner: false);
+    public global::Net.TapeBase GetTapeBase() => global::Net.TapeBase.CreateByNative(NStruct.MbPlaneCurveGetTapeBase(NPtr), this, owner: false);
     /// <summary>
     /// A null argument throws NullReferenceException on arg.NPtr.
     /// </summary>
-    public static explicit operator g::Net.TapeBase(g::Net.MbPlaneCurve arg) => g::Net.TapeBase.CreateByNative(NStruct.MbPlaneCurveGetTapeBase(arg.NPtr), arg, owner: false);
+    public static explicit operator global::Net.TapeBase(global::Net.MbPlaneCurve arg) => global::Net.TapeBase.CreateByNative(NStruct.MbPlaneCurveGetTapeBase(arg.NPtr), arg, owner: false);
     /// <summary>
     /// Non-owning view of the C3DMemoryLeaksVerifiable part, linked to this wrapper.
     /// </summary>
-    public g::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() => g::Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPlaneCurveGetC3DMemoryLeaksVerifiable(NPtr), this, owner: false);
+    public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() => global::Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPlaneCurveGetC3DMemoryLeaksVerifiable(NPtr), this, owner: false);
     /// <summary>
     /// A null argument throws NullReferenceException on arg.NPtr.
     /// </summary>
-    public static explicit operator g::Net.C3DMemoryLeaksVerifiable(g::Net.MbPlaneCurve arg) => g::Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPlaneCurveGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, owner: false);
+    public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.MbPlaneCurve arg) => global::Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPlaneCurveGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, owner: false);
     /// <summary>
     /// Non-owning view of the reference-counted base. RefCount, RefInc and RefDec go through it.
     /// </summary>
-    public g::Net.MbRefItem GetMbRefItem() => g::Net.MbRefItem.CreateByNative(NStruct.MbPlaneCurveGetMbRefItem(NPtr), this, owner: false);
+    public global::Net.MbRefItem GetMbRefItem() => global::Net.MbRefItem.CreateByNative(NStruct.MbPlaneCurveGetMbRefItem(NPtr), this, owner: false);
     /// <summary>
     /// A null argument throws NullReferenceException on arg.NPtr.
     /// </summary>
-    public static explicit operator g::Net.MbRefItem(g::Net.MbPlaneCurve arg) => g::Net.MbRefItem.CreateByNative(NStruct.MbPlaneCurveGetMbRefItem(arg.NPtr), arg, owner: false);
+    public static explicit operator global::Net.MbRefItem(global::Net.MbPlaneCurve arg) => global::Net.MbRefItem.CreateByNative(NStruct.MbPlaneCurveGetMbRefItem(arg.NPtr), arg, owner: false);
     /// <summary>
     /// Non-owning view of the MbNestSyncItem part, linked to this wrapper.
     /// </summary>
-    public g::Net.MbNestSyncItem GetMbNestSyncItem() => g::Net.MbNestSyncItem.CreateByNative(NStruct.MbPlaneCurveGetMbNestSyncItem(NPtr), this, owner: false);
+    public global::Net.MbNestSyncItem GetMbNestSyncItem() => global::Net.MbNestSyncItem.CreateByNative(NStruct.MbPlaneCurveGetMbNestSyncItem(NPtr), this, owner: false);
     /// <summary>
     /// A null argument throws NullReferenceException on arg.NPtr.
     /// </summary>
-    public static explicit operator g::Net.MbNestSyncItem(g::Net.MbPlaneCurve arg) => g::Net.MbNestSyncItem.CreateByNative(NStruct.MbPlaneCurveGetMbNestSyncItem(arg.NPtr), arg, owner: false);
+    public static explicit operator global::Net.MbNestSyncItem(global::Net.MbPlaneCurve arg) => global::Net.MbNestSyncItem.CreateByNative(NStruct.MbPlaneCurveGetMbNestSyncItem(arg.NPtr), arg, owner: false);
     #endregion
     #region Methods
     /// <summary>
     /// Construct a line from the given one.
     /// </summary>
-    public MbPlaneCurve(g::Net.MbPlacement3D prm_0, g::Net.MbCurve init, bool same) : base(global::System.IntPtr.Zero, null, true)
+    public MbPlaneCurve(global::Net.MbPlacement3D prm_0, global::Net.MbCurve init, bool same) : base(global::System.IntPtr.Zero, null, true)
     {
       // A null placement is sent to native code as a zero pointer with no managed check. The same
       // holds for every nullable wrapper argument in this class.
@@ -107,7 +107,7 @@ namespace Net
     /// <summary>
     /// Processing by Visitor.
     /// </summary>
-    public void Accept(g::Net.Visitor visitor)
+    public void Accept(global::Net.Visitor visitor)
     {
       // A null visitor reaches native code as a zero pointer.
       global::System.IntPtr __arg0 = visitor is null ? global::System.IntPtr.Zero : (global::System.IntPtr) visitor;
@@ -117,7 +117,7 @@ namespace Net
     /// <summary>
     /// Initialize from another one.
     /// </summary>
-    public void Init(g::Net.MbPlaneCurve init)
+    public void Init(global::Net.MbPlaneCurve init)
     {
       global::System.IntPtr __arg0 = init is null ? global::System.IntPtr.Zero : (global::System.IntPtr) init;
       // Unlike the constructor, Init calls AddLink on no argument. The argument is kept alive only
@@ -128,7 +128,7 @@ namespace Net
     /// <summary>
     /// Initialize via another 2D object.
     /// </summary>
-    public void Init(g::Net.MbPlacement3D pl, g::Net.MbCurve initCurve)
+    public void Init(global::Net.MbPlacement3D pl, global::Net.MbCurve initCurve)
     {
       global::System.IntPtr __arg0 = pl is null ? global::System.IntPtr.Zero : (global::System.IntPtr) pl;
       global::System.IntPtr __arg1 = initCurve is null ? global::System.IntPtr.Zero : (global::System.IntPtr) initCurve;
@@ -140,7 +140,7 @@ namespace Net
     /// <summary>
     /// Get type (lower level).
     /// </summary>
-    public g::Net.MbeSpaceType IsA()
+    public global::Net.MbeSpaceType IsA()
     {
       // The enum value comes straight from native code with no mapping.
       global::Net.MbeSpaceType __ret = NStruct.MbPlaneCurveIsA(NPtr);
@@ -149,7 +149,7 @@ namespace Net
     /// <summary>
     /// Create a copy.
     /// </summary>
-    public g::Net.MbSpaceItem Duplicate(g::Net.MbRegDuplicate prm_0)
+    public global::Net.MbSpaceItem Duplicate(global::Net.MbRegDuplicate prm_0)
     {
       // prm_0 is copied into __ptr before the null test. A null registrator is passed as a zero
       // pointer.
@@ -158,14 +158,14 @@ namespace Net
       __arg0 = __ptr is null ? global::System.IntPtr.Zero : (global::System.IntPtr) __ptr;
       // The copy is a new native object, so owner is true and the returned wrapper destroys it.
       // This wrapper is its link.
-      var __ret = g::Net.MbSpaceItem.CreateByNative(NStruct.MbPlaneCurveDuplicate(NPtr, __arg0), this, owner: true);
+      var __ret = global::Net.MbSpaceItem.CreateByNative(NStruct.MbPlaneCurveDuplicate(NPtr, __arg0), this, owner: true);
       global::System.GC.KeepAlive(prm_0);
       return __ret;
     }
     /// <summary>
     /// Whether other is identical to this with the accuracy of accuracy.
     /// </summary>
-    public bool IsSame(g::Net.MbSpaceItem other, double accuracy)
+    public bool IsSame(global::Net.MbSpaceItem other, double accuracy)
     {
       // other may be null and is then passed as a zero pointer. The accuracy value is passed
       // unchanged.
@@ -177,7 +177,7 @@ namespace Net
     /// <summary>
     /// Set like the given one.
     /// </summary>
-    public bool SetEqual(g::Net.MbSpaceItem prm_0)
+    public bool SetEqual(global::Net.MbSpaceItem prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // The result reports whether the native side took the state of prm_0. This object may be
@@ -190,7 +190,7 @@ namespace Net
     /// Whether the object is similar to obj.<br />
     /// For example, if the lines differ only by the starting point, they are similar.
     /// </summary>
-    public bool IsSimilar(g::Net.MbSpaceItem prm_0)
+    public bool IsSimilar(global::Net.MbSpaceItem prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // Only the native result decides similarity. No managed comparison is made.
@@ -201,7 +201,7 @@ namespace Net
     /// <summary>
     /// Apply transformation.
     /// </summary>
-    public void Transform(g::Net.MbMatrix3D prm_0, g::Net.MbRegTransform prm_1)
+    public void Transform(global::Net.MbMatrix3D prm_0, global::Net.MbRegTransform prm_1)
     {
       // The matrix and the registrator may each be null and then go down as zero pointers.
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
@@ -217,7 +217,7 @@ namespace Net
     /// <summary>
     /// Move.
     /// </summary>
-    public void Move(g::Net.MbVector3D prm_0, g::Net.MbRegTransform prm_1)
+    public void Move(global::Net.MbVector3D prm_0, global::Net.MbRegTransform prm_1)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       global::System.IntPtr __arg1;
@@ -231,7 +231,7 @@ namespace Net
     /// <summary>
     /// Rotate around the axis for the angle.
     /// </summary>
-    public void Rotate(g::Net.MbAxis3D prm_0, double angle, g::Net.MbRegTransform prm_2)
+    public void Rotate(global::Net.MbAxis3D prm_0, double angle, global::Net.MbRegTransform prm_2)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       global::System.IntPtr __arg2;
@@ -245,7 +245,7 @@ namespace Net
     /// <summary>
     /// Find the smallest distance from the point to the curve.
     /// </summary>
-    public double DistanceToPoint(g::Net.MbCartPoint3D prm_0)
+    public double DistanceToPoint(global::Net.MbCartPoint3D prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // The distance is returned as computed natively. Nothing here checks for a null point.
@@ -266,7 +266,7 @@ namespace Net
     /// <summary>
     /// Whether the object item is spatially identical.
     /// </summary>
-    public bool IsSpaceSame(g::Net.MbSpaceItem item, double eps)
+    public bool IsSpaceSame(global::Net.MbSpaceItem item, double eps)
     {
       global::System.IntPtr __arg0 = item is null ? global::System.IntPtr.Zero : (global::System.IntPtr) item;
       // eps is the tolerance used for the spatial comparison.
@@ -277,7 +277,7 @@ namespace Net
     /// <summary>
     /// Fills prm_0, which the caller supplies, with the curve's properties.
     /// </summary>
-    public void GetProperties(g::Net.MbProperties prm_0)
+    public void GetProperties(global::Net.MbProperties prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       NStruct.MbPlaneCurveGetProperties(NPtr, __arg0);
@@ -286,7 +286,7 @@ namespace Net
     /// <summary>
     /// Applies the properties held in prm_0 to this curve.
     /// </summary>
-    public void SetProperties(g::Net.MbProperties prm_0)
+    public void SetProperties(global::Net.MbProperties prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       NStruct.MbPlaneCurveSetProperties(NPtr, __arg0);
@@ -295,7 +295,7 @@ namespace Net
     /// <summary>
     /// Fills the caller's array wrapper. Its contents after the call come from native code.
     /// </summary>
-    public void GetBasisItems(g::Net.RparrayMbSpaceItem prm_0)
+    public void GetBasisItems(global::Net.RparrayMbSpaceItem prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       NStruct.MbPlaneCurveGetBasisItems(NPtr, __arg0);
@@ -304,7 +304,7 @@ namespace Net
     /// <summary>
     /// Get control points.
     /// </summary>
-    public void GetBasisPoints(g::Net.MbControlData3D prm_0)
+    public void GetBasisPoints(global::Net.MbControlData3D prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // Control points are written into the caller's prm_0.
@@ -314,7 +314,7 @@ namespace Net
     /// <summary>
     /// Set control points.
     /// </summary>
-    public void SetBasisPoints(g::Net.MbControlData3D prm_0)
+    public void SetBasisPoints(global::Net.MbControlData3D prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // Replaces control points from prm_0, changing the curve in place.
@@ -361,7 +361,7 @@ namespace Net
     /// @param[in] t Parameter value.<br />
     /// @param[out] prm_1 Vector function.
     /// </summary>
-    public void _PointOn(double t, g::Net.MbCartPoint3D prm_1)
+    public void _PointOn(double t, global::Net.MbCartPoint3D prm_1)
     {
       // Uses the by-value entry point, so t is only read. The result is written into prm_1, which
       // must be made by the caller.
@@ -375,7 +375,7 @@ namespace Net
     /// @param[in] t Parameter value.<br />
     /// @param[out] prm_1 Vector function.
     /// </summary>
-    public void _FirstDer(double t, g::Net.MbVector3D prm_1)
+    public void _FirstDer(double t, global::Net.MbVector3D prm_1)
     {
       global::System.IntPtr __arg1 = prm_1 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_1;
       // Writes the tangent into the caller's vector, with t passed by value.
@@ -387,7 +387,7 @@ namespace Net
     /// @param[in] t Parameter value.<br />
     /// @param[out] prm_1 Vector function.
     /// </summary>
-    public void _SecondDer(double t, g::Net.MbVector3D prm_1)
+    public void _SecondDer(double t, global::Net.MbVector3D prm_1)
     {
       global::System.IntPtr __arg1 = prm_1 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_1;
       // Writes the second derivative into prm_1, with t passed by value.
@@ -399,7 +399,7 @@ namespace Net
     /// @param[in] t Parameter value.<br />
     /// @param[out] prm_1 Vector function.
     /// </summary>
-    public void _ThirdDer(double t, g::Net.MbVector3D prm_1)
+    public void _ThirdDer(double t, global::Net.MbVector3D prm_1)
     {
       global::System.IntPtr __arg1 = prm_1 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_1;
       // Writes the third derivative into prm_1, with t passed by value.
@@ -409,7 +409,7 @@ namespace Net
     /// <summary>
     /// Definition of normal.
     /// </summary>
-    public void _Normal(double t, g::Net.MbVector3D prm_1)
+    public void _Normal(double t, global::Net.MbVector3D prm_1)
     {
       global::System.IntPtr __arg1 = prm_1 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_1;
       // Writes the normal into prm_1, with t passed by value.
@@ -419,12 +419,12 @@ namespace Net
     /// <summary>
     /// Generate NURBS presentation of the curve.
     /// </summary>
-    public g::Net.MbNurbs3D NurbsCurve(g::Net.MbCurveIntoNurbsInfo prm_0)
+    public global::Net.MbNurbs3D NurbsCurve(global::Net.MbCurveIntoNurbsInfo prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // The NURBS curve is a new native object, owned by the result and linked to this wrapper.
       // Nothing here checks the pointer for zero.
-      var __ret = g::Net.MbNurbs3D.CreateByNative(NStruct.MbPlaneCurveNurbsCurvePrmsMbCurveIntoNurbsInfoConst(NPtr, __arg0), this, owner: true);
+      var __ret = global::Net.MbNurbs3D.CreateByNative(NStruct.MbPlaneCurveNurbsCurvePrmsMbCurveIntoNurbsInfoConst(NPtr, __arg0), this, owner: true);
       global::System.GC.KeepAlive(prm_0);
       return __ret;
     }
@@ -433,19 +433,19 @@ namespace Net
     /// @param[in]  prm_0 Approximation parameters.<br />
     /// @return The 3D object the implementation of the method should create and return in the child classes. NULL if the object is incompatible with the Nurbs representation.
     /// </summary>
-    public g::Net.MbCurve3D NurbsCurve(g::Net.MbNurbsParameters prm_0)
+    public global::Net.MbCurve3D NurbsCurve(global::Net.MbNurbsParameters prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // The doc comment says null is returned for curves with no NURBS form. CreateByNative is
       // still called with that zero pointer, and owner is true.
-      var __ret = g::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveNurbsCurvePrmsMbNurbsParametersConst(NPtr, __arg0), this, owner: true);
+      var __ret = global::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveNurbsCurvePrmsMbNurbsParametersConst(NPtr, __arg0), this, owner: true);
       global::System.GC.KeepAlive(prm_0);
       return __ret;
     }
     /// <summary>
     /// Get part of the curve.
     /// </summary>
-    public g::Net.MbCurve3D Trimmed(double t1, double t2, int sense, g::Net.MbDimAccuracy xyzEps, bool saveParamLenAndLaw, g::Net.MbRegDuplicate prm_5)
+    public global::Net.MbCurve3D Trimmed(double t1, double t2, int sense, global::Net.MbDimAccuracy xyzEps, bool saveParamLenAndLaw, global::Net.MbRegDuplicate prm_5)
     {
       // xyzEps may be null and is then passed as a zero pointer.
       global::System.IntPtr __arg3 = xyzEps is null ? global::System.IntPtr.Zero : (global::System.IntPtr) xyzEps;
@@ -454,7 +454,7 @@ namespace Net
       __arg5 = __ptr is null ? global::System.IntPtr.Zero : (global::System.IntPtr) __ptr;
       // t1 and t2 bound the piece that is kept, and sense gives its direction. The piece is a new
       // object owned by the returned wrapper.
-      var __ret = g::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveTrimmed(NPtr, t1, t2, sense, __arg3, saveParamLenAndLaw, __arg5), this, owner: true);
+      var __ret = global::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveTrimmed(NPtr, t1, t2, sense, __arg3, saveParamLenAndLaw, __arg5), this, owner: true);
       global::System.GC.KeepAlive(prm_5);
       global::System.GC.KeepAlive(xyzEps);
       return __ret;
@@ -462,7 +462,7 @@ namespace Net
     /// <summary>
     /// Change the direction of the curve.
     /// </summary>
-    public void Inverse(g::Net.MbRegTransform iReg)
+    public void Inverse(global::Net.MbRegTransform iReg)
     {
       global::System.IntPtr __arg0;
       var __ptr = iReg;
@@ -548,7 +548,7 @@ namespace Net
     /// <summary>
     /// Return the limitation on the domain of standard functions.
     /// </summary>
-    public void GetAnalyticalFunctionsBounds(g::Net.StdVectorDouble @params)
+    public void GetAnalyticalFunctionsBounds(global::Net.StdVectorDouble @params)
     {
       global::System.IntPtr __arg0 = @params is null ? global::System.IntPtr.Zero : (global::System.IntPtr) @params;
       // Results are written into the caller's vector of doubles.
@@ -576,7 +576,7 @@ namespace Net
     /// <summary>
     /// Construct the perspective projection of the curve.
     /// </summary>
-    public g::Net.MbCurve GetMapPsp(g::Net.MbMatrix3D prm_0, double zNear, g::Net.MbRect1D pRgn)
+    public global::Net.MbCurve GetMapPsp(global::Net.MbMatrix3D prm_0, double zNear, global::Net.MbRect1D pRgn)
     {
       // The matrix may be null and is then passed as a zero pointer.
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
@@ -585,7 +585,7 @@ namespace Net
       __arg2 = __ptr is null ? global::System.IntPtr.Zero : (global::System.IntPtr) __ptr;
       // The projected 2D curve is a new object owned by the result. zNear and the optional region
       // go down unchanged.
-      var __ret = g::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveGetMapPsp(NPtr, __arg0, zNear, __arg2), this, owner: true);
+      var __ret = global::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveGetMapPsp(NPtr, __arg0, zNear, __arg2), this, owner: true);
       global::System.GC.KeepAlive(pRgn);
       global::System.GC.KeepAlive(prm_0);
       return __ret;
@@ -601,7 +601,7 @@ namespace Net
     /// <summary>
     /// Fills prm_0 with the axis. The bool comes from native code.
     /// </summary>
-    public bool GetCircleAxis(g::Net.MbAxis3D prm_0)
+    public bool GetCircleAxis(global::Net.MbAxis3D prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       var __ret = NStruct.MbPlaneCurveGetCircleAxis(NPtr, __arg0);
@@ -611,7 +611,7 @@ namespace Net
     /// <summary>
     /// Writes the centre into the caller's point.
     /// </summary>
-    public void GetCentre(g::Net.MbCartPoint3D wc)
+    public void GetCentre(global::Net.MbCartPoint3D wc)
     {
       global::System.IntPtr __arg0 = wc is null ? global::System.IntPtr.Zero : (global::System.IntPtr) wc;
       NStruct.MbPlaneCurveGetCentre(NPtr, __arg0);
@@ -620,7 +620,7 @@ namespace Net
     /// <summary>
     /// Writes the weight centre into the caller's point.
     /// </summary>
-    public void GetWeightCentre(g::Net.MbCartPoint3D wc)
+    public void GetWeightCentre(global::Net.MbCartPoint3D wc)
     {
       global::System.IntPtr __arg0 = wc is null ? global::System.IntPtr.Zero : (global::System.IntPtr) wc;
       NStruct.MbPlaneCurveGetWeightCentre(NPtr, __arg0);
@@ -649,7 +649,7 @@ namespace Net
     /// @param[in] n The number of points.<br />
     /// @param[out] pnts The set of points.
     /// </summary>
-    public void GetPointsByEvenLengthDelta(ulong n, g::Net.StdVectorMbCartPoint3D pnts)
+    public void GetPointsByEvenLengthDelta(ulong n, global::Net.StdVectorMbCartPoint3D pnts)
     {
       // n is passed unsigned. The points land in the caller's vector.
       global::System.IntPtr __arg1 = pnts is null ? global::System.IntPtr.Zero : (global::System.IntPtr) pnts;
@@ -659,7 +659,7 @@ namespace Net
     /// <summary>
     /// Expand the gabarit box using these vertices.
     /// </summary>
-    public void AddYourGabaritTo(g::Net.MbCube prm_0)
+    public void AddYourGabaritTo(global::Net.MbCube prm_0)
     {
       // Expands the caller's box without resetting it first.
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
@@ -669,7 +669,7 @@ namespace Net
     /// <summary>
     /// Find the gabarit.
     /// </summary>
-    public void CalculateGabarit(g::Net.MbCube prm_0)
+    public void CalculateGabarit(global::Net.MbCube prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // Writes the box into prm_0.
@@ -679,7 +679,7 @@ namespace Net
     /// <summary>
     /// Find the gabarit by local points.
     /// </summary>
-    public void CalculateLocalGabarit(g::Net.MbMatrix3D prm_0, g::Net.MbCube prm_1)
+    public void CalculateLocalGabarit(global::Net.MbMatrix3D prm_0, global::Net.MbCube prm_1)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // The box is taken in the frame of matrix prm_0 and written into prm_1.
@@ -691,7 +691,7 @@ namespace Net
     /// <summary>
     /// Get the MbCurve presentation of the planar curve.
     /// </summary>
-    public bool GetPlaneCurve(ref g::Net.MbCurve curve2d, g::Net.MbPlacement3D place, bool saveParams, g::Net.PlanarCheckParams @params)
+    public bool GetPlaneCurve(ref global::Net.MbCurve curve2d, global::Net.MbPlacement3D place, bool saveParams, global::Net.PlanarCheckParams @params)
     {
       // The out pointer starts at zero. It is read only after the native call reports success.
       var __local_0 = global::System.IntPtr.Zero;
@@ -703,13 +703,13 @@ namespace Net
       global::System.GC.KeepAlive(place);
       // On false, curve2d is left as the caller passed it, with no new wrapper made.
       if (__ret)
-        curve2d = g::Net.MbCurve.CreateByNative(__local_0, null, owner: true);
+        curve2d = global::Net.MbCurve.CreateByNative(__local_0, null, owner: true);
       return __ret;
     }
     /// <summary>
     /// Find planar curve on the specified surface.
     /// </summary>
-    public bool GetSurfaceCurve(ref g::Net.MbCurve curve2d, ref g::Net.MbSurface surface, uint version)
+    public bool GetSurfaceCurve(ref global::Net.MbCurve curve2d, ref global::Net.MbSurface surface, uint version)
     {
       var __local_0 = global::System.IntPtr.Zero;
       var __local_1 = global::System.IntPtr.Zero;
@@ -717,9 +717,9 @@ namespace Net
       var __ret = NStruct.MbPlaneCurveGetSurfaceCurve(NPtr, &__local_0, &__local_1, version);
       // On success, surface is assigned before curve2d. Both keep their old values on false.
       if (__ret)
-        surface = g::Net.MbSurface.CreateByNative(__local_1, null, owner: true);
+        surface = global::Net.MbSurface.CreateByNative(__local_1, null, owner: true);
       if (__ret)
-        curve2d = g::Net.MbCurve.CreateByNative(__local_0, null, owner: true);
+        curve2d = global::Net.MbCurve.CreateByNative(__local_0, null, owner: true);
       return __ret;
     }
     /// <summary>
@@ -728,7 +728,7 @@ namespace Net
     /// @param[in]   params  Additional parameters for verification.<br />
     /// @return  true if the curve is planar.
     /// </summary>
-    public bool GetPlacement(g::Net.MbPlacement3D place, g::Net.PlanarCheckParams @params)
+    public bool GetPlacement(global::Net.MbPlacement3D place, global::Net.PlanarCheckParams @params)
     {
       // place is the output and must be made by the caller.
       global::System.IntPtr __arg0 = place is null ? global::System.IntPtr.Zero : (global::System.IntPtr) place;
@@ -742,13 +742,13 @@ namespace Net
     /// <summary>
     /// Construct a planar curve from the given one using a given placement.
     /// </summary>
-    public g::Net.MbCurve GetCurve(g::Net.MbPlacement3D prm_0, g::Net.MbMatrix prm_1)
+    public global::Net.MbCurve GetCurve(global::Net.MbPlacement3D prm_0, global::Net.MbMatrix prm_1)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       global::System.IntPtr __arg1 = prm_1 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_1;
       // The new 2D curve is owned by the result. Both arguments may be null and are then passed as
       // zero pointers.
-      var __ret = g::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveGetCurvePrmsMbPlacement3DMbMatrixConst(NPtr, __arg0, __arg1), this, owner: true);
+      var __ret = global::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveGetCurvePrmsMbPlacement3DMbMatrixConst(NPtr, __arg0, __arg1), this, owner: true);
       global::System.GC.KeepAlive(prm_1);
       global::System.GC.KeepAlive(prm_0);
       return __ret;
@@ -756,27 +756,27 @@ namespace Net
     /// <summary>
     /// Create a planar curve using its 3D presentation.
     /// </summary>
-    public g::Net.MbCurve MakeCurve(g::Net.MbPlacement3D prm_0)
+    public global::Net.MbCurve MakeCurve(global::Net.MbPlacement3D prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       // The returned 2D curve is a new object owned by the result and linked to this wrapper.
-      var __ret = g::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveMakeCurvePrmsMbPlacement3DConst(NPtr, __arg0), this, owner: true);
+      var __ret = global::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveMakeCurvePrmsMbPlacement3DConst(NPtr, __arg0), this, owner: true);
       global::System.GC.KeepAlive(prm_0);
       return __ret;
     }
     /// <summary>
     /// Create a planar curve.
     /// </summary>
-    public g::Net.MbCurve3D MakeCurve()
+    public global::Net.MbCurve3D MakeCurve()
     {
       // The returned 3D curve is a new owned wrapper, linked to this one.
-      var __ret = g::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveMakeCurveConst(NPtr), this, owner: true);
+      var __ret = global::Net.MbCurve3D.CreateByNative(NStruct.MbPlaneCurveMakeCurveConst(NPtr), this, owner: true);
       return __ret;
     }
     /// <summary>
     /// Replaces the 2D curve in place. No AddLink is made for prm_0.
     /// </summary>
-    public void SetCurve(g::Net.MbCurve prm_0)
+    public void SetCurve(global::Net.MbCurve prm_0)
     {
       global::System.IntPtr __arg0 = prm_0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
       NStruct.MbPlaneCurveSetCurvePrmsMbCurve(NPtr, __arg0);
@@ -797,7 +797,7 @@ namespace Net
     /// <summary>
     /// Moves the origin of the placement to org.
     /// </summary>
-    public void SetOrigin(g::Net.MbCartPoint3D org)
+    public void SetOrigin(global::Net.MbCartPoint3D org)
     {
       global::System.IntPtr __arg0 = org is null ? global::System.IntPtr.Zero : (global::System.IntPtr) org;
       NStruct.MbPlaneCurveSetOrigin(NPtr, __arg0);
@@ -806,31 +806,31 @@ namespace Net
     /// <summary>
     /// Wrapped with owner true, so the wrapper destroys what the native call returns.
     /// </summary>
-    public g::Net.MbPlacement3D GetPlacement()
+    public global::Net.MbPlacement3D GetPlacement()
     {
-      var __ret = g::Net.MbPlacement3D.CreateByNative(NStruct.MbPlaneCurveGetPlacementConst(NPtr), this, owner: true);
+      var __ret = global::Net.MbPlacement3D.CreateByNative(NStruct.MbPlaneCurveGetPlacementConst(NPtr), this, owner: true);
       return __ret;
     }
     /// <summary>
     /// The returned 2D curve is wrapped as owned and linked to this wrapper.
     /// </summary>
-    public g::Net.MbCurve GetCurve()
+    public global::Net.MbCurve GetCurve()
     {
-      var __ret = g::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveGetCurveConst(NPtr), this, owner: true);
+      var __ret = global::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveGetCurveConst(NPtr), this, owner: true);
       return __ret;
     }
     /// <summary>
     /// Same wrapping as GetCurve, through a different native entry point.
     /// </summary>
-    public g::Net.MbCurve SetCurve()
+    public global::Net.MbCurve SetCurve()
     {
-      var __ret = g::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveSetCurve(NPtr), this, owner: true);
+      var __ret = global::Net.MbCurve.CreateByNative(NStruct.MbPlaneCurveSetCurve(NPtr), this, owner: true);
       return __ret;
     }
     /// <summary>
     /// precision is the tolerance of the comparison.
     /// </summary>
-    public bool IsSimilarToCurve(g::Net.MbCurve3D curve, double precision)
+    public bool IsSimilarToCurve(global::Net.MbCurve3D curve, double precision)
     {
       global::System.IntPtr __arg0 = curve is null ? global::System.IntPtr.Zero : (global::System.IntPtr) curve;
       var __ret = NStruct.MbPlaneCurveIsSimilarToCurve(NPtr, __arg0, precision);
@@ -848,7 +848,7 @@ namespace Net
     /// <summary>
     /// The break parameters are written into the caller's vector.
     /// </summary>
-    public void BreakPoints(g::Net.StdVectorDouble vBreaks, double precision)
+    public void BreakPoints(global::Net.StdVectorDouble vBreaks, double precision)
     {
       global::System.IntPtr __arg0 = vBreaks is null ? global::System.IntPtr.Zero : (global::System.IntPtr) vBreaks;
       NStruct.MbPlaneCurveBreakPoints(NPtr, __arg0, precision);
@@ -858,7 +858,7 @@ namespace Net
     /// The extended curve goes into the caller's resCurve holder. The enum result carries the
     /// outcome.
     /// </summary>
-    public g::Net.MbResultType Extend(g::Net.MbCurveExtensionParameters3D parameters, g::Net.SptrMbCurve3D resCurve)
+    public global::Net.MbResultType Extend(global::Net.MbCurveExtensionParameters3D parameters, global::Net.SptrMbCurve3D resCurve)
     {
       global::System.IntPtr __arg0 = parameters is null ? global::System.IntPtr.Zero : (global::System.IntPtr) parameters;
       global::System.IntPtr __arg1 = resCurve is null ? global::System.IntPtr.Zero : (global::System.IntPtr) resCurve;

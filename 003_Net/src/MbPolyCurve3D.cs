@@ -24,7 +24,7 @@ namespace Net
         /// owner as true only when this wrapper should answer for the native object's destruction
         /// through RemoveNativePtr.
         /// </summary>
-        public static MbPolyCurve3D CreateByNative(IntPtr native, NetBase _link, bool owner) { return new MbPolyCurve3D(native, _link, owner); }
+        public static MbPolyCurve3D CreateByNative(IntPtr native, NetBase _link = null, bool owner = false) { return new MbPolyCurve3D(native, _link, owner); }
 
         /// <summary>
         /// Destruction goes through the dedicated native destroy entry point rather than a generic

@@ -350,7 +350,6 @@ namespace Net
         /// Container for the static imports only; it has no fields to lay out.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
-        [SuppressUnmanagedCodeSecurity]
         internal struct NStruct
         {
             /// <summary>

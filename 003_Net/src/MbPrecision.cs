@@ -20,7 +20,7 @@ namespace Net
         /// destroys the native object when it is released, so set owner only when no other holder
         /// will free it.
         /// </summary>
-        public static MbPrecision CreateByNative(global::System.IntPtr native, NetBase _link, bool owner)
+        public static MbPrecision CreateByNative(global::System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new MbPrecision(native, _link, owner);
         }

@@ -20,7 +20,7 @@ namespace Net
         /// Wraps an existing native pointer without copying it. Pass owner as true only when this
         /// wrapper should destroy the native object, otherwise the object could be freed twice.
         /// </summary>
-        public static MbProperty CreateByNative(global::System.IntPtr native, NetBase _link, bool owner)
+        public static MbProperty CreateByNative(global::System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new MbProperty(native, _link, owner);
         }

@@ -105,14 +105,14 @@ namespace Net
         /// <summary>
         /// Borrowed view; disposing it leaves the dimension untouched because owner is false.
         /// </summary>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbRadialDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRadialDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.MbRadialDimension arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbRadialDimension arg)
         {
-            return Net.MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbRadialDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRadialDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 namespace Net;
 
 #pragma warning disable CS1591

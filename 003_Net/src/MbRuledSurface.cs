@@ -1,5 +1,4 @@
 using System;
-using Runtime.Utils;
 namespace Net
 {
     /// <summary>
@@ -137,25 +136,25 @@ namespace Net
         /// Upcast as <see cref="MELROZOMemoryLeaksVerifiable"/>.
         /// </summary>
         /// <returns><see cref="MELROZOMemoryLeaksVerifiable"/></returns>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // This upcasts to MELROZOMemoryLeaksVerifiable. The base pointer comes from the
             // native side.
             var out_u = NStruct.MbRuledSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr);
             // The wrapper is non-owning and linked to this.
-            Net.MELROZOMemoryLeaksVerifiable out_v = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(out_u, this, false);
+            Net.C3DMemoryLeaksVerifiable out_v = Net.C3DMemoryLeaksVerifiable.CreateByNative(out_u, this, false);
             return out_v;
         }
         /// <summary>
         /// Upcast explicit as <see cref="MELROZOMemoryLeaksVerifiable"/>.
         /// </summary>
         /// <returns><see cref="MELROZOMemoryLeaksVerifiable"/></returns>
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.MbRuledSurface arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbRuledSurface arg)
         {
             // The explicit cast form of GetMELROZOMemoryLeaksVerifiable.
             var out_w = NStruct.MbRuledSurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
             // The wrapper is non-owning and linked to arg.
-            Net.MELROZOMemoryLeaksVerifiable out_x = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(out_w, arg, false);
+            Net.C3DMemoryLeaksVerifiable out_x = Net.C3DMemoryLeaksVerifiable.CreateByNative(out_w, arg, false);
             return out_x;
         }
         /// <summary>
@@ -1419,7 +1418,6 @@ namespace Net
         /// the Cdecl calling convention. Each EntryPoint string must match the exported native
         /// symbol.
         /// </summary>
-        [System.Security.SuppressUnmanagedCodeSecurity]
         private unsafe struct NStruct
         {
             /// <summary>

@@ -85,15 +85,15 @@ namespace Net
         /// <summary>
         /// A non-owning view that shares this creator's native lifetime through the link.
         /// </summary>
-        public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            global::Net.MELROZOMemoryLeaksVerifiable __ret = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            global::Net.C3DMemoryLeaksVerifiable __ret = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
             return __ret;
         }
 
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.MbSimpleMeshCreator arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbSimpleMeshCreator arg)
         {
-            Net.MELROZOMemoryLeaksVerifiable __ret = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return __ret;
         }
 

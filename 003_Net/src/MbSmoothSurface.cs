@@ -24,7 +24,7 @@ namespace Net
         /// <remarks>
         /// Метод нужно использовать только в том случае, если гарантированно создаваемый нативный класс инстанциирован в C#
         /// </remarks>
-        public static MbSmoothSurface CreateByNative(IntPtr native, NetBase _link, bool owner)
+        public static MbSmoothSurface CreateByNative(IntPtr native, NetBase _link = null, bool owner = false)
         {
             // This wraps the pointer without checking its type. The native object must really be a
             // smooth surface; otherwise every later call reads it through the wrong layout. When

@@ -25,7 +25,7 @@ namespace Net
         /// Factory used by other wrappers to adopt a native pointer they received. Nothing is
         /// checked here; a zero pointer is wrapped as is.
         /// </summary>
-        public static MbSolid CreateByNative(global::System.IntPtr native, NetBase _link, bool owner)
+        public static MbSolid CreateByNative(global::System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new MbSolid(native, _link, owner);
         }

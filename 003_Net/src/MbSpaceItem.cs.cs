@@ -16,7 +16,7 @@ namespace Net
         }
 
         // For internal use.
-        public static MbSpaceItem CreateByNative(nint native, NetBase _link, bool owner) =>
+        public static MbSpaceItem CreateByNative(nint native, NetBase _link = null, bool owner = false) =>
             new MbSpaceItem(native, _link, owner);
         #endregion
 

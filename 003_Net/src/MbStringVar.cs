@@ -103,17 +103,17 @@ public unsafe class MbStringVar : NetBase, IRefItem
         return __result0;
     }
     
-    public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
     {
         var __ret = global::Net.MbStringVar.NStruct.MbStringVarGetMELROZOMemoryLeaksVerifiable(this.NPtr);
-        var __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+        var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         return __result0;
     }
     
-    public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(MbStringVar arg)
+    public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbStringVar arg)
     {
         var __ret = global::Net.MbStringVar.NStruct.MbStringVarGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-        var __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+        var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         return __result0;
     }
     

@@ -25,7 +25,7 @@ namespace Net
         /// The owner flag is passed through unchanged. Results built inside this class pass true
         /// for objects the kernel hands back and false for views onto this same object.
         /// </summary>
-        public static new MbSurface CreateByNative(IntPtr native, NetBase _link, bool owner)
+        public static new MbSurface CreateByNative(IntPtr native, NetBase _link = null, bool owner = false)
         {
             // A new wrapper is built on every call, so two wrappers over the same native pointer
             // are not reference-equal.

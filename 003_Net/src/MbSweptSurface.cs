@@ -210,7 +210,7 @@ namespace Net
         /// <param name="native">Native pointer.</param>
         /// <param name="_link">The object the pointer is linked to.</param>
         /// <param name="owner">Is the created object the owner of corresponding native object. If your'e not sure then set false.</param>
-        public static new Net.MbSweptSurface CreateByNative(global::System.IntPtr native, Net.NetBase _link, bool owner)
+        public static new Net.MbSweptSurface CreateByNative(global::System.IntPtr native, Net.NetBase _link = null, bool owner = false)
         {
             // Nothing is validated or copied here. A zero pointer yields a wrapper around zero,
             // and the owner flag alone decides whether RemoveNativePtr will later destroy the

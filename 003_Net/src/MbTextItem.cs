@@ -77,12 +77,12 @@ namespace Net
         /// <returns>
         /// <para><see cref="Net.MELROZOMemoryLeaksVerifiable" /></para>
         ///</returns>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // This is a non-owning view linked to this item. It must not outlive the item's native
             // object.
             var __ret = NStruct.MbTextItemGetMELROZOMemoryLeaksVerifiable(NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -92,11 +92,11 @@ namespace Net
         /// <returns>
         /// <para><see cref="Net.MELROZOMemoryLeaksVerifiable" /></para>
         ///</returns>
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.MbTextItem arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbTextItem arg)
         {
             // The cast uses the same non-owning, linked construction as the getter.
             var __ret = NStruct.MbTextItemGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
 

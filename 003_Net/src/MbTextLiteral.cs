@@ -102,11 +102,11 @@ namespace Net
         /// <returns>
         /// <para><see cref="Net.MELROZOMemoryLeaksVerifiable" /></para>
         ///</returns>
-        public Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // Non-owning, linked to this literal.
             var __ret = NStruct.MbTextLiteralGetMELROZOMemoryLeaksVerifiable(NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -116,11 +116,11 @@ namespace Net
         /// <returns>
         /// <para><see cref="Net.MELROZOMemoryLeaksVerifiable" /></para>
         ///</returns>
-        public static explicit operator Net.MELROZOMemoryLeaksVerifiable(Net.MbTextLiteral arg)
+        public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbTextLiteral arg)
         {
             // Same construction as the getter.
             var __ret = NStruct.MbTextLiteralGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            var __result0 = Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
 

@@ -904,7 +904,7 @@ namespace Net
         /// <param name="energy">
         /// The approximation stiffness.
         /// </param>
-        public void GetCurvatureSpecialPoints(RPArray<double> points, ref double energy)
+        public void GetCurvatureSpecialPoints(SarrayDouble points, ref double energy)
         {
             System.IntPtr cPoints = (points == null) ? System.IntPtr.Zero : points;
             // energy is pinned and may be updated by the native call.

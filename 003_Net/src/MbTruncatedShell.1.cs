@@ -6,7 +6,6 @@ namespace Net
 
     public unsafe partial class MbTruncatedShell
     {
-        [SuppressUnmanagedCodeSecurity]
         private partial struct NStruct
         {
             /// <summary>

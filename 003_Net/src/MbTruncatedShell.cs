@@ -6,7 +6,6 @@ namespace Net
 
     public partial class MbTruncatedShell : NetBase, global::Net.IRefItem
     {
-        [SuppressUnmanagedCodeSecurity]
         private partial struct NStruct
         {
         }
@@ -76,12 +75,12 @@ namespace Net
         /// Get a C3D_Memory_Leaks_Verifiable object.
         /// Obtaining an object corresponding to the type of class in the hierarchy of the class C3DMemoryLeaksVerifiable.
         /// </summary>
-        public global::C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return global::C3DMemoryLeaksVerifiable.CreateByNative(MbTruncatedShell.NStruct.MbTruncatedShellGetC3DMemoryLeaksVerifiable(this.NPtr), this);
+            return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(MbTruncatedShell.NStruct.MbTruncatedShellGetC3DMemoryLeaksVerifiable(this.NPtr), this);
         }
 
-        public static explicit operator global::C3DMemoryLeaksVerifiable(global::Net.MbTruncatedShell arg)
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.MbTruncatedShell arg)
         {
             return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbTruncatedShellGetC3DMemoryLeaksVerifiable(arg.NPtr), arg);
         }

@@ -213,17 +213,17 @@ public unsafe class MbUserFunc : NetBase, IRefItem
         return __result0;
     }
     
-    public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
     {
         var __ret = global::Net.MbUserFunc.NStruct.MbUserFuncGetMELROZOMemoryLeaksVerifiable(this.NPtr);
-        var __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+        var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         return __result0;
     }
     
-    public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(MbUserFunc arg)
+    public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbUserFunc arg)
     {
         var __ret = global::Net.MbUserFunc.NStruct.MbUserFuncGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-        var __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+        var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         return __result0;
     }
     

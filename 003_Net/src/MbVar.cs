@@ -94,17 +94,17 @@ public unsafe class MbVar : NetBase, IRefItem
         return __result0;
     }
     
-    public global::Net.MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
     {
         var __ret = global::Net.MbVar.NStruct.MbVarGetMELROZOMemoryLeaksVerifiable(this.NPtr);
-        var __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+        var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         return __result0;
     }
     
-    public static explicit operator global::Net.MELROZOMemoryLeaksVerifiable(MbVar arg)
+    public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbVar arg)
     {
         var __ret = global::Net.MbVar.NStruct.MbVarGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-        var __result0 = global::Net.MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+        var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         return __result0;
     }
     

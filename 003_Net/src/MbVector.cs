@@ -804,7 +804,7 @@ namespace Net
             
             // Both differences must be strictly below epsilon. A difference of exactly 1e-6 counts
             // as unequal.
-            return Math.Abs(GetX() - other.GetX()) < epsilon && Math.Abs(GetY() - other.GetY()) < epsilon;
+            return System.Math.Abs(GetX() - other.GetX()) < epsilon && System.Math.Abs(GetY() - other.GetY()) < epsilon;
         }
 
         /// <summary>
@@ -945,7 +945,7 @@ namespace Net
             // Division happens only when |factor| exceeds 1e-30. For a smaller divisor, including
             // zero, the result is an unchanged copy of vec. For example, (4, 6) / 2 gives (2, 3),
             // and (4, 6) / 0 gives (4, 6). No infinities or NaN come out of this operator.
-            if (Math.Abs(factor) > 1e-30)
+            if (System.Math.Abs(factor) > 1e-30)
                 return new MbVector(vec.GetX() / factor, vec.GetY() / factor);
 
             return new MbVector(vec.GetX(), vec.GetY());
@@ -1047,7 +1047,7 @@ namespace Net
             // The homogeneous point is divided by its weight only when |w| exceeds 1e-30. For
             // example, (2, 4, w = 2) gives (1, 2). With w at or near zero, x and y are copied as
             // they are, so (2, 4, w = 0) gives (2, 4).
-            if (Math.Abs(pnt.GetW()) > 1e-30)
+            if (System.Math.Abs(pnt.GetW()) > 1e-30)
             {
                 // The reciprocal is taken once and reused for both coordinates, so there is one
                 // division instead of two.

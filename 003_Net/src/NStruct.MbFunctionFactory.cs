@@ -6,7 +6,6 @@ namespace Net
     
     public unsafe partial class MbFunctionFactory
     {
-        [StructLayout(LayoutKind.Sequential)]
         private unsafe partial struct NStruct
         {
             /// <summary>

@@ -24,7 +24,7 @@ public partial class MbAttribute : NetBase, IRefItem
 
     }
 
-    public static MbAttribute CreateByNative (nint native, NetBase _link, bool owner)
+    public static MbAttribute CreateByNative (nint native, NetBase _link = null, bool owner = false)
     {
         // The only way to build a wrapper, since the constructor is private; owner decides whether
         // this wrapper destroys the native object when it is released.

@@ -1,45 +1,50 @@
 using System;
 using System.Collections.Generic;
 
+namespace Net {
 public abstract partial class NetBase : IDisposable {
 
-    /// <summary>
-    /// Raw pointer to the native object. It is zero until SetNative runs, and IsNullNative reports
-    /// that state.
-    /// </summary>
-    protected IntPtr NPtr;
     protected internal bool owner;
     /// <summary>
     /// Wrappers this object depends on. Holding them here keeps them reachable for as long as this
     /// wrapper is reachable, not just for the duration of one call.
     /// </summary>
     private List<NetBase> links = new List<NetBase>();
-    protected NetBase(IntPtr ptr, NetBase _link=null, bool _owner=true){
-        SetNativePtr(ptr);
-
-        AddLink(_link);
-        this.owner = _owner;
+    protected NetBase(IntPtr ptr, bool _owner) : this(ptr, null, _owner){
     }
 
-    protected void AddLink(NetBase _link){
+    protected internal void AddLink(NetBase _link){
         // Null links are skipped, so callers can pass optional arguments straight through.
         if (_link != null) {
             this.links.Add(_link);
         }
     }
 
-    protected void SetNative(IntPtr ptr){
+    // Some wrappers pass their links as object, or by the name native.
+    protected internal void AddLink(object native){
+        AddLink(native as NetBase);
+    }
+
+    protected internal void SetNative(IntPtr ptr){
         SetNativePtr(ptr);
     }
 
     bool IsClassImplementIRefItem()  {
         return typeof(IRefItem).IsAssignableFrom(this.GetType());
     }
-    protected virtual void RemoveNativePtr(IntPtr n){}
-    virtual public bool HasDestroyImpl { get; protected set; } = false;
 
     public bool IsDisposed { get; protected set; } = false;
     public bool IsNullNative => IntPtr.Zero == NPtr;
+    // Other names some wrappers use for NPtr.
+    public IntPtr NativeRef => NPtr;
+    public IntPtr NativePtr => NPtr;
+    public IntPtr NativePointer => NPtr;
+    public IntPtr NativeInstance => NPtr;
+    public IntPtr NativeObject => NPtr;
+    public IntPtr NativeNetBase => NPtr;
+    public IntPtr NativeNetPtr => NPtr;
+    public IntPtr __Instance => NPtr;
+    public IntPtr __ref() => NPtr;
 
     /// <summary>
     /// Reads obj.NPtr directly, so converting a null wrapper throws. This is why every caller tests
@@ -48,7 +53,7 @@ public abstract partial class NetBase : IDisposable {
     public static implicit operator IntPtr(NetBase obj){return obj.NPtr;}
 
 
-    void SetNativePtr(IntPtr o) { NPtr = o; }
+    void SetNativePtr(IntPtr o) { SetNativePtr(o, owner); }
 
 
 
@@ -77,4 +82,5 @@ public interface IRefItem {
 
     public void RefInc(){}
     public void RefDec(){}
+}
 }

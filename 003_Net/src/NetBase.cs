@@ -9,7 +9,7 @@ namespace Net
     /// Base for wrappers of native objects. It holds the native pointer through a PermanentPtr and
     /// tracks parent and child links so that native lifetimes can be managed together.
     /// </summary>
-    public abstract class NetBase : IDisposable
+    public abstract partial class NetBase : IDisposable
     {
         private PermanentPtr _nativeNetObject;
 
@@ -43,24 +43,24 @@ namespace Net
         {
             if (_nativeNetObject != null)
             {
-                // The old pointer is handed to RemoveNativePtr after Destroy has run on its
-                // PermanentPtr.
+                // Destroy releases the old pointer through RemoveNativePtr when this wrapper owns
+                // it.
                 _nativeNetObject.Destroy();
-                RemoveNativePtr(NPtr);
             }
-            _nativeNetObject = PermanentPtr.Create(ptr, owner);
+            _nativeNetObject = PermanentPtr.Create(ptr, owner, RemoveNativePtr);
         }
 
         public virtual void Destroy()
         {
             if (NPtr != IntPtr.Zero)
-                RemoveNativePtr(NPtr);
+                _nativeNetObject.Destroy();
         }
 
-        protected NetBase(nint native, NetBase _link, bool owner)
+        protected NetBase(nint native, NetBase _link = null, bool owner = true)
         {
+            this.owner = owner;
             if (native != null)
-                _nativeNetObject = PermanentPtr.Create(native, owner);
+                _nativeNetObject = PermanentPtr.Create(native, owner, RemoveNativePtr);
             if (_link != null)
                 LinkTo(_link);
         }
@@ -73,12 +73,6 @@ namespace Net
         
         #region Dispose
 
-        public void Dispose()
-        {
-            Dispose(true);
-            GC.SuppressFinalize(this);
-        }
-        
         protected virtual void Dispose(bool disposing)
         {
             if (_nativeNetObject == null)
@@ -94,11 +88,7 @@ namespace Net
             // Clearing the field makes a second Dispose, or the finalizer after a Dispose, return
             // early.
             _nativeNetObject = null;
-        }
-
-        ~NetBase()
-        {
-            Dispose(false);
+            IsDisposed = true;
         }
 
         #endregion
@@ -110,8 +100,8 @@ namespace Net
         {
             // A wrapper can have only one parent.
             if (_parent != null) throw new InvalidOperationException("The object has already been linked");
-            _parent = newParent;
             newParent.Link(this);
+            _parent = newParent;
             // The parent's PermanentPtr takes management of this child's pointer, so this requires
             // the parent to still hold a native pointer.
             newParent._nativeNetObject.Manage(_nativeNetObject);

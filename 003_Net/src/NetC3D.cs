@@ -413,7 +413,7 @@ namespace Net
   /// <param name="shell">En: Shell with the changed properties </param>
   /// <param name="progInd">En: Progress indicator Using the index you can stop the operation if the indicator returns false. \n Ru: Указатель прогресса. С помощью этого индикатора можно прервать операцию - индикатор вернет false.</param>
   /// <returns>Returns the fillet solid.</returns>
-    public static unsafe MbFilletSolid? CreateFillet(MbSolid? solid, MbeCopyMode sameShell, MbFunc? filletParams, out MbResultType res, MbFaceShell? shell, CheckCancelDummy? progInd)
+    public static unsafe MbFilletSolid? CreateFillet(MbSolid? solid, MbeCopyMode sameShell, MbFunc? filletParams, out MbResultType res, MbFaceShell? shell, IprogressIndicator? progInd)
     {
       MbResultType __res = default(MbResultType);
       // Every nullable argument is passed as a zero pointer when absent; unlike the instance

@@ -121,10 +121,10 @@ namespace Net
         /// <summary>
         /// Wrapped with owner true and linked to this reader.
         /// </summary>
-        public global::Net.MELROZOImodelTree GetModelTree()
+        public global::Net.C3DImodelTree GetModelTree()
         {
             var __ret = global::Net.ReaderC.NStruct.ReaderCGetModelTree(NPtr);
-            return global::Net.MELROZOImodelTree.CreateByNative(__ret, this, true);
+            return global::Net.C3DImodelTree.CreateByNative(__ret, this, true);
         }
 
         public bool IsFullRead()

@@ -109,7 +109,6 @@ namespace Net
         /// Holds only the native entry points. The size is 1 so that the struct is never empty.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 1)]
-        [SuppressUnmanagedCodeSecurity]
         internal unsafe struct NStruct
         {
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

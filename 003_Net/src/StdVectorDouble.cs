@@ -92,7 +92,6 @@ namespace Net
         /// Container for the entry points only. Size 1 avoids a zero-sized struct.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 1)]
-        [SuppressUnmanagedCodeSecurity]
         internal unsafe struct NStruct
         {
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -92,7 +92,6 @@ namespace Net
         /// Holds the entry points only; size 1 keeps the struct from being empty.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 1)]
-        [SuppressUnmanagedCodeSecurity]
         internal unsafe struct NStruct
         {
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

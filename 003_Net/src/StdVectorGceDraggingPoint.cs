@@ -101,7 +101,6 @@ namespace Net
         /// Holds the entry points only; size 1 avoids an empty struct.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 1)]
-        [SuppressUnmanagedCodeSecurity]
         internal unsafe struct NStruct
         {
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
-using NetC3D_PInv;
 
 namespace Net
 {
@@ -12,7 +11,7 @@ namespace Net
     public unsafe class StdVectorInt : NetBase
     {
         
-        private StdVectorInt(System.IntPtr native, NetC3D_PInv.NetBase _link, bool owner) : base(native, _link, owner)
+        private StdVectorInt(System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
         {
         }
         
@@ -20,7 +19,7 @@ namespace Net
         /// Wraps an existing native pointer without copying it; owner decides whether this wrapper
         /// frees it, and _link is passed through to the base together with it.
         /// </summary>
-        public static new Net.StdVectorInt CreateByNative(System.IntPtr native, NetC3D_PInv.NetBase _link, bool owner)
+        public static new Net.StdVectorInt CreateByNative(System.IntPtr native, Net.NetBase _link, bool owner)
         {
             return new Net.StdVectorInt(native, _link, owner);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
-using NetC3D_PInv;
 
 namespace Net
 {
@@ -11,14 +10,14 @@ namespace Net
     public unsafe class StdVectorLong : NetBase
     {
         
-        private StdVectorLong(System.IntPtr native, NetC3D_PInv.NetBase _link, bool owner) : base(native, _link, owner)
+        private StdVectorLong(System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
         {
         }
         
         /// <summary>
         /// Adopts an existing native pointer; only when owner is true will this wrapper free it.
         /// </summary>
-        public static new Net.StdVectorLong CreateByNative(System.IntPtr native, NetC3D_PInv.NetBase _link, bool owner)
+        public static new Net.StdVectorLong CreateByNative(System.IntPtr native, Net.NetBase _link, bool owner)
         {
             return new Net.StdVectorLong(native, _link, owner);
         }

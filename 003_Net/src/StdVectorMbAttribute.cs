@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
-using NetC3D_PInv;
 
 namespace Net
 {
@@ -12,7 +11,7 @@ namespace Net
     public unsafe class StdVectorMbAttribute : NetBase
     {
         
-        private StdVectorMbAttribute(System.IntPtr native, NetC3D_PInv.NetBase _link, bool owner) : base(native, _link, owner)
+        private StdVectorMbAttribute(System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
         {
         }
         
@@ -20,7 +19,7 @@ namespace Net
         /// Adopts a native pointer; _link ties this wrapper to another object, and owner controls
         /// freeing.
         /// </summary>
-        public static new Net.StdVectorMbAttribute CreateByNative(System.IntPtr native, NetC3D_PInv.NetBase _link, bool owner)
+        public static new Net.StdVectorMbAttribute CreateByNative(System.IntPtr native, Net.NetBase _link, bool owner)
         {
             return new Net.StdVectorMbAttribute(native, _link, owner);
         }
@@ -106,7 +105,7 @@ namespace Net
         /// </summary>
         public void push_back(Net.MbAttribute elem)
         {
-            var __arg0 = elem is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::NetC3D_PInv.NetBase)elem;
+            var __arg0 = elem is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)elem;
             NStruct.StdVectorMbAttributePushBack((NPtr), __arg0);
             GC.KeepAlive(elem);
         }
@@ -117,7 +116,7 @@ namespace Net
         /// </summary>
         public bool set_elem(Net.MbAttribute elem, ulong index)
         {
-            var __arg0 = elem is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::NetC3D_PInv.NetBase)elem;
+            var __arg0 = elem is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)elem;
             var __ret = NStruct.StdVectorMbAttributeSetElem((NPtr), __arg0, index);
             GC.KeepAlive(elem);
             return __ret;
@@ -128,7 +127,7 @@ namespace Net
         /// </summary>
         public bool insert(Net.MbAttribute elem, ulong index)
         {
-            var __arg0 = elem is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::NetC3D_PInv.NetBase)elem;
+            var __arg0 = elem is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)elem;
             var __ret = NStruct.StdVectorMbAttributeInsert((NPtr), __arg0, index);
             GC.KeepAlive(elem);
             return __ret;

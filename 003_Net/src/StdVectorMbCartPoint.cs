@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
-using NetC3D_PInv;
 
 namespace Net
 {
@@ -12,14 +11,14 @@ namespace Net
     public unsafe class StdVectorMbCartPoint : NetBase
     {
         
-        private StdVectorMbCartPoint(System.IntPtr native, NetC3D_PInv.NetBase _link, bool owner) : base(native, _link, owner)
+        private StdVectorMbCartPoint(System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
         {
         }
         
         /// <summary>
         /// Adopts a native pointer; owner chooses whether this wrapper frees it.
         /// </summary>
-        public static new Net.StdVectorMbCartPoint CreateByNative(System.IntPtr native, NetC3D_PInv.NetBase _link, bool owner)
+        public static new Net.StdVectorMbCartPoint CreateByNative(System.IntPtr native, Net.NetBase _link, bool owner)
         {
             return new Net.StdVectorMbCartPoint(native, _link, owner);
         }
@@ -130,7 +129,7 @@ namespace Net
         /// </summary>
         public void push_back(Net.MbCartPoint elem)
         {
-            var __arg0 = ReferenceEquals(elem, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::NetC3D_PInv.NetBase)elem;
+            var __arg0 = ReferenceEquals(elem, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)elem;
             NStruct.StdVectorMbCartPointPushBack((NPtr), __arg0);
             GC.KeepAlive(elem);
         }
@@ -140,7 +139,7 @@ namespace Net
         /// </summary>
         public bool set_elem(Net.MbCartPoint elem, ulong index)
         {
-            var __arg0 = ReferenceEquals(elem, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::NetC3D_PInv.NetBase)elem;
+            var __arg0 = ReferenceEquals(elem, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)elem;
             var __ret = NStruct.StdVectorMbCartPointSetElem((NPtr), __arg0, index);
             GC.KeepAlive(elem);
             return __ret;
@@ -151,7 +150,7 @@ namespace Net
         /// </summary>
         public bool insert(Net.MbCartPoint elem, ulong index)
         {
-            var __arg0 = ReferenceEquals(elem, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::NetC3D_PInv.NetBase)elem;
+            var __arg0 = ReferenceEquals(elem, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)elem;
             var __ret = NStruct.StdVectorMbCartPointInsert((NPtr), __arg0, index);
             GC.KeepAlive(elem);
             return __ret;

@@ -1,5 +1,3 @@
-using DotnetRuntime.Attributes;
-using DotnetRuntime.Types;
 
 namespace Net
 {

@@ -15,7 +15,7 @@ namespace Net
         {
         }
         
-        public static TapeBase CreateByNative(System.IntPtr native, NetBase _link, bool owner)
+        public static TapeBase CreateByNative(System.IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new TapeBase(native, _link, owner);
         }

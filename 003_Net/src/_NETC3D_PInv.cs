@@ -618,7 +618,7 @@ namespace Net
         {
         }
 
-        public static ItModelDocument CreateByNative(IntPtr native, NetBase _link, bool owner)
+        public static ItModelDocument CreateByNative(IntPtr native, NetBase _link = null, bool owner = false)
         {
             return new Net.ItModelDocument(native, _link, owner);
         }

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Kernel;
-using Math;
-using NetSimpleTypes;
 
 namespace Net
 {
@@ -69,7 +66,7 @@ namespace Net
 			// before using result, because on failure it may wrap a zero handle. The last argument
 			// true is passed to every wrapper built from a freshly returned native object in this
 			// file.
-			result = MbCurve.CreateByNative(intPtr3, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr3, (NetBase)null, true);
 			// These KeepAlive calls keep the point wrappers reachable until the native call has
 			// returned. Without them the collector could finalize a wrapper, and free its native
 			// object, while the kernel still reads through the raw IntPtr. They must stay after
@@ -123,7 +120,7 @@ namespace Net
 			__result0 = NStruct.ActionCurveSegment(intPtr1, intPtr2, &intPtr3);
 			// result is overwritten even when the status is not success, so a value passed in by
 			// ref is always replaced.
-			result = MbCurve.CreateByNative(intPtr3, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr3, (NetBase)null, true);
 			GC.KeepAlive((object)point2);
 			GC.KeepAlive((object)point1);
 			return __result0;
@@ -175,7 +172,7 @@ namespace Net
 			// curveClosed and curveType are passed by value. The point array is passed by handle
 			// and must outlive the call, which the KeepAlive below guarantees.
 			__result0 = NStruct.ActionCurveSplineCurve(intPtr1, curveClosed, curveType, &intPtr2);
-			result = MbCurve.CreateByNative(intPtr2, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr2, (NetBase)null, true);
 			GC.KeepAlive((object)pointList);
 			return __result0;
 		}
@@ -242,7 +239,7 @@ namespace Net
 			// degree, knots, closed, out. degree is passed as a 64-bit ulong, so the native side
 			// must take a 64-bit unsigned type.
 			__result0 = NStruct.ActionCurveNurbsCurve(intPtr1, intPtr2, degree, intPtr3, curveClosed, &intPtr4);
-			result = MbCurve.CreateByNative(intPtr4, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr4, (NetBase)null, true);
 			// The KeepAlive calls run in reverse order of marshalling. Only their placement after
 			// the call matters, not their order among themselves.
 			GC.KeepAlive((object)knotList);
@@ -321,7 +318,7 @@ namespace Net
 			// return value is a measured deviation, not a status code, so there is no MbResultType
 			// to check; a zero handle in result is the only sign that nothing was built.
 			__result0 = NStruct.ActionCurveFittingCurve(intPtr1, curveClosed, degree, mode, &accuracy, &intPtr2);
-			result = MbCurve.CreateByNative(intPtr2, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr2, (NetBase)null, true);
 			GC.KeepAlive((object)pointList);
 			return __result0;
 		}
@@ -358,7 +355,7 @@ namespace Net
 			// The copy comes back as a new native object through the out slot. The source curve is
 			// only read, and it is kept alive until the call returns.
 			__result0 = NStruct.ActionCurveNurbsCopy(intPtr1, &intPtr2);
-			result = MbCurve.CreateByNative(intPtr2, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr2, (NetBase)null, true);
 			GC.KeepAlive((object)curve);
 			return __result0;
 		}
@@ -415,7 +412,7 @@ namespace Net
 			IntPtr intPtr3 = IntPtr.Zero;
 			MbResultType __result0;
 			__result0 = NStruct.ActionCurveRegularPolygon(intPtr1, intPtr2, vertexCount, describe, &intPtr3);
-			result = MbCurve.CreateByNative(intPtr3, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr3, (NetBase)null, true);
 			// Both points stay reachable until the kernel has finished reading them.
 			GC.KeepAlive((object)point);
 			GC.KeepAlive((object)centre);
@@ -493,7 +490,7 @@ namespace Net
 			// either side without the other breaks the binding at run time with
 			// EntryPointNotFoundException.
 			__result0 = NStruct.ActionCurveCosinusoidPrmsMbCartPointMbCartPointMbCartPointDoubleDoubleMbCurve(intPtr1, intPtr2, intPtr3, phase, waveLength, &intPtr4);
-			result = MbCurve.CreateByNative(intPtr4, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr4, (NetBase)null, true);
 			GC.KeepAlive((object)point2);
 			GC.KeepAlive((object)point1);
 			GC.KeepAlive((object)point0);
@@ -573,7 +570,7 @@ namespace Net
 			// wavesCount is a double, not an integer, so fractional counts reach the kernel
 			// unchanged.
 			__result0 = NStruct.ActionCurveCosinusoidPrmsMbCartPointDoubleDoubleDoubleDoubleMbCurve(intPtr1, amplitude, waveLength, wavesCount, phase, &intPtr2);
-			result = MbCurve.CreateByNative(intPtr2, (Type)null, true);
+			result = MbCurve.CreateByNative(intPtr2, (NetBase)null, true);
 			GC.KeepAlive((object)origin);
 			return __result0;
 		}
@@ -612,7 +609,7 @@ namespace Net
 			__result0 = NStruct.ActionCurveCreateContour(intPtr1, &intPtr2);
 			// The result is wrapped as an MbContour rather than an MbCurve. The wrapper type has
 			// to match the native type the entry point produces.
-			result = MbContour.CreateByNative(intPtr2, (Type)null, true);
+			result = MbContour.CreateByNative(intPtr2, (NetBase)null, true);
 			GC.KeepAlive((object)curve);
 			return __result0;
 		}

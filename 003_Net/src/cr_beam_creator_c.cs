@@ -21,7 +21,7 @@ namespace Net
         /// <param name="result">
         /// <para>Type: cr_beam_info &amp;</para>
         /// </param>
-        public static Net.MbResultType cr_beam_creator_create_beam_curves(Net.MbSolid sourceSolid, Net.cr_beam_creator_parameters parameters, Net.cr_beam_info result)
+        public static Net.MbResultType cr_beam_creator_create_beam_curves(Net.MbSolid sourceSolid, Net.MbBeamElementParams parameters, Net.MbBeamElementResults result)
         {
             // Null arguments are passed as zero pointers to native reference parameters.
             var __arg0 = sourceSolid == null ? System.IntPtr.Zero : (System.IntPtr) sourceSolid;

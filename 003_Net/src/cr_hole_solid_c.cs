@@ -25,7 +25,7 @@ public unsafe class cr_hole_solid_c
     /// ownership flags, and res is always set from the native result code, even when no solid comes
     /// back.
     /// </summary>
-    public unsafe static Net.MbSolid CreateHole(Net.MbSolid solid, Net.MbeCopyMode sameShell, Net.MbHoleValues @params, out Net.MbResultType res, Net.MbShell shell)
+    public unsafe static Net.MbSolid CreateHole(Net.MbSolid solid, Net.MbeCopyMode sameShell, Net.HoleValues @params, out Net.MbResultType res, Net.MbFaceShell shell)
     {
         var __arg0 = solid is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase) solid;
         Net.MbResultType __res0;
@@ -58,7 +58,7 @@ public unsafe class cr_hole_solid_c
     /// depth is always assigned, starting from 0, even when the call returns false, so read it only
     /// on success.
     /// </summary>
-    public unsafe static bool GetDepthToFace(Net.MbFace face, Net.MbPlacement3D place, Net.MbHoleValues pars, out double depth)
+    public unsafe static bool GetDepthToFace(Net.MbFace face, Net.MbPlacement3D place, Net.HoleValues pars, out double depth)
     {
         var __arg0 = face is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase) face;
         var __arg1 = place is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase) place;

@@ -3,7 +3,6 @@ namespace Net
     using System;
     using System.Runtime.InteropServices;
     using System.Security;
-    using Internal = global::Net.Internal;
     
     #pragma warning disable CS0108 // hides inherited member
     

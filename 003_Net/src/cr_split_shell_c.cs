@@ -27,7 +27,7 @@ namespace Net
         // @ru Код завершения операции. @en Operation result. </param>
         // <returns>
         // @ru Указатель на Результирующую оболочку. @en Pointer to Result shell. </returns>
-        public MbFaceShell CreateSplitSolidPrms(MbSolid solid, MbeCopyMode sameShell, MbPlacement3D splitPlace, MbeSenseValue splitType, RparrayMbContour splitContours, bool splitSame, RparrayMbFace selFaces, SArray<uint> mergingFlags, MbSNameMaker operNames, ref MbResultType res)
+        public MbFaceShell CreateSplitSolidPrms(MbSolid solid, MbeCopyMode sameShell, MbPlacement3D splitPlace, MbeSenseValue splitType, RparrayMbContour splitContours, bool splitSame, RparrayMbFace selFaces, MbMergingFlags mergingFlags, MbSNameMaker operNames, ref MbResultType res)
         {
             // The native call also writes the built shell through this slot, but the wrapper never
             // reads it back; only the returned pointer becomes the result.
@@ -43,10 +43,10 @@ namespace Net
             MbFaceShell _result;
             unsafe
             {
-                // Null wrappers are passed as a zero pointer and mergingFlags passes its own
-                // native array pointer, so any optional argument may be null here without a
+                // Null wrappers are passed as a zero pointer and mergingFlags is an MbMergingFlags,
+                // as the native call expects, so any optional argument may be null here without a
                 // managed exception.
-                var _result_caller_native = NStruct.CrSplitShellCreateSplitSolidPrmsMbFaceShellMbeCopyModeMbPlacement3DMbeSenseValueRparrayMbContourBoolRparrayMbFaceMbMergingFlagsMbSnameMakerMbResultTypeMbFaceShell((solid == null) ? System.IntPtr.Zero : (nint)(NetBase)solid, sameShell, (splitPlace == null) ? System.IntPtr.Zero : (nint)(NetBase)splitPlace, splitType, (splitContours == null) ? System.IntPtr.Zero : (nint)(NetBase)splitContours, splitSame, (selFaces == null) ? System.IntPtr.Zero : (nint)(NetBase)selFaces, (mergingFlags == null) ? System.IntPtr.Zero : mergingFlags.field_native, (operNames == null) ? System.IntPtr.Zero : (nint)(NetBase)operNames, (MbResultType*) native_res, (nint*) &nativeshell);
+                var _result_caller_native = NStruct.CrSplitShellCreateSplitSolidPrmsMbFaceShellMbeCopyModeMbPlacement3DMbeSenseValueRparrayMbContourBoolRparrayMbFaceMbMergingFlagsMbSnameMakerMbResultTypeMbFaceShell((solid == null) ? System.IntPtr.Zero : (nint)(NetBase)solid, sameShell, (splitPlace == null) ? System.IntPtr.Zero : (nint)(NetBase)splitPlace, splitType, (splitContours == null) ? System.IntPtr.Zero : (nint)(NetBase)splitContours, splitSame, (selFaces == null) ? System.IntPtr.Zero : (nint)(NetBase)selFaces, (mergingFlags == null) ? System.IntPtr.Zero : (nint)(NetBase)mergingFlags, (operNames == null) ? System.IntPtr.Zero : (nint)(NetBase)operNames, (MbResultType*) native_res, (nint*) &nativeshell);
                 // The wrapper takes ownership of the returned shell with no parent link, so its
                 // native object is destroyed with the wrapper; a zero pointer still produces a
                 // wrapper.
@@ -92,7 +92,7 @@ namespace Net
         // @ru Код завершения операции. @en Operation result. </param>
         // <returns>
         // @ru Указатель на Результирующую оболочку. @en Pointer to Result shell. </returns>
-        public MbFaceShell CreateSplitSolidPrms(MbSolid solid, MbeCopyMode sameShell, RparrayMbSpaceItem splitItems, bool splitSame, RparrayMbFace selFaces, SArray<uint> mergingFlags, MbSNameMaker operNames, ref MbResultType res)
+        public MbFaceShell CreateSplitSolidPrms(MbSolid solid, MbeCopyMode sameShell, RparrayMbSpaceItem splitItems, bool splitSame, RparrayMbFace selFaces, MbMergingFlags mergingFlags, MbSNameMaker operNames, ref MbResultType res)
         {
             // As in the contour overload, the native call also fills this slot but the returned
             // pointer is what becomes the result.
@@ -109,7 +109,7 @@ namespace Net
             {
                 // Same marshalling as the contour overload, but the cutting elements come from
                 // splitItems instead of a placement, sense and contours.
-                var _result_caller_native = NStruct.CrSplitShellCreateSplitSolidPrmsMbFaceShellMbeCopyModeRparrayMbSpaceItemBoolRparrayMbFaceMbMergingFlagsMbSnameMakerMbResultTypeMbFaceShell((solid == null) ? System.IntPtr.Zero : (nint)(NetBase)solid, sameShell, (splitItems == null) ? System.IntPtr.Zero : (nint)(NetBase)splitItems, splitSame, (selFaces == null) ? System.IntPtr.Zero : (nint)(NetBase)selFaces, (mergingFlags == null) ? System.IntPtr.Zero : mergingFlags.field_native, (operNames == null) ? System.IntPtr.Zero : (nint)(NetBase)operNames, (MbResultType*) native_res, (nint*) &nativeshell);
+                var _result_caller_native = NStruct.CrSplitShellCreateSplitSolidPrmsMbFaceShellMbeCopyModeRparrayMbSpaceItemBoolRparrayMbFaceMbMergingFlagsMbSnameMakerMbResultTypeMbFaceShell((solid == null) ? System.IntPtr.Zero : (nint)(NetBase)solid, sameShell, (splitItems == null) ? System.IntPtr.Zero : (nint)(NetBase)splitItems, splitSame, (selFaces == null) ? System.IntPtr.Zero : (nint)(NetBase)selFaces, (mergingFlags == null) ? System.IntPtr.Zero : (nint)(NetBase)mergingFlags, (operNames == null) ? System.IntPtr.Zero : (nint)(NetBase)operNames, (MbResultType*) native_res, (nint*) &nativeshell);
                 // The returned shell is owned by the new wrapper, so it lives until that wrapper
                 // is disposed or collected.
                 _result = Net.MbFaceShell.CreateByNative(_result_caller_native, null, true);

@@ -38,7 +38,7 @@ namespace Net
             {
                 // The block is sized from an MbResultType value only to get the enum's size; the
                 // native call writes the actual code there.
-                native_res = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(MbResultType.rtUndefined));
+                native_res = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(System.Enum.GetUnderlyingType(typeof(MbResultType))));
             }
 
             // This pointer is passed by value and stays zero, so the shell comes back only through
@@ -56,7 +56,7 @@ namespace Net
             MbResultType _result;
             {
                 // The result code is copied out before the unmanaged block is freed.
-                _result = (MbResultType) System.Runtime.InteropServices.Marshal.PtrToStructure(native_res, typeof(MbResultType));
+                _result = (MbResultType) System.Runtime.InteropServices.Marshal.ReadInt32(native_res);
                 System.Runtime.InteropServices.Marshal.FreeHGlobal(native_res);
             }
 

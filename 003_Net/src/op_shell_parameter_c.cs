@@ -1,4 +1,3 @@
-using Std = global::Std;
 
 namespace Net
 {

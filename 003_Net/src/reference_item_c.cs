@@ -200,7 +200,7 @@ namespace Net
 
         private MbRefItem(global::System.IntPtr native, global::Net.NetBase _link, bool owner) : base(native, _link, owner) {}
     
-        public static MbRefItem CreateByNative(global::System.IntPtr native, global::Net.NetBase _link, bool owner)
+        public static MbRefItem CreateByNative(global::System.IntPtr native, global::Net.NetBase _link = null, bool owner = false)
         {
             return new MbRefItem(native, _link, owner);
         }

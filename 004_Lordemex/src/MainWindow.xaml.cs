@@ -327,6 +327,15 @@ namespace Lordemex
                     FilterStrehe = chkFilterStrehe.IsChecked != false,
                     MaxRasponKrova = double.Parse(
                         txtFilterStrehe.Text.Replace(",", "."),
+                        CultureInfo.InvariantCulture),
+                    VelicinaZBina = double.Parse(
+                        txtZBin.Text.Replace(",", "."),
+                        CultureInfo.InvariantCulture),
+                    MinimalanBrojZBinova = int.Parse(txtMinZBinova.Text),
+                    PenalizirajHorizontalnePlohe = chkHorizontalnePlohe.IsChecked == true,
+                    GustaPlohaBrojTocaka = int.Parse(txtGustaPloha.Text),
+                    GustaPlohaMaxZRange = double.Parse(
+                        txtGustaPlohaZ.Text.Replace(",", "."),
                         CultureInfo.InvariantCulture)
                 };
 
@@ -854,6 +863,45 @@ namespace Lordemex
             txtStatus.Text =
                 "Način spajanja više LAS datoteka isključen.";
         }
+        /// <summary>
+        /// Standardni fills every setting field from the defaults of RasterPostavke. Automatski does
+        /// the same, but takes the resolution from the loaded LAS header: the cell size at which an
+        /// average cell holds MinimalanBrojTocaka points. Prilagođeni keeps what is typed in and
+        /// opens the advanced settings.
+        /// </summary>
+        private void cmbPreset_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (cmbPreset.SelectedIndex == 2)
+            {
+                expNaprednePostavke.IsExpanded = true;
+                return;
+            }
+
+            var standard = new RasterPostavke();
+
+            if (cmbPreset.SelectedIndex == 0 && _lasInfo != null && _lasInfo.BrojTocaka > 0)
+            {
+                double povrsina = (_lasInfo.MaxX - _lasInfo.MinX) * (_lasInfo.MaxY - _lasInfo.MinY);
+
+                if (povrsina > 0)
+                {
+                    standard.Rezolucija = Math.Max(0.01, Math.Ceiling(
+                        Math.Sqrt(standard.MinimalanBrojTocaka * povrsina / _lasInfo.BrojTocaka) * 100.0) / 100.0);
+                }
+            }
+
+            txtRezolucija.Text = standard.Rezolucija.ToString(CultureInfo.InvariantCulture);
+            txtPragVertikale.Text = standard.PragVertikale.ToString(CultureInfo.InvariantCulture);
+            txtMinTocaka.Text = standard.MinimalanBrojTocaka.ToString(CultureInfo.InvariantCulture);
+            txtZBin.Text = standard.VelicinaZBina.ToString(CultureInfo.InvariantCulture);
+            txtMinZBinova.Text = standard.MinimalanBrojZBinova.ToString(CultureInfo.InvariantCulture);
+            chkFilterStrehe.IsChecked = standard.FilterStrehe;
+            txtFilterStrehe.Text = standard.MaxRasponKrova.ToString(CultureInfo.InvariantCulture);
+            chkHorizontalnePlohe.IsChecked = standard.PenalizirajHorizontalnePlohe;
+            txtGustaPloha.Text = standard.GustaPlohaBrojTocaka.ToString(CultureInfo.InvariantCulture);
+            txtGustaPlohaZ.Text = standard.GustaPlohaMaxZRange.ToString(CultureInfo.InvariantCulture);
+        }
+
         private void btnOdaberiUlazniFolder_Click(object sender, RoutedEventArgs e)
         {
             var dlg = new OpenFolderDialog

@@ -139,7 +139,7 @@ namespace Welletec.Pilot.Server.Windows
                         HasWritePermission = GetHasWritePermissionOnDirectory(path),
                         HasChildren = true
                     };
-                });
+                }).ToList();
         }
 
         private static IEnumerable<FileSystemNode> GetNetworkComputers()

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Welletec.Pilot.BimServer.pBimAdmin.BimServiceController;
+using Welletec.Pilot.BimServer.Worker.Pipes;
 using Welletec.Pilot.Pipes;
 
 namespace Welletec.Pilot.BimServer.pBimAdmin
@@ -41,6 +42,7 @@ namespace Welletec.Pilot.BimServer.pBimAdmin
             _commands.Add(new CommandParams { Names = { "-0", "--stop" }, Description = "Stop Pilot-BIM-Server service.", Function = StopServiceCommand});
             _commands.Add(new CommandParams { Names = { "-c", "--connect" }, Description = "Connect to the Pilot-Server with new parameters.", Function = Connect, Params = { "{database url}", "{login}", "{password}" } }); 
             _commands.Add(new CommandParams { Names = {"-t", "--threads"}, Description = "Get or set the number of processing threads.", Function = ThreadsCountCommand});
+            _commands.Add(new CommandParams { Names = { PipeCommandNames.SHORT_COLLISION_DETECTOR_THREADS_COUNT_COMMAND, PipeCommandNames.COLLISION_DETECTOR_THREADS_COUNT_COMMAND }, Description = "Get or set the number of collision detector threads.", Function = CollisionDetectorThreadsCountCommand});
             _commands.Add(new CommandParams { Names = { "-rmq", "--rabbitmq" }, Description = "Connect to RabbitMq.", Function = ConnectToRabbitMq, Params = { "{hostname}", "{port}", "{username}","{password}" } });
         }
 

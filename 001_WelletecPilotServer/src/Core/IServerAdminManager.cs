@@ -1,0 +1,6 @@
+namespace Welletec.Pilot.Server.Core
+{
+    public interface IServerAdminManager
+    {
+    }
+}

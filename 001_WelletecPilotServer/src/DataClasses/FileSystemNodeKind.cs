@@ -1,0 +1,12 @@
+namespace Welletec.Pilot.DataClasses
+{
+    public enum FileSystemNodeKind
+    {
+        LocalComputer,
+        NetworkEnvironment,
+        NetworkComputer,
+        Drive,
+        Directory,
+        File
+    }
+}

@@ -1,0 +1,7 @@
+namespace Welletec.Pilot.DataClasses
+{
+    public interface IAuthUser
+    {
+        string Sid { get; }
+    }
+}

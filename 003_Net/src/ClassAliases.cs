@@ -1,0 +1,10 @@
+// Names under which the wrapper's files refer to classes that stand here under another name
+// (C3D and MELROZO name one and the same thing).
+global using C3DConverterTcObject = global::Net.MELROZOConverterTcObject;
+global using C3DIembodimentTree = global::Net.MELROZOIembodimentTree;
+global using MbSNameMaker = global::Net.MbSnameMaker;
+global using MbHrepSolid = global::Net.CdSceneItem;
+global using MbRange = global::Net.MbRect1D;
+global using MbPlaneRgn = global::Net.MbRect1D;
+global using MbFunc = global::Net.MbFunction;
+global using LoftedSolidParameters = global::Net.MbLoftedSolidParams;
