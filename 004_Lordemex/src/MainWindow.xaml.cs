@@ -864,31 +864,15 @@ namespace Lordemex
                 "Način spajanja više LAS datoteka isključen.";
         }
         /// <summary>
-        /// Standardni fills every setting field from the defaults of RasterPostavke. Automatski does
-        /// the same, but takes the resolution from the loaded LAS header: the cell size at which an
-        /// average cell holds MinimalanBrojTocaka points. Prilagođeni keeps what is typed in and
-        /// opens the advanced settings.
+        /// Automatski and Standardni fill the setting fields (all but Kolor prikaz) from the
+        /// defaults of RasterPostavke. Prilagođeni keeps what is typed in.
         /// </summary>
         private void cmbPreset_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (cmbPreset.SelectedIndex == 2)
-            {
-                expNaprednePostavke.IsExpanded = true;
                 return;
-            }
 
             var standard = new RasterPostavke();
-
-            if (cmbPreset.SelectedIndex == 0 && _lasInfo != null && _lasInfo.BrojTocaka > 0)
-            {
-                double povrsina = (_lasInfo.MaxX - _lasInfo.MinX) * (_lasInfo.MaxY - _lasInfo.MinY);
-
-                if (povrsina > 0)
-                {
-                    standard.Rezolucija = Math.Max(0.01, Math.Ceiling(
-                        Math.Sqrt(standard.MinimalanBrojTocaka * povrsina / _lasInfo.BrojTocaka) * 100.0) / 100.0);
-                }
-            }
 
             txtRezolucija.Text = standard.Rezolucija.ToString(CultureInfo.InvariantCulture);
             txtPragVertikale.Text = standard.PragVertikale.ToString(CultureInfo.InvariantCulture);
