@@ -15,7 +15,7 @@ using Welletec.Pilot.Pipes;
 
 namespace BimServerStandIn
 {
-    public class BimServerStandIn : IDisposable
+    public class BimServerStandIn
     {
         private readonly object _lock = new object();
         private readonly ManualResetEventSlim _listening = new ManualResetEventSlim(false);
@@ -57,11 +57,6 @@ namespace BimServerStandIn
             _thread.Join();
             _cts.Dispose();
             _cts = null;
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         /// <summary>
@@ -106,6 +101,9 @@ namespace BimServerStandIn
                     }
                 }
             }
+            // Cancelled while a command was served: the listener opened for the next client must
+            // close too, or a later client connects to it and waits for a reply forever.
+            next.Dispose();
         }
 
         private static NamedPipeServerStream NewListener() =>

@@ -7,7 +7,6 @@ namespace NSspi.Contexts
     [Flags]
     public enum ContextAttrib
     {
-        Zero = 0,
         Delegate = 0x1,
         MutualAuth = 0x2,
         ReplayDetect = 0x4,
