@@ -3,7 +3,6 @@
 global using C3DConverterTcObject = global::Net.MELROZOConverterTcObject;
 global using C3DIembodimentTree = global::Net.MELROZOIembodimentTree;
 global using MbSNameMaker = global::Net.MbSnameMaker;
-global using MbHrepSolid = global::Net.CdSceneItem;
 global using MbRange = global::Net.MbRect1D;
 global using MbPlaneRgn = global::Net.MbRect1D;
 global using MbFunc = global::Net.MbFunction;

@@ -10,8 +10,6 @@ public abstract partial class NetBase : IDisposable {
     /// wrapper is reachable, not just for the duration of one call.
     /// </summary>
     private List<NetBase> links = new List<NetBase>();
-    protected NetBase(IntPtr ptr, bool _owner) : this(ptr, null, _owner){
-    }
 
     protected internal void AddLink(NetBase _link){
         // Null links are skipped, so callers can pass optional arguments straight through.

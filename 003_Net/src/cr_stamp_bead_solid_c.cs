@@ -36,8 +36,8 @@ namespace Net
         {
             IntPtr native_res;
             {
-                // The block is sized from an MbResultType value only to get the enum's size; the
-                // native call writes the actual code there.
+                // The block is sized from the underlying type of MbResultType; the native call writes
+                // the actual code there.
                 native_res = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(System.Enum.GetUnderlyingType(typeof(MbResultType))));
             }
 
