@@ -310,34 +310,9 @@ namespace Lordemex
 
             try
             {
-                // Parsing uses the same comma-to-dot rule. Bad input throws here and is shown by
-                // the catch below, which then re-enables the buttons.
-                var postavke = new RasterPostavke
-                {
-                    Rezolucija = double.Parse(
-                        txtRezolucija.Text.Replace(",", "."),
-                        CultureInfo.InvariantCulture),
-
-                    PragVertikale = double.Parse(
-                        txtPragVertikale.Text.Replace(",", "."),
-                        CultureInfo.InvariantCulture),
-
-                    MinimalanBrojTocaka = int.Parse(txtMinTocaka.Text),
-                    KolorPrikaz = chkKolor.IsChecked == true,
-                    FilterStrehe = chkFilterStrehe.IsChecked != false,
-                    MaxRasponKrova = double.Parse(
-                        txtFilterStrehe.Text.Replace(",", "."),
-                        CultureInfo.InvariantCulture),
-                    VelicinaZBina = double.Parse(
-                        txtZBin.Text.Replace(",", "."),
-                        CultureInfo.InvariantCulture),
-                    MinimalanBrojZBinova = int.Parse(txtMinZBinova.Text),
-                    PenalizirajHorizontalnePlohe = chkHorizontalnePlohe.IsChecked == true,
-                    GustaPlohaBrojTocaka = int.Parse(txtGustaPloha.Text),
-                    GustaPlohaMaxZRange = double.Parse(
-                        txtGustaPlohaZ.Text.Replace(",", "."),
-                        CultureInfo.InvariantCulture)
-                };
+                // The same settings as the batch run. Bad input throws here and is shown by the
+                // catch below, which then re-enables the buttons.
+                var postavke = DohvatiPostavkeIzSučelja();
 
                 var engine = new RasterEngine();
 
