@@ -46,7 +46,7 @@ namespace PilotServer.Tests
             Assert.Equal(expected, Names(Folder(_root), filter));
         }
 
-        [WindowsFact]
+        [Fact]
         public void GetChildNodes_OfFolderTree_MarksSubfoldersWithMatchingFiles()
         {
             Directory.CreateDirectory(Path.Combine(_root, "drawings"));
@@ -58,14 +58,13 @@ namespace PilotServer.Tests
             Assert.True(_provider.GetChildNodes(Folder(_root), ".dwg", false).Single(x => x.Name == "drawings").HasChildren);
         }
 
-        // Off Windows the ACL read behind HasWritePermission throws, so any folder holding a subfolder
-        // (and so every drive) lists as empty; the drives themselves are the fixed mounts, such as "/".
+        // Off Windows the ACL read behind HasWritePermission throws, so subfolders list without write
+        // permission; the drives themselves are the fixed mounts, such as "/".
         [NonWindowsFact]
-        public void GetChildNodes_OffWindows_DrivesAreMountsAndFoldersWithSubfoldersListEmpty()
+        public void GetChildNodes_OffWindows_DrivesAreMountsAndSubfoldersHaveNoWritePermission()
         {
             Directory.CreateDirectory(Path.Combine(_root, "drawings"));
-            File.WriteAllText(Path.Combine(_root, "a.txt"), "a");
-            Assert.Empty(Names(Folder(_root), null));
+            Assert.False(_provider.GetChildNodes(Folder(_root), null, false).Single().HasWritePermission);
 
             var local = _provider.GetChildNodes(null, null, false).Single();
             var drives = _provider.GetChildNodes(local, null, false).ToList();

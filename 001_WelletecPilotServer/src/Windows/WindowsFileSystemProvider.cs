@@ -79,7 +79,9 @@ namespace Welletec.Pilot.Server.Windows
                 .Where(x => (x.Attributes & FileAttributes.System) == 0);
             foundFolders.AddRange(folders.Select(folder =>
             {
-                var hasWritePermission = GetHasWritePermissionOnDirectory(folder.FullName);
+                bool hasWritePermission;
+                try { hasWritePermission = GetHasWritePermissionOnDirectory(folder.FullName); }
+                catch (Exception) { hasWritePermission = false; }
                 return new FileSystemNode
                 {
                     Name = folder.Name,
