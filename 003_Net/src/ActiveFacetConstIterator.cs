@@ -65,13 +65,13 @@ namespace Net
         }
 
     /// <summary>
-    /// The returned MbHalfedge is marked as owner and linked to this iterator. Releasing it
-    /// therefore runs its own destroy on whatever pointer the native getter returned.
+    /// The returned MbHalfedge is not marked as owner and is linked to this iterator. Releasing it
+    /// therefore leaves the native mesh to be destroyed by its real owner.
     /// </summary>
     public MbHalfedge GetTopo()
     {
       var __ret = NStruct.ActiveFacetConstIteratorGetTopo(NPtr);
-      return MbHalfedge.CreateByNative(__ret, this, true);
+      return MbHalfedge.CreateByNative(__ret, this, false);
     }
 
     public ulong GetFacet()
