@@ -59,7 +59,7 @@ namespace Net
     public MbHalfedge GetTopo()
     {
       var __ret = NStruct.ActiveFacetsBegEndPairGetTopo(NPtr);
-      return MbHalfedge.CreateByNative(__ret, this, true);
+      return MbHalfedge.CreateByNative(__ret, this, false);
     }
 
     /// <summary>
