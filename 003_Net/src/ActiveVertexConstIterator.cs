@@ -29,14 +29,14 @@ namespace Net
         }
 
         /// <summary>
-        /// The mesh pointer is wrapped as owning, so releasing the returned wrapper calls the
-        /// mesh's destroy routine on that pointer.
+        /// The mesh pointer is wrapped as non-owning, so releasing the returned wrapper leaves
+        /// the mesh itself intact.
         /// </summary>
         public global::Net.MbHalfedge GetTopo()
         {
             var __native_this = NPtr;
             var __ret = NStruct.ActiveVertexConstIteratorGetTopo(__native_this);
-            return global::Net.MbHalfedge.CreateByNative(__ret, this, true);
+            return global::Net.MbHalfedge.CreateByNative(__ret, this, false);
         }
 
         public ulong GetVertex()
