@@ -29,14 +29,14 @@ namespace Net
         }
 
         /// <summary>
-        /// The returned mesh wrapper owns the pointer, so releasing it runs the native destroy on
-        /// that pointer.
+        /// The returned mesh wrapper does not own the pointer, so releasing it leaves the mesh
+        /// intact; it is linked to this range.
         /// </summary>
         public global::Net.MbHalfedge GetTopo()
         {
             var __native_this = NPtr;
             var __ret = NStruct.ActiveVerticesBegEndPairGetTopo(__native_this);
-            return global::Net.MbHalfedge.CreateByNative(__ret, this, true);
+            return global::Net.MbHalfedge.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
