@@ -279,13 +279,13 @@ namespace Net
         }
 
         /// <summary>
-        /// The result is marked owning, so disposing it runs the variable's native destroy on the
-        /// pointer returned here.
+        /// The result is a non-owning view, so disposing it does not run the variable's native
+        /// destroy on the pointer returned here.
         /// </summary>
         public global::Net.ItTreeVariable GetVariable()
         {
             var __ret = __Internal.BtreeIdentGetVariable(NPtr);
-            return global::Net.ItTreeVariable.CreateByNative(__ret, this, true);
+            return global::Net.ItTreeVariable.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
