@@ -65,20 +65,19 @@ namespace Net
         {
             var __ret = NStruct.C3DImodelTreeNodeGetData(NPtr);
             C3DMbItemData ___ret_link;
-            ___ret_link = C3DMbItemData.CreateByNative(__ret, this, true);
-            // The data wrapper is created as owner, so disposing it destroys data the node may
-            // still reference.
+            ___ret_link = C3DMbItemData.CreateByNative(__ret, this, false);
+            // The data wrapper is created without ownership; the node keeps control of its data.
             return ___ret_link;
         }
 
         /// <unmanaged>const C3DMbItemData * C3DImodelTreeNode::GetData() const</unmanaged>
         public C3DMbItemData GetData1()
         {
-            // Binds the const native overload but returns a mutable owning wrapper, with the same
-            // disposal caveat as GetData.
+            // Binds the const native overload but returns a mutable non-owning wrapper, as GetData
+            // does.
             var __ret = NStruct.C3DImodelTreeNodeGetDataConst(NPtr);
             C3DMbItemData ___ret_link;
-            ___ret_link = C3DMbItemData.CreateByNative(__ret, this, true);
+            ___ret_link = C3DMbItemData.CreateByNative(__ret, this, false);
             return ___ret_link;
         }
 
