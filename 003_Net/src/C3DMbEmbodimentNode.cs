@@ -77,16 +77,16 @@ namespace Net
         // internal namespace 'Net'
         public Net.C3DImodelTreeNode GetModelTreeNode()
         {
-            // Wrapped as owned, so releasing the result destroys the native tree node it points
-            // to.
-            var __ret = Net.C3DImodelTreeNode.CreateByNative(NStruct.C3DMbEmbodimentNodeGetModelTreeNode(NPtr), this, true);
+            // Wrapped as not owned and linked to this node; the native tree node stays owned by
+            // the native side.
+            var __ret = Net.C3DImodelTreeNode.CreateByNative(NStruct.C3DMbEmbodimentNodeGetModelTreeNode(NPtr), this, false);
             return __ret;
         }
         
         public Net.C3DMbItemData GetEmbodimentData()
         {
-            // Wrapped as owned and linked to this node; releasing it destroys the native data.
-            var __ret = Net.C3DMbItemData.CreateByNative(NStruct.C3DMbEmbodimentNodeGetEmbodimentData(NPtr), this, true);
+            // Wrapped as not owned and linked to this node; the native data stays owned by the node.
+            var __ret = Net.C3DMbItemData.CreateByNative(NStruct.C3DMbEmbodimentNodeGetEmbodimentData(NPtr), this, false);
             return __ret;
         }
         
