@@ -106,16 +106,16 @@ namespace Net
         // internal namespace 'Net'
         public Net.C3DMbItemData GetData()
         {
-            // The result is wrapped as owned, so releasing it destroys the native data; both
-            // GetData and GetData1 do this.
-            var __ret = Net.C3DMbItemData.CreateByNative(NStruct.C3DMbTreeNodeGetData(NPtr), this, true);
+            // The result is wrapped as borrowed and linked to this node, so releasing it leaves the
+            // native data to the node; both GetData and GetData1 do this.
+            var __ret = Net.C3DMbItemData.CreateByNative(NStruct.C3DMbTreeNodeGetData(NPtr), this, false);
             return __ret;
         }
         
         public Net.C3DMbItemData GetData1()
         {
             // Same ownership as GetData; only the native entry point differs.
-            var __ret = Net.C3DMbItemData.CreateByNative(NStruct.C3DMbTreeNodeGetDataConst(NPtr), this, true);
+            var __ret = Net.C3DMbItemData.CreateByNative(NStruct.C3DMbTreeNodeGetDataConst(NPtr), this, false);
             return __ret;
         }
         
