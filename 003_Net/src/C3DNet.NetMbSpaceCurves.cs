@@ -169,9 +169,9 @@ namespace Net
         public MbMatrix3D GetMatrixFrom()
         {
             var __ret = NStruct.MbSpaceCurvesGetMatrixFrom(NPtr);
-            // Wrapped with owner true even though the native side returns a reference to its own
+            // Wrapped with owner false because the native side returns a reference to its own
             // matrix; keep this in mind before changing ownership here.
-            var __result0 = MbMatrix3D.CreateByNative(__ret, this, true);
+            var __result0 = MbMatrix3D.CreateByNative(__ret, this, false);
             return __result0;
         }
         // <summary>
@@ -181,8 +181,8 @@ namespace Net
         public MbName GetName()
         {
             var __ret = NStruct.MbSpaceCurvesGetNameConst(NPtr);
-            // The name is wrapped as an owner and linked to this object, like the matrix.
-            var __result0 = MbName.CreateByNative(__ret, this, true);
+            // The name is wrapped as a non-owner and linked to this object, like the matrix.
+            var __result0 = MbName.CreateByNative(__ret, this, false);
             return __result0;
         }
         // <summary>
@@ -277,7 +277,7 @@ namespace Net
         {
             // An index out of range returns a reference to an empty name instead of throwing.
             var __ret = NStruct.MbSpaceCurvesGetNamePrmsSizeTConst(NPtr, k);
-            var __result0 = MbName.CreateByNative(__ret, this, true);
+            var __result0 = MbName.CreateByNative(__ret, this, false);
             return __result0;
         }
 
