@@ -30,16 +30,18 @@ namespace Net
             }
         }
 
+        private global::Net.CbackFuncOrig _ptrDelegate;
+
         /// <summary>
         /// Creates the native wrapper around a callback. A null delegate is sent as a zero pointer.
         /// </summary>
         public CdetQueryWrapper(global::Net.CbackFuncOrig ptr_delegate)
             : base(global::System.IntPtr.Zero, null, true)
         {
-            // The function pointer stays valid only while the delegate is alive. This class stores
-            // no reference to ptr_delegate, so the caller must keep it reachable for as long as
-            // native code may call it.
+            // The function pointer stays valid only while the delegate is alive. This class keeps
+            // a reference to ptr_delegate so it stays reachable for as long as this wrapper lives.
             var __arg0 = ReferenceEquals(ptr_delegate, null) ? global::System.IntPtr.Zero : global::System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(ptr_delegate);
+            this._ptrDelegate = ptr_delegate;
             var ret = CdetQueryWrapper.NStruct.CdetQueryWrapperCreate(__arg0);
             this.SetNative(ret);
         }
