@@ -78,7 +78,7 @@ namespace Net
     public MbHalfedge GetTopo()
     {
       var __ret = NStruct.EdgeConstIteratorGetTopo(NPtr);
-      return MbHalfedge.CreateByNative(__ret, this, true);
+      return MbHalfedge.CreateByNative(__ret, this, false);
     }
 
     public bool GetBfirst()
