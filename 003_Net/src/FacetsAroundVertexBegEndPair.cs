@@ -27,7 +27,7 @@ namespace Net
             var __ret = NStruct.GetTopo(NPtr);
             // The topology is wrapped with this pair as its parent link, so the returned wrapper
             // keeps the pair reachable.
-            return MbHalfedge.CreateByNative(__ret, this, true);
+            return MbHalfedge.CreateByNative(__ret, this, false);
         }
         
         public ulong GetVertex()
