@@ -79,10 +79,10 @@ namespace Net
         /// </returns>
         public global::Net.MbCartPoint GetEndValue(int nb)
         {
-            // The native side returns a reference, but the wrapper is still created with owner
-            // true. nb follows the same unsigned rule as GetEnd.
+            // The native side returns a reference, so the wrapper is created with owner
+            // false. nb follows the same unsigned rule as GetEnd.
             var __ret = NStruct.IfGeomEllipseArc2DGetEndValue((NPtr), nb);
-            return global::Net.MbCartPoint.CreateByNative(__ret, this, true);
+            return global::Net.MbCartPoint.CreateByNative(__ret, this, false);
         }
         /// <summary>
         /// The P/Invoke entry points into the "capi" library all use Cdecl, and each pointer-taking
