@@ -455,15 +455,15 @@ namespace Net
 
         /// <summary>
         /// Wraps the iterator's cache pointer in a new wrapper that has this iterator as its link
-        /// and owner set to true. That wrapper therefore runs the cache destroy function when it is
-        /// released.
+        /// and owner set to false. That wrapper therefore does not run the cache destroy function
+        /// when it is released.
         /// </summary>
         public CacheEdgesForVertex GetCache()
         {
             var __ret = NStruct.VertexEdgesIteratorGetCache(NPtr);
             // Passing this as the link keeps the iterator reachable while the returned cache
             // wrapper is alive.
-            return CacheEdgesForVertex.CreateByNative(__ret, this, true);
+            return CacheEdgesForVertex.CreateByNative(__ret, this, false);
         }
 
         private struct NStruct
@@ -560,12 +560,12 @@ namespace Net
 
         /// <summary>
         /// Wraps the iterator's cache pointer in a wrapper that has this iterator as its link and
-        /// owner set to true. That wrapper runs the cache destroy function when it is released.
+        /// owner set to false. That wrapper does not run the cache destroy function when it is released.
         /// </summary>
         public CacheFacesForVertex GetCache()
         {
             var __ret = NStruct.VertexFacesIteratorGetCache(NPtr);
-            return CacheFacesForVertex.CreateByNative(__ret, this, true);
+            return CacheFacesForVertex.CreateByNative(__ret, this, false);
         }
 
         private struct NStruct
