@@ -129,10 +129,10 @@ namespace Net
         // <returns name="location">(IN / OUT) Text location in 3D.</returns>
         public Net.MbPlacement SetLocation()
         {
-            // Unlike the base views, the placement wrapper is created with owner true, so it
-            // releases its native pointer when collected while this literal is kept alive through
+            // Like the base views, the placement wrapper is created with owner false, so it never
+            // releases the literal's internal placement, and this literal is kept alive through
             // the link.
-            var __ret = Net.MbPlacement.CreateByNative(MaTextLiteral.NStruct.MaTextLiteralSetLocation(NPtr),this,true );
+            var __ret = Net.MbPlacement.CreateByNative(MaTextLiteral.NStruct.MaTextLiteralSetLocation(NPtr),this,false );
             return __ret;
         }
 
@@ -144,7 +144,7 @@ namespace Net
         // <returns name="location">(OUT) Text location in 3D.</returns>
         public Net.MbPlacement GetLocation()
         {
-            // Both location calls wrap the returned pointer as owning; whether it is a copy or the
+            // This location call wraps the returned pointer as owning; whether it is a copy or the
             // live placement is decided by the native side.
             var __ret = Net.MbPlacement.CreateByNative(MaTextLiteral.NStruct.MaTextLiteralGetLocation(NPtr),this,true );
             return __ret;
