@@ -5,8 +5,8 @@ namespace Net
     using System.Security;
 
     /// <summary>
-    /// Managed wrapper over a native 64-bit integer attribute. Unlike MbDoubleAttribute, it
-    /// overrides neither RemoveNativePtr nor HasDestroyImpl.
+    /// Managed wrapper over a native 64-bit integer attribute. Like MbDoubleAttribute, it
+    /// overrides RemoveNativePtr and HasDestroyImpl.
     /// </summary>
     public unsafe class MbInt64Attribute : NetBase, IRefItem
     {
@@ -25,6 +25,26 @@ namespace Net
         public static MbInt64Attribute CreateByNative(global::System.IntPtr native, NetBase _link, bool owner)
         {
             return new MbInt64Attribute(native, _link, owner);
+        }
+
+        /// <summary>
+        /// Called by the base class to free an owned native pointer through the kernel's own
+        /// destructor, so that native memory is freed on the side that allocated it.
+        /// </summary>
+        protected override void RemoveNativePtr(global::System.IntPtr n)
+        {
+            NStruct.MbInt64attributeDestroy(n);
+        }
+
+        /// <summary>
+        /// Reports that RemoveNativePtr above really destroys the native object.
+        /// </summary>
+        public override bool HasDestroyImpl
+        {
+            get
+            {
+                return true;
+            }
         }
 
         public MbCommonAttribute GetMbCommonAttribute()
@@ -250,7 +270,7 @@ namespace Net
         private unsafe struct NStruct
         {
             /// <summary>
-            /// This destroy import is declared but never called by this class.
+            /// This destroy import is called by RemoveNativePtr to free an owned native pointer.
             /// </summary>
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
