@@ -371,10 +371,13 @@ namespace Net
         public void AbsorbCurve(ref Net.CurveWtype wtCurve)
         {
             nint __arg0;
-            __arg0 = global::System.IntPtr.Zero;
+            __arg0 = wtCurve != null ? (nint)(Net.NetBase)wtCurve : global::System.IntPtr.Zero;
             nint* __arg0Ptr = &__arg0;
             NStruct.MbAnnCurvesAbsorbCurve(NPtr, __arg0Ptr);
-            wtCurve = Net.CurveWtype.CreateByNative(__arg0, null, true);
+            // A new owning wrapper is made only when the native side gives back another pointer;
+            // the caller's wrapper keeps the curve it already holds.
+            if (wtCurve == null || __arg0 != wtCurve.NPtr)
+                wtCurve = Net.CurveWtype.CreateByNative(__arg0, null, true);
         }
         partial struct NStruct
         {
