@@ -922,20 +922,20 @@ namespace Net
         }
 
         /// <summary>
-        /// Wraps the placement returned by the kernel with ownership and a link to this arc.
+        /// Wraps the placement returned by the kernel without ownership and with a link to this arc.
         /// </summary>
         public MbPlacement3D GetPlacement()
         {
-            return MbPlacement3D.CreateByNative(NStruct.MbArc3DGetPlacementConst(NPtr), this, true);
+            return MbPlacement3D.CreateByNative(NStruct.MbArc3DGetPlacementConst(NPtr), this, false);
         }
 
         /// <summary>
-        /// Wraps the placement pointer returned by the native setter, owned by the wrapper and
+        /// Wraps the placement pointer returned by the native setter, not owned by the wrapper and
         /// linked to this arc. Edits made through it act on that native placement.
         /// </summary>
         public MbPlacement3D SetPlacement()
         {
-            return MbPlacement3D.CreateByNative(NStruct.MbArc3DSetPlacement(NPtr), this, true);
+            return MbPlacement3D.CreateByNative(NStruct.MbArc3DSetPlacement(NPtr), this, false);
         }
 
         /// <summary>
