@@ -686,17 +686,17 @@ namespace Net
 
         public MbPlacement3D GetPlacement()
         {
-            // This wraps the placement that GetPlacementConst returns with owner true, so
-            // disposing it runs MbPlacement3D's destroy on that pointer.
-            var __ret = global::Net.MbPlacement3D.CreateByNative(NStruct.MbAssistingItemGetPlacementConst(NPtr), this, true);
+            // This wraps the placement that GetPlacementConst returns with owner false, so
+            // disposing it leaves that pointer to the item that holds it.
+            var __ret = global::Net.MbPlacement3D.CreateByNative(NStruct.MbAssistingItemGetPlacementConst(NPtr), this, false);
             return __ret;
         }
 
         public MbPlacement3D SetPlacement()
         {
             // The no-argument SetPlacement calls a different native entry than the overload taking
-            // a placement, and its result is also wrapped with owner true.
-            var __ret = global::Net.MbPlacement3D.CreateByNative(NStruct.MbAssistingItemSetPlacement(NPtr), this, true);
+            // a placement, and its result is also wrapped with owner false.
+            var __ret = global::Net.MbPlacement3D.CreateByNative(NStruct.MbAssistingItemSetPlacement(NPtr), this, false);
             return __ret;
         }
         /// <summary>
