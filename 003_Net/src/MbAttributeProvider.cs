@@ -325,17 +325,19 @@ namespace Net
         /// </param>
         public bool CreateShell(ref Net.MbFaceShell shell, Net.MbeCopyMode sameShell, Net.RparrayMbSpaceItem items)
         {
-            // Out slot for the native shell pointer. It is read only when the call reports
-            // success.
-            var __ret = System.IntPtr.Zero;
+            // In/out slot for the native shell pointer, starting with the caller's shell. It is
+            // read back only when the call reports success.
+            var __ret = shell is null ? System.IntPtr.Zero : (System.IntPtr) (Net.NetBase) shell;
             var __arg2 = items is null ? System.IntPtr.Zero : (System.IntPtr) (Net.NetBase) items;
             var __ret0 = NStruct.MbAttributeProviderCreateShell((System.IntPtr) NPtr, &__ret, (Net.MbeCopyMode) sameShell, (System.IntPtr) __arg2);
             bool __result0 = ((bool) (__ret0));
             System.GC.KeepAlive(items);
+            System.GC.KeepAlive(shell);
             
-            // On failure shell keeps its previous value. On success the new wrapper owns the shell
-            // and has no link.
-            if (__result0)
+            // On failure shell keeps its previous value. On success a shell other than the one
+            // passed in gets a new wrapper that owns it and has no link; the same shell keeps the
+            // caller's wrapper.
+            if (__result0 && (shell is null || __ret != shell.NPtr))
                 shell = Net.MbFaceShell.CreateByNative(__ret, null, true);
             return __result0;
         }
