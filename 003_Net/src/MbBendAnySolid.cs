@@ -273,8 +273,8 @@ namespace Net
             GC.KeepAlive(items);
             // The output shell is wrapped only on success with owner true and no link, so it
             // outlives this object and must be disposed by the caller; on failure the caller's
-            // reference stays unchanged rather than being set to null.
-            if (__ret) shell = MbFaceShell.CreateByNative(native_shell, null, true);
+            // reference is set to null.
+            shell = __ret ? MbFaceShell.CreateByNative(native_shell, null, true) : null;
             return __ret;
         }
 
