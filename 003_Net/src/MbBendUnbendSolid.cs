@@ -245,16 +245,16 @@ namespace Net
         /// <exclude>Dependency: param 'MbFaceShell *& shell'</exclude>
         public unsafe Boolean CreateShell(ref MbFaceShell shell, MbeCopyMode sameShell, RparrayMbSpaceItem items)
         {
-            // Receives the new shell pointer from native code; it starts at zero so a failure
-            // writes nothing usable.
-            IntPtr shellNativeLoc_ = System.IntPtr.Zero;
+            // Passes the caller's shell to native code and receives the resulting shell pointer;
+            // it starts at zero when no shell is given.
+            IntPtr shellNativeLoc_ = shell == null ? System.IntPtr.Zero : shell.NativePointer;
             IntPtr itemsNative = items == null ? IntPtr.Zero : items.NativePointer;
             
             Boolean __ret = NStruct.MbBendUnbendSolidCreateShell(NPtr, &shellNativeLoc_, sameShell, itemsNative);
             
-            // shell is only overwritten when the call succeeds; on false the caller's reference is
-            // left as it was.
-            if (__ret)
+            // shell is only overwritten when the call succeeds with a shell other than the one
+            // passed in; otherwise the caller's reference is left as it was.
+            if (__ret && (shell == null || shellNativeLoc_ != shell.NativePointer))
             {
                 // The returned shell wrapper owns the native shell and has no link to this solid.
                 shell = MbFaceShell.CreateByNative(shellNativeLoc_, null, true);
