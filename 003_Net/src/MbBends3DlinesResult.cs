@@ -43,10 +43,10 @@ public unsafe partial class MbBends3DlinesResult : NetBase
     /// </summary>
     public Net.StdVectorSptrMbCurve3D GetLines()
     {
-        // The vector wrapper is an owner linked to this result, so the result stays alive while
+        // The vector wrapper is linked to this result without owning it, so the result stays alive while
         // the vector is in use.
         var __ret = MbBends3DlinesResult.NStruct.MbBends3DlinesResultGetLines(NPtr);
-        return Net.StdVectorSptrMbCurve3D.CreateByNative(__ret, this, true);
+        return Net.StdVectorSptrMbCurve3D.CreateByNative(__ret, this, false);
     }
 
     /// <summary>
@@ -57,6 +57,6 @@ public unsafe partial class MbBends3DlinesResult : NetBase
         // Gives mutable access to the same segment list; nothing is passed in, so edit the
         // returned vector to change the result.
         var __ret = MbBends3DlinesResult.NStruct.MbBends3DlinesResultSetLines(NPtr);
-        return Net.StdVectorSptrMbCurve3D.CreateByNative(__ret, this, true);
+        return Net.StdVectorSptrMbCurve3D.CreateByNative(__ret, this, false);
     }
 }
