@@ -63,9 +63,9 @@ public unsafe class MbBooleanOperationParams : NetBase
     /// </remarks>
     public IprogressIndicator GetProgress()
     {
-        // Returned with owner true and linked to this object. The constructor accepts a null
+        // Returned with owner false and linked to this object. The constructor accepts a null
         // progress, so the native side may hold no indicator.
-        return IprogressIndicator.CreateByNative(NStruct.MbBooleanOperationParamsGetProgress(NPtr), this, true);
+        return IprogressIndicator.CreateByNative(NStruct.MbBooleanOperationParamsGetProgress(NPtr), this, false);
     }
 
     // Конструктор.
