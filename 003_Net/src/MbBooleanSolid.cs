@@ -332,17 +332,18 @@ namespace Net
         {
             unsafe
             {
-                // Starts as null so the native call has a defined slot to write the created shell
-                // into; its address is passed directly, since a managed ref cannot cross the
-                // boundary.
-                var __prm_0 = (IntPtr)(IntPtr.Zero);
+                // Starts as the caller's shell (or null) so the native call can modify it or write
+                // the created shell into the slot; its address is passed directly, since a managed
+                // ref cannot cross the boundary.
+                var __prm_in = shell == null ? IntPtr.Zero : (IntPtr)shell;
+                var __prm_0 = __prm_in;
                 {
                     IntPtr __items = items is not null ? items : IntPtr.Zero;
                     // The items array is filled by the native side with the space items the shell
                     // was built from; a null items argument is passed through as a null pointer.
                     var ____result = NStruct.MbBooleanSolidCreateShell(NPtr, &__prm_0, sameShell, __items);
                     GC.KeepAlive(items);
-                    if (____result)
+                    if (____result && __prm_0 != __prm_in)
                         shell = MbFaceShell.CreateByNative(__prm_0, null, true);
                     return ____result;
                 }
@@ -406,9 +407,9 @@ namespace Net
 
         public MbCreator GetCreator(ulong k)
         {
-            // Index k is passed unchecked; keep it below GetCreatorsCount(). The result is wrapped
-            // as an owner.
-            return MbCreator.CreateByNative(NStruct.MbBooleanSolidGetCreator(NPtr, k), this, true);
+            // Index k is passed unchecked; keep it below GetCreatorsCount(). The result is a
+            // non-owning view linked to this solid.
+            return MbCreator.CreateByNative(NStruct.MbBooleanSolidGetCreator(NPtr, k), this, false);
         }
 
         #endregion

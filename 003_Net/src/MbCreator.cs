@@ -234,19 +234,21 @@ namespace Net
         }
 
         /// <summary>
-        /// The out-pointer starts at zero and native code writes into it. shell is assigned only
-        /// when the call returns true. On false, the caller's previous reference is left as it was.
-        /// It is not set to null.
+        /// The out-pointer starts at the caller's shell, or at zero when there is none, and native
+        /// code writes into it. shell is assigned only when the call returns true and gives another
+        /// shell. On false, the caller's previous reference is left as it was. It is not set to null.
         /// </summary>
         public bool CreateShell(ref Net.MbFaceShell shell, Net.MbeCopyMode sameShell, Net.RparrayMbSpaceItem items)
         {
-            var native_shell = global::System.IntPtr.Zero;
+            var native_in = ReferenceEquals(shell, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase) shell;
+            var native_shell = native_in;
             var native_items = ReferenceEquals(items, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase) items;
             // The address of a stack local is passed. This is valid because the call completes
             // before the method returns, and the local lives in an unsafe context.
             var __ret = NStruct.MbCreatorCreateShellPrmsMbFaceShellMbeCopyModeRparrayMbSpaceItem(NPtr, &native_shell, sameShell, native_items);
             GC.KeepAlive(items);
-            if (__ret)
+            GC.KeepAlive(shell);
+            if (__ret && native_shell != native_in)
             {
                 // The new shell is owned by the caller and linked to nothing. It stays valid after
                 // this creator is released.
