@@ -360,14 +360,17 @@ namespace Net
         /// </summary>
         public unsafe bool CreateShell(ref MbFaceShell shell, MbeCopyMode sameShell, RparrayMbSpaceItem items)
         {
-            // Starts at zero so the native side always receives a valid address to write the
-            // result into.
-            System.IntPtr __shell0 = System.IntPtr.Zero;
+            // Starts as the caller's shell (or zero) so the native side always receives a valid
+            // address to read from and write the result into.
+            MbFaceShell __shellIn = shell;
+            System.IntPtr __shell0 = __shellIn == null ? System.IntPtr.Zero : __shellIn;
+            System.IntPtr __shellPrev = __shell0;
             System.IntPtr __items2 = items == null ? System.IntPtr.Zero : items;
             var __ret = NStruct.MbBuildSheetMetalSolidCreateShell(NPtr, &__shell0, sameShell, __items2);
             bool _ret = __ret;
             GC.KeepAlive(items);
-            if (_ret)
+            GC.KeepAlive(__shellIn);
+            if (_ret && __shell0 != __shellPrev)
             {
                 // The new wrapper owns the shell and has no link, so the shell's lifetime does not
                 // depend on this object.
