@@ -883,11 +883,12 @@ namespace Net
         }
 
         /// <summary>
-        /// Hashes the exact coordinate values read from the native point.
+        /// Returns the same value for every point, because the 1e-6 tolerance in Equals allows no
+        /// coordinate-based hash that agrees with it.
         /// </summary>
         public override int GetHashCode()
         {
-            return HashCode.Combine(GetX(), GetY());
+            return 0;
         }
 
         /// <summary>

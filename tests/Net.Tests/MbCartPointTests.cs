@@ -26,6 +26,15 @@ namespace Net.Tests
         }
 
         [Fact]
+        public void PointsEqualWithinToleranceFindEachOtherInAHashSet()
+        {
+            using var a = new MbCartPoint(1, 2);
+            using var b = new MbCartPoint(1 + 5e-7, 2);
+            Assert.Equal(a, b);
+            Assert.Contains(b, new System.Collections.Generic.HashSet<MbCartPoint> { a });
+        }
+
+        [Fact]
         public void OwnerFreesOnceAndNonOwnerNever()
         {
             long before = LivePoints();
