@@ -612,10 +612,10 @@ namespace Net
 
         public override int GetHashCode()
         {
-            // Built from the exact current coordinates, so the hash changes whenever a coordinate
-            // is set. A point held as a key in a hash-based collection must not be moved while it
-            // is there.
-            return HashCode.Combine(GetX(), GetY(), GetZ());
+            // Equals uses a per-axis tolerance that no coordinate-based hash can respect, so all
+            // points share one hash. A point held as a key in a hash-based collection must not be
+            // moved while it is there.
+            return 0;
         }
 
         #endregion IEquatable
