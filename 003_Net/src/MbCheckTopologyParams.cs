@@ -76,9 +76,9 @@ namespace Net
         public Net.MbSnameMaker NameMaker()
         {
             var ___ret = NStruct.MbCheckTopologyParamsNameMaker((global::System.IntPtr) NPtr);
-            // Unlike the precision getter, the returned wrapper is marked as owner, so it will
-            // destroy the native name maker it wraps when it is released.
-            var __ret = Net.MbSnameMaker.CreateByNative(___ret, this, true);
+            // Like the precision getter, the returned wrapper is a non-owning view linked to
+            // this object, so it does not destroy the native name maker when it is released.
+            var __ret = Net.MbSnameMaker.CreateByNative(___ret, this, false);
             return __ret;
         }
 
