@@ -69,7 +69,7 @@ namespace Net
         public global::Net.IprogressIndicator GetProgress()
         {
             // The indicator wrapper links to this params object, so the params object outlives it.
-            return global::Net.IprogressIndicator.CreateByNative(global::Net.MbClassifyRegionsParams.NStruct.MbClassifyRegionsParamsGetProgress(NPtr), this, true);
+            return global::Net.IprogressIndicator.CreateByNative(global::Net.MbClassifyRegionsParams.NStruct.MbClassifyRegionsParamsGetProgress(NPtr), this, false);
         }
         #endregion
 
@@ -146,11 +146,11 @@ namespace Net
         }
 
         /// <summary>
-        /// The returned vector wrapper is an owner linked to this object.
+        /// The returned vector wrapper is a non-owning view linked to this object.
         /// </summary>
         public global::Net.StdVectorSizeT GetSelectedRegions()
         {
-            return global::Net.StdVectorSizeT.CreateByNative(global::Net.MbClassifyRegionsParams.NStruct.MbClassifyRegionsParamsGetSelectedRegions(NPtr), this, true);
+            return global::Net.StdVectorSizeT.CreateByNative(global::Net.MbClassifyRegionsParams.NStruct.MbClassifyRegionsParamsGetSelectedRegions(NPtr), this, false);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace Net
         /// </summary>
         public global::Net.StdVectorSizeT GetSelectedRegions1()
         {
-            return global::Net.StdVectorSizeT.CreateByNative(global::Net.MbClassifyRegionsParams.NStruct.MbClassifyRegionsParamsGetSelectedRegionsConst(NPtr), this, true);
+            return global::Net.StdVectorSizeT.CreateByNative(global::Net.MbClassifyRegionsParams.NStruct.MbClassifyRegionsParamsGetSelectedRegionsConst(NPtr), this, false);
         }
         #endregion
 
