@@ -595,9 +595,9 @@ namespace Net
         /// <summary>Return placement.</summary>
         public MbPlacement3D GetPlacement()
         {
-            // The returned placement is wrapped as owned and linked to this curve, so the curve
+            // The returned placement is wrapped as non-owning and linked to this curve, so the curve
             // stays alive while the placement wrapper exists.
-            return MbPlacement3D.CreateByNative(NStruct.MbContourOnPlaneGetPlacementConst(NPtr), this, true);
+            return MbPlacement3D.CreateByNative(NStruct.MbContourOnPlaneGetPlacementConst(NPtr), this, false);
         }
 
         /// <summary>Get plane.
@@ -605,9 +605,9 @@ namespace Net
         /// </summary>
         public MbPlane GetPlane()
         {
-            // The plane wrapper is marked as owner and linked to this curve, which keeps the curve
+            // The plane wrapper is marked as non-owning and linked to this curve, which keeps the curve
             // alive as long as the plane wrapper is reachable.
-            return MbPlane.CreateByNative(NStruct.MbContourOnPlaneGetPlane(NPtr), this, true);
+            return MbPlane.CreateByNative(NStruct.MbContourOnPlaneGetPlane(NPtr), this, false);
         }
 
         /// <summary>Transform to right-handed placement.</summary>
