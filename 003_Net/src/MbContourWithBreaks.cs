@@ -716,8 +716,9 @@ namespace Net
             // there, or zero, because out variables start as zero.
             fixed (UInt64* __ptr_index = &index)
             {
-                // Unlike the other methods, p is not passed to GC.KeepAlive after this call.
+                // As in the other methods, p is passed to GC.KeepAlive after this call.
                 var __ret = NStruct.MbContourWithBreaksGetBreakAtPoint(NPtr, __arg0, rad, __ptr_index);
+                GC.KeepAlive(p);
                 return __ret;
             }
         }
@@ -918,9 +919,10 @@ namespace Net
             fixed (UInt64* __ptr_vertNumber = &vertNumber)
             {
                 // The name IsTrasingBreaksPart is kept as it stands, because it matches the native
-                // entry point. Like GetBreakAtPoint, this method does not keep part alive after
-                // the call.
+                // entry point. Like GetBreakAtPoint, this method keeps part alive until the call
+                // returns.
                 var __ret = NStruct.MbContourWithBreaksIsTrasingBreaksPart(NPtr, __arg0, __ptr_vertNumber);
+                GC.KeepAlive(part);
                 return __ret;
             }
         }
