@@ -139,7 +139,7 @@ namespace Net
                 // The wrapper is linked to this object, so this object stays referenced while the
                 // returned vector is in use.
                 var ____ret = MbConvexHullParams.NStruct.MbConvexHullParamsGetPoints((__IntPtr) NPtr);
-                var ____result0 = global::Net.StdVectorMbCartPoint.CreateByNative(____ret, this, true);
+                var ____result0 = global::Net.StdVectorMbCartPoint.CreateByNative(____ret, this, false);
                 var __ret = ____result0;
                 return __ret;
             }
