@@ -1224,10 +1224,10 @@ namespace Net
         public global::Net.MbCurve3D GetCurve0()
         {
             var __ret = NStruct.MbCoverSurfaceGetCurve0(NPtr);
-            // The boundary curve is wrapped with owner set to true and linked to this surface.
-            // Every call yields a separate wrapper over the native pointer, and each wrapper will
-            // try to destroy it.
-            return global::Net.MbCurve3D.CreateByNative(__ret, this, true);
+            // The boundary curve is wrapped without ownership and linked to this surface.
+            // Every call yields a separate view over the native pointer, and the surface keeps
+            // the curve.
+            return global::Net.MbCurve3D.CreateByNative(__ret, this);
         }
 
         /// <summary>
