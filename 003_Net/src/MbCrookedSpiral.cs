@@ -394,10 +394,10 @@ namespace Net
 
         public Net.MbCurve GetAxisCurve()
         {
-        	// The axis curve wrapper is created with owner set to true and is linked to this
-        	// spiral. This is unlike the base-type views above, which are created with owner set
+        	// The axis curve wrapper is created with owner set to false and is linked to this
+        	// spiral. This is like the base-type views above, which are also created with owner set
         	// to false.
-        	var __ret = Net.MbCurve.CreateByNative(NStruct.MbCrookedSpiralGetAxisCurve(this.NPtr), this, true);
+        	var __ret = Net.MbCurve.CreateByNative(NStruct.MbCrookedSpiralGetAxisCurve(this.NPtr), this, false);
             return __ret;
         }
 
