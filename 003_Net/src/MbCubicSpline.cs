@@ -724,11 +724,11 @@ namespace Net
 
         /// <summary>Return the array of the tangents. In classical cubic spline number of the points.
         /// In bezier curves the number is equal to number of tangent points*3-2.</summary>
-        public Net.MbVector GetVectorList(ulong i) => MbVector.CreateByNative(NStruct.MbCubicSplineGetVectorListPrmsSizeTConst(NPtr, i), this, true);
+        public Net.MbVector GetVectorList(ulong i) => MbVector.CreateByNative(NStruct.MbCubicSplineGetVectorListPrmsSizeTConst(NPtr, i), this, false);
 
         /// <summary>Return the array of the tangents. In classical cubic spline number of the points.
         /// In bezier curves the number is equal to number of tangent points*3-2.</summary>
-        public Net.MbVector SetVectorList(ulong i) => MbVector.CreateByNative(NStruct.MbCubicSplineSetVectorList(NPtr, i), this, true);
+        public Net.MbVector SetVectorList(ulong i) => MbVector.CreateByNative(NStruct.MbCubicSplineSetVectorList(NPtr, i), this, false);
 
         /// <summary>
         /// The number of parameters in Params array.
