@@ -192,10 +192,10 @@ namespace Net
     /// </summary>
     public MbCurve _GetVisibleCurve(ulong k)
     {
-      // The wrapper is marked owning although the native call names a const reference to a part
+      // The wrapper is non-owning because the native call names a const reference to a part
       // held inside this vestige; the index k is forwarded unchecked, so it must be below
       // GetVisiblePartsCount.
-      return global::Net.MbCurve.CreateByNative(NStruct.MbCurveVestigeGetVisibleCurve(NPtr, k), this, true);
+      return global::Net.MbCurve.CreateByNative(NStruct.MbCurveVestigeGetVisibleCurve(NPtr, k), this, false);
     }
 
     /// <summary>
@@ -205,7 +205,7 @@ namespace Net
     public MbCurve _GetHiddenCurve(ulong k)
     {
       // The index k is forwarded unchecked and must be below GetHiddenPartsCount.
-      return global::Net.MbCurve.CreateByNative(NStruct.MbCurveVestigeGetHiddenCurve(NPtr, k), this, true);
+      return global::Net.MbCurve.CreateByNative(NStruct.MbCurveVestigeGetHiddenCurve(NPtr, k), this, false);
     }
 
     /// <summary>
