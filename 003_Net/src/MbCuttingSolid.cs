@@ -262,17 +262,18 @@ namespace Net
 
         /// <summary>
         /// The native call writes the new shell through &amp;__arg0. prm_0 is replaced only when
-        /// the call returns true; on false it keeps its earlier value.
+        /// the call returns true with a different shell; otherwise it keeps its earlier value.
         /// </summary>
         public bool CreateShell(ref MbFaceShell prm_0, MbeCopyMode sameShell, RparrayMbSpaceItem? prm_2)
         {
-            // Starts at zero so the native side gets a valid slot to write into. The unsafe class
-            // allows taking the address of this local.
-            var __arg0 = global::System.IntPtr.Zero;
+            // Starts with the caller's shell (zero when none) so the native side can read it and
+            // write into the same slot. The unsafe class allows taking the address of this local.
+            var __in0 = ReferenceEquals(prm_0, null) ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_0;
+            var __arg0 = __in0;
             var __arg2 = ReferenceEquals(prm_2, null) ? global::System.IntPtr.Zero : (global::System.IntPtr) prm_2;
             var __ret = NStruct.MbCuttingSolidCreateShell(NPtr, &__arg0, sameShell, __arg2);
             GC.KeepAlive(prm_2);
-            if (__ret)
+            if (__ret && __arg0 != __in0)
                 prm_0 = MbFaceShell.CreateByNative(__arg0, null, true);
             return __ret;
         }
