@@ -200,16 +200,19 @@ namespace Net
 
         public new bool CreateShell(ref global::Net.MbFaceShell shell, global::Net.MbeCopyMode sameShell, global::Net.RparrayMbSpaceItem items)
         {
-            var __arg0 = global::System.IntPtr.Zero;
+            var __shell0 = shell;
+            var __arg0 = __shell0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) (global::Net.NetBase) __shell0;
+            var __in0 = __arg0;
             var __arg2 = items is null ? global::System.IntPtr.Zero : (global::System.IntPtr) (global::Net.NetBase) items;
-            // The native call writes the new shell pointer into __arg0, so it must be passed by
-            // address; starting it at zero means a failed call leaves nothing to wrap.
+            // The native call reads the caller's shell from __arg0 and may write a new shell
+            // pointer into it, so it must be passed by address.
             var __ret = global::Net.MbDetachSolid.NStruct.MbDetachSolidCreateShell(NPtr, &__arg0, sameShell, __arg2);
             GC.KeepAlive(items);
-            // The caller's shell is replaced only on success; on false the passed reference is
-            // left untouched, and the wrapper created here owns the native shell with no parent
-            // link.
-            if (__ret)
+            GC.KeepAlive(__shell0);
+            // The caller's shell is replaced only on success with a different native shell; on
+            // false the passed reference is left untouched, and the wrapper created here owns the
+            // native shell with no parent link.
+            if (__ret && __arg0 != __in0)
                 shell = global::Net.MbFaceShell.CreateByNative(__arg0, null, true);
             return __ret;
         }
