@@ -291,9 +291,9 @@ namespace Net
         public global::Net.MbRect1D GetRange()
         {
             var __ret = Net.MbDoubleRangeAttribute.NStruct.MbDoubleRangeAttributeGetRange(NPtr);
-            // The range is returned owned, so the wrapper frees it. It is linked to this
-            // attribute, which keeps the attribute alive while the range exists.
-            return global::Net.MbRect1D.CreateByNative(__ret, this, owner : true);
+            // The range is returned as a borrowed view, so the wrapper does not free it. It is
+            // linked to this attribute, which keeps the attribute alive while the range exists.
+            return global::Net.MbRect1D.CreateByNative(__ret, this, owner : false);
         }
 
         /// <summary>
