@@ -272,9 +272,10 @@ namespace Net
         public global::Net.StdVectorDouble GetValue()
         {
             var __ret = Net.MbDoubleVectorAttribute.NStruct.MbDoubleVectorAttributeGetValue(NPtr);
-            // Ownership is taken here, so the returned vector is destroyed with its wrapper. The
-            // link to this attribute keeps the attribute alive at least as long as the vector.
-            return global::Net.StdVectorDouble.CreateByNative(__ret, this, owner : true);
+            // The returned vector is borrowed from the attribute and is not destroyed with its
+            // wrapper. The link to this attribute keeps the attribute alive at least as long as
+            // the vector.
+            return global::Net.StdVectorDouble.CreateByNative(__ret, this, owner : false);
         }
 
         public bool SetValue(global::Net.StdVectorDouble val)
