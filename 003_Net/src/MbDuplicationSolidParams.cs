@@ -22,9 +22,9 @@ namespace Net
         public IprogressIndicator GetProgress()
         {
             var __ret = NStruct.MbDuplicationSolidParamsGetProgress(NPtr);
-            // The progress indicator is wrapped with owner true, so disposing the returned wrapper
-            // releases the native pointer it received.
-            var __result0 = IprogressIndicator.CreateByNative(__ret, this, true);
+            // The progress indicator is wrapped with owner false, so disposing the returned wrapper
+            // leaves the native pointer it received alive.
+            var __result0 = IprogressIndicator.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -170,8 +170,8 @@ namespace Net
         public MbSnameMaker GetNameMaker()
         {
             var __ret = NStruct.MbDuplicationSolidParamsGetNameMaker(NPtr);
-            // The name maker is wrapped with owner true and linked to this object.
-            var __result0 = MbSnameMaker.CreateByNative(__ret, this, true);
+            // The name maker is wrapped with owner false and linked to this object.
+            var __result0 = MbSnameMaker.CreateByNative(__ret, this, false);
             return __result0;
         }
 
