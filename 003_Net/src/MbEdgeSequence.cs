@@ -55,9 +55,9 @@ namespace Net
         /// </summary>
         public global::Net.SarrayBool GetSense()
         {
-            // The sense array is wrapped as owner and linked to this sequence. It reaches native
+            // The sense array is wrapped without ownership and linked to this sequence. It reaches native
             // memory inside the sequence, so it must not outlive it.
-            var __ret = global::Net.SarrayBool.CreateByNative(NStruct.MbEdgeSequenceGetSense(NPtr), this, true);
+            var __ret = global::Net.SarrayBool.CreateByNative(NStruct.MbEdgeSequenceGetSense(NPtr), this, false);
             return __ret;
         }
 
