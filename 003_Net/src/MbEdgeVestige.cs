@@ -85,12 +85,12 @@ namespace Net
       return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbEdgeVestigeGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
     }
     /// <summary>
-    /// Wrapped as owning and linked to this edge, so the returned curve data is released when this
-    /// wrapper is finalized.
+    /// Wrapped as non-owning and linked to this edge, so the returned curve data stays owned by this
+    /// edge.
     /// </summary>
     public MbCurveVestige GetCurveinfo()
     {
-      return global::Net.MbCurveVestige.CreateByNative(NStruct.MbEdgeVestigeGetCurveinfo(NPtr), this, true);
+      return global::Net.MbCurveVestige.CreateByNative(NStruct.MbEdgeVestigeGetCurveinfo(NPtr), this, false);
     }
     #endregion
     #region Methods
@@ -135,8 +135,8 @@ namespace Net
     /// </summary>
     public MbCurveVestige GetCurveInfo()
     {
-      // Wrapped as owning although the native call names a const pointer held by this edge.
-      return global::Net.MbCurveVestige.CreateByNative(NStruct.MbEdgeVestigeGetCurveInfo(NPtr), this, true);
+      // Wrapped as non-owning since the native call names a const pointer held by this edge.
+      return global::Net.MbCurveVestige.CreateByNative(NStruct.MbEdgeVestigeGetCurveInfo(NPtr), this, false);
     }
 
     /// <summary>
@@ -145,8 +145,8 @@ namespace Net
     public MbCurveVestige SetCurveInfo()
     {
       // Returns a pointer into this edge for editing its curve data, and the wrapper is marked
-      // owning.
-      return global::Net.MbCurveVestige.CreateByNative(NStruct.MbEdgeVestigeSetCurveInfo(NPtr), this, true);
+      // non-owning.
+      return global::Net.MbCurveVestige.CreateByNative(NStruct.MbEdgeVestigeSetCurveInfo(NPtr), this, false);
     }
     #endregion
     #region Internals
