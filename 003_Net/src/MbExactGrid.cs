@@ -1325,9 +1325,9 @@ namespace Net
         /// <exception cref="ArgumentNullException">The instance cannot be null.</exception>
         public MbCartPoint3D GetExactPointsAddr ()
         {
-            // Wraps the start of the native array as a single point created with owner true.
+            // Wraps the start of the native array as a single point created with owner false.
             // Further elements are reachable only through native memory.
-            return MbCartPoint3D.CreateByNative (NStruct.MbExactGridGetExactPointsAddr (NPtr), this, true);
+            return MbCartPoint3D.CreateByNative (NStruct.MbExactGridGetExactPointsAddr (NPtr), this, false);
         }
 
         /// <summary>
@@ -1336,8 +1336,8 @@ namespace Net
         /// <exception cref="ArgumentNullException">The instance cannot be null.</exception>
         public MbVector3D GetExactNormalsAddr ()
         {
-            // Start of the normals array, wrapped as an owning vector.
-            return MbVector3D.CreateByNative (NStruct.MbExactGridGetExactNormalsAddr (NPtr), this, true);
+            // Start of the normals array, wrapped as a non-owning vector.
+            return MbVector3D.CreateByNative (NStruct.MbExactGridGetExactNormalsAddr (NPtr), this, false);
         }
 
         /// <summary>
@@ -1346,8 +1346,8 @@ namespace Net
         /// <exception cref="ArgumentNullException">The instance cannot be null.</exception>
         public MbCartPoint GetExactParamsAddr ()
         {
-            // Start of the parameter array, wrapped as an owning point.
-            return MbCartPoint.CreateByNative (NStruct.MbExactGridGetExactParamsAddr (NPtr), this, true);
+            // Start of the parameter array, wrapped as a non-owning point.
+            return MbCartPoint.CreateByNative (NStruct.MbExactGridGetExactParamsAddr (NPtr), this, false);
         }
 
         /// <summary>
@@ -1356,8 +1356,8 @@ namespace Net
         /// <exception cref="ArgumentNullException">The instance cannot be null.</exception>
         public MbFloatPoint3D GetFloatPointsAddr ()
         {
-            // Start of the float points array, wrapped as an owning float point.
-            return MbFloatPoint3D.CreateByNative (NStruct.MbExactGridGetFloatPointsAddr (NPtr), this, true);
+            // Start of the float points array, wrapped as a non-owning float point.
+            return MbFloatPoint3D.CreateByNative (NStruct.MbExactGridGetFloatPointsAddr (NPtr), this, false);
         }
 
         /// <summary>
@@ -1366,8 +1366,8 @@ namespace Net
         /// <exception cref="ArgumentNullException">The instance cannot be null.</exception>
         public MbFloatVector3D GetFloatNormalsAddr ()
         {
-            // Start of the float normals array, wrapped as an owning float vector.
-            return MbFloatVector3D.CreateByNative (NStruct.MbExactGridGetFloatNormalsAddr (NPtr), this, true);
+            // Start of the float normals array, wrapped as a non-owning float vector.
+            return MbFloatVector3D.CreateByNative (NStruct.MbExactGridGetFloatNormalsAddr (NPtr), this, false);
         }
 
         /// <summary>
@@ -1376,8 +1376,8 @@ namespace Net
         /// <exception cref="ArgumentNullException">The instance cannot be null.</exception>
         public MbFloatPoint GetFloatParamsAddr ()
         {
-            // Start of the float parameter array, wrapped as an owning float point.
-            return MbFloatPoint.CreateByNative (NStruct.MbExactGridGetFloatParamsAddr (NPtr), this, true);
+            // Start of the float parameter array, wrapped as a non-owning float point.
+            return MbFloatPoint.CreateByNative (NStruct.MbExactGridGetFloatParamsAddr (NPtr), this, false);
         }
 
         /// <summary>
