@@ -497,11 +497,11 @@ namespace Net
         }
 
         /// <summary>
-        /// Wrapped with owner true and linked to this polygon, like GetPoint(i).
+        /// Wrapped with owner false and linked to this polygon, which keeps owning the point storage.
         /// </summary>
         public MbCartPoint3D GetAddr()
         {
-            var __ret = MbCartPoint3D.CreateByNative(NStruct.MbExactPolygon3DGetAddr(NPtr), this, true);
+            var __ret = MbCartPoint3D.CreateByNative(NStruct.MbExactPolygon3DGetAddr(NPtr), this, false);
             return __ret;
         }
 
