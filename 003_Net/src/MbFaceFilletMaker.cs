@@ -99,9 +99,9 @@ namespace Net
         public global::Net.MbSectionData GetSectionData()
         {
             var __ret = MbFaceFilletMaker.MbFaceFilletMakerGetSectionData(NPtr);
-            // The section data is wrapped as owning and linked to this maker. Disposing it
-            // destroys the native object it wraps.
-            return global::Net.MbSectionData.CreateByNative(__ret, this, true);
+            // The section data is wrapped as non-owning and linked to this maker. Disposing it
+            // leaves the native object it wraps to the maker.
+            return global::Net.MbSectionData.CreateByNative(__ret, this, false);
         }
     }
 }
