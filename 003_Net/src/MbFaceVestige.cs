@@ -84,9 +84,9 @@ namespace Net
     }
     public ParrayMbCurveVestige GetCurveinfos()
     {
-      // Wrapped as owning and linked to this face; the array holds the curve vestiges of this
+      // Wrapped as non-owning and linked to this face; the array holds the curve vestiges of this
       // face.
-      return global::Net.ParrayMbCurveVestige.CreateByNative(NStruct.MbFaceVestigeGetCurveinfos(NPtr), this, true);
+      return global::Net.ParrayMbCurveVestige.CreateByNative(NStruct.MbFaceVestigeGetCurveinfos(NPtr), this, false);
     }
     #endregion
     #region Methods
