@@ -2236,9 +2236,9 @@ namespace Net
         public MbCartPoint3D_ GetExactPointsAddr()
         {
             // Returns the start of the native point array wrapped as a single point with the owner
-            // flag true. Adding points can reallocate that array.
+            // flag false. Adding points can reallocate that array.
             var ret = NStruct.MbFloatGridGetExactPointsAddr(NPtr);
-            var retObject = MbCartPoint3D_.CreateByNative(ret, this, true);
+            var retObject = MbCartPoint3D_.CreateByNative(ret, this, false);
             return retObject;
         }
 
@@ -2271,7 +2271,7 @@ namespace Net
         public MbFloatPoint3D_ GetFloatPointsAddr()
         {
             var ret = NStruct.MbFloatGridGetFloatPointsAddr(NPtr);
-            var retObject = MbFloatPoint3D_.CreateByNative(ret, this, true);
+            var retObject = MbFloatPoint3D_.CreateByNative(ret, this, false);
             return retObject;
         }
 
