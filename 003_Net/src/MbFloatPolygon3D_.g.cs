@@ -344,7 +344,7 @@ namespace Net
         /// </summary> 
         public MbFloatPoint3D GetAddr()
         {
-            return MbFloatPoint3D.CreateByNative(NStruct.MbFloatPolygon3DGetAddr(NPtr), this, true);
+            return MbFloatPoint3D.CreateByNative(NStruct.MbFloatPolygon3DGetAddr(NPtr), this, false);
         }
             
         public long RefCount => GetMbRefItem().GetUseCount();
