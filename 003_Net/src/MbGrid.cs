@@ -2010,7 +2010,7 @@ namespace Net
             // only natively by offset, and the address is invalidated by any call that changes the
             // array's size or capacity.
             var __ret = NStruct.MbGridGetTrianglesAddr(NPtr);
-            return MbTriangle.CreateByNative(__ret, this, true);
+            return MbTriangle.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
