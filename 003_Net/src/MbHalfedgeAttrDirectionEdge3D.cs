@@ -87,9 +87,9 @@ namespace Net
         /// <returns>Возвращает указатель на значение по умолчанию.</returns>
         public MbVector3D DefaultValue()
         {
-            // Unlike the scalar attributes, the vector is wrapped as an owning MbVector3D and
+            // Unlike the scalar attributes, the vector is wrapped as a non-owning MbVector3D and
             // linked to this attribute, so this attribute stays alive while the vector does.
-            var __ret = MbVector3D.CreateByNative(NStruct.MbHalfedgeAttrDirectionEdge3DDefaultValue(NPtr), this, true);
+            var __ret = MbVector3D.CreateByNative(NStruct.MbHalfedgeAttrDirectionEdge3DDefaultValue(NPtr), this, false);
             return __ret;
         }
 
