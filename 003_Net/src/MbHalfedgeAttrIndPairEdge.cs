@@ -63,9 +63,9 @@ public unsafe class MbHalfedgeAttrIndPairEdge : global::Net.NetBase
     public global::Net.StdPairSizeTSizeT DefaultValue()
     {
         var __ret = global::Net.MbHalfedgeAttrIndPairEdge.NStruct.MbHalfedgeAttrIndPairEdgeDefaultValue(NPtr);
-        // The pair wrapper is created as owner of the returned pointer and linked to this
+        // The pair wrapper does not own the returned pointer and is linked to this
         // attribute so this attribute stays reachable while the pair is in use.
-        var __result0 = global::Net.StdPairSizeTSizeT.CreateByNative(__ret, this, true);
+        var __result0 = global::Net.StdPairSizeTSizeT.CreateByNative(__ret, this, false);
         return __result0;
     }
 
