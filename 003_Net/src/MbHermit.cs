@@ -733,13 +733,13 @@ namespace Net
         }
 
         /// <summary>
-        /// Returns a wrapper over a native point at index, with the ownership flag true and a link
+        /// Returns a wrapper over a native point at index, with the ownership flag false and a link
         /// to this curve. Because of the link, this curve stays reachable while the returned
         /// wrapper is in use.
         /// </summary>
         public MbCartPoint SetPoint(long index)
         {
-            return MbCartPoint.CreateByNative(MbHermit.NStruct.MbHermitSetPoint(NPtr, index), this, true);
+            return MbCartPoint.CreateByNative(MbHermit.NStruct.MbHermitSetPoint(NPtr, index), this, false);
         }
 
         /// <summary>
@@ -747,7 +747,7 @@ namespace Net
         /// </summary>
         public MbVector SetVector(long index)
         {
-            return MbVector.CreateByNative(MbHermit.NStruct.MbHermitSetVector(NPtr, index), this, true);
+            return MbVector.CreateByNative(MbHermit.NStruct.MbHermitSetVector(NPtr, index), this, false);
         }
 
         /// <summary>
@@ -850,7 +850,7 @@ namespace Net
         // Доступ к элементу списка - для NET
         public MbVector _GetVectorList(ulong i)
         {
-            var __ret = MbVector.CreateByNative(MbHermit.NStruct.MbHermitGetVectorList(NPtr, i), this, true);
+            var __ret = MbVector.CreateByNative(MbHermit.NStruct.MbHermitGetVectorList(NPtr, i), this, false);
             return __ret;
         }
 
@@ -858,7 +858,7 @@ namespace Net
         // Доступ к элементу списка векторов - для NET
         public MbVector _SetVectorList(ulong i)
         {
-            var __ret = MbVector.CreateByNative(MbHermit.NStruct.MbHermitSetVectorList(NPtr, i), this, true);
+            var __ret = MbVector.CreateByNative(MbHermit.NStruct.MbHermitSetVectorList(NPtr, i), this, false);
             return __ret;
         }
 
