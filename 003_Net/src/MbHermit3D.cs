@@ -692,16 +692,16 @@ public class MbHermit3D : NetBase , IRefItem
 
     public MbVector3D _GetVectorList(ulong i)
     {
-        // Each call creates a new owning wrapper around the returned native pointer; calling it
-        // twice for the same index yields two wrappers that both own that pointer.
-        return MbVector3D.CreateByNative(NStruct.MbHermit3DGetVectorList(NPtr, i), this, true);
+        // Each call creates a new borrowed wrapper around the returned native pointer; the curve
+        // keeps ownership of the element, and the view is valid only while the curve lives.
+        return MbVector3D.CreateByNative(NStruct.MbHermit3DGetVectorList(NPtr, i), this, false);
     }
 
     public MbVector3D _SetVectorList(ulong i)
     {
-        // Like _GetVectorList, the result is wrapped with owner true and linked to this curve, and
+        // Like _GetVectorList, the result is wrapped with owner false and linked to this curve, and
         // a fresh wrapper is made on every call.
-        return MbVector3D.CreateByNative(NStruct.MbHermit3DSetVectorList(NPtr, i), this, true);
+        return MbVector3D.CreateByNative(NStruct.MbHermit3DSetVectorList(NPtr, i), this, false);
     }
 
     public ulong GetTListCount()
