@@ -77,7 +77,7 @@ namespace Net
             var result = NStruct.MbIngotSolidParamsGetProgress(NPtr);
             // Returns the indicator given at construction, linked to this object; with a null
             // indicator the native result may be a zero pointer.
-            return global::Net.IprogressIndicator.CreateByNative(result, this, true);
+            return global::Net.IprogressIndicator.CreateByNative(result, this, false);
         }
 
         /// <summary>
