@@ -362,13 +362,15 @@ namespace Net
         /// </summary>
         public bool CreateShell(ref Net.MbFaceShell shell, Net.MbeCopyMode sameShell, Net.RparrayMbSpaceItem items)
         {
-            // Starts the output pointer at zero so a failed call never leaves it pointing at
-            // uninitialized memory.
-            var ret1 = IntPtr.Zero;
+            // Starts the output pointer at the caller's shell, or at zero when there is none, so a
+            // failed call never leaves it pointing at uninitialized memory.
+            var oldShell = shell;
+            var ret1 = (object) oldShell == null ? IntPtr.Zero : (IntPtr) oldShell;
             var ret2 = items != null ? (IntPtr) items : IntPtr.Zero;
             var ret = NStruct.MbJogSolidCreateShell(NPtr, &ret1, sameShell, ret2);
             GC.KeepAlive(items);
-            if (ret)
+            GC.KeepAlive(oldShell);
+            if (ret && ((object) oldShell == null || ret1 != (IntPtr) oldShell))
             {
                 // The new shell is owned by the wrapper and has no link, so its lifetime does not
                 // depend on this creator.
