@@ -323,19 +323,22 @@ namespace Net
         public bool CreateShell(ref global::Net.MbFaceShell shell, global::Net.MbeCopyMode sameShell, global::Net.RparrayMbSpaceItem items)
         {
             global::System.IntPtr shell_out;
-            shell_out = global::System.IntPtr.Zero;
+            shell_out = shell is null ? global::System.IntPtr.Zero : ((global::Net.NetBase) shell).NPtr;
+            global::System.IntPtr shell_in_1 = shell_out;
             global::System.IntPtr items_in_1;
             var __ptr_items = items;
             items_in_1 = __ptr_items != null ? ((global::Net.NetBase)__ptr_items).NPtr : global::System.IntPtr.Zero;
-            // The address of a stack local is passed, so the native side writes the new shell
-            // pointer straight into shell_out.
+            // The address of a stack local holding the caller's shell is passed, so the native
+            // side can build on it and write the resulting shell pointer straight into shell_out.
             var __ret = NStruct.MbJointBendSolidCreateShell(NPtr, &shell_out, sameShell, items_in_1);
             GC.KeepAlive(items);
-            if (__ret)
+            GC.KeepAlive(shell);
+            if (__ret && shell_out != shell_in_1)
             {
-                // The shell wrapper is built as owner with no link, so it alone releases the
-                // native shell. On failure the caller's shell reference is left untouched and the
-                // native out pointer, set to zero first, is discarded.
+                // A new shell wrapper is built as owner with no link, so it alone releases the
+                // native shell; if the caller's shell was kept, its wrapper stays as it is. On
+                // failure the caller's shell reference is left untouched and the native out
+                // pointer is discarded.
                 shell = global::Net.MbFaceShell.CreateByNative(shell_out, null, true);
             }
             return __ret;
