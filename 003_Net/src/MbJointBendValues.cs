@@ -231,9 +231,9 @@ namespace Net
             // The native pointer may be zero when no start miter is set; check the wrapper before
             // use.
             var __ret = __Internal.MbJointBendValuesGetMiterbegin(NPtr);
-            // The wrapper is created with owner = true, so disposing or finalizing it destroys the
-            // native miter through its own destroy function.
-            return MbMiterValues.CreateByNative(__ret, this, true);
+            // The wrapper is created with owner = false, because the native miter belongs to this
+            // object; passing this as the link keeps the parent reachable.
+            return MbMiterValues.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
@@ -259,8 +259,8 @@ namespace Net
         public Net.MbMiterValues GetMiterend()
         {
             var __ret = __Internal.MbJointBendValuesGetMiterend(NPtr);
-            // The end miter wrapper is created as owner, the same as the start miter.
-            return MbMiterValues.CreateByNative(__ret, this, true);
+            // The end miter wrapper is created as non-owner, the same as the start miter.
+            return MbMiterValues.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace Net
         {
             var __ret = __Internal.MbJointBendValuesGetMitermiddle(NPtr);
             // Zero by default until set; per the summary, mb_FillMiterMiddle fills it in.
-            return MbMiterValues.CreateByNative(__ret, this, true);
+            return MbMiterValues.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
@@ -307,8 +307,8 @@ namespace Net
         public Net.MbSlotValues GetSlotvalues()
         {
             var __ret = __Internal.MbJointBendValuesGetSlotvalues(NPtr);
-            // The slot parameters wrapper is created with owner = true, like the miter wrappers.
-            return MbSlotValues.CreateByNative(__ret, this, true);
+            // The slot parameters wrapper is created with owner = false, like the miter wrappers.
+            return MbSlotValues.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
