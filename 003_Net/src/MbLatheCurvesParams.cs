@@ -102,9 +102,9 @@ public unsafe class MbLatheCurvesParams : NetBase
     /// </remarks>
     public MbAxis3D GetAxis()
     {
-        // Returned with owner true, so the new wrapper is marked as owning the pointer the native
-        // getter returns. This object is passed as its link.
-        return MbAxis3D.CreateByNative(NStruct.MbLatheCurvesParamsGetAxis(NPtr), this, true);
+        // Returned with owner false, since the axis stays owned by this parameter object. This
+        // object is passed as its link.
+        return MbAxis3D.CreateByNative(NStruct.MbLatheCurvesParamsGetAxis(NPtr), this, false);
     }
 
     // Угол сектора вращения.
