@@ -64,9 +64,9 @@ public unsafe class MbLatheCurvesResult : NetBase
     /// </remarks>
     public MbPlacement3D GetPosition()
     {
-        // Owner true marks the wrapper as owning the returned placement pointer. This result stays
+        // Owner false leaves the returned placement pointer owned by this result. This result stays
         // linked to it.
-        return MbPlacement3D.CreateByNative(NStruct.MbLatheCurvesResultGetPosition(NPtr), this, true);
+        return MbPlacement3D.CreateByNative(NStruct.MbLatheCurvesResultGetPosition(NPtr), this, false);
     }
 
     // Задать позицию перового сечения.
@@ -146,9 +146,9 @@ public unsafe class MbLatheCurvesResult : NetBase
     /// </remarks>
     public StdVectorSptrMbCurve SetCurves()
     {
-        // Despite its name, this returns the curve vector, wrapped with owner true and linked to
+        // Despite its name, this returns the curve vector, wrapped with owner false and linked to
         // this result.
-        return StdVectorSptrMbCurve.CreateByNative(NStruct.MbLatheCurvesResultSetCurves(NPtr), this, true);
+        return StdVectorSptrMbCurve.CreateByNative(NStruct.MbLatheCurvesResultSetCurves(NPtr), this, false);
     }
     
     /// <summary>
