@@ -441,12 +441,12 @@ namespace Net
         }
 
         /// <summary>
-        /// The branch is wrapped as owning even though it comes from a getter. Destroying the
-        /// wrapper calls mb_rough__destroy on that pointer.
+        /// The branch is wrapped as non-owning and linked to this leader. It is valid only while
+        /// the leader lives.
         /// </summary>
         public MbRough GetBranch(ulong ind)
         {
-            var ret = MbRough.CreateByNative(NStruct.MbLeaderGetBranch(NPtr, ind), this, true);
+            var ret = MbRough.CreateByNative(NStruct.MbLeaderGetBranch(NPtr, ind), this, false);
             return ret;
         }
 
