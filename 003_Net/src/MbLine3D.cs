@@ -1102,8 +1102,8 @@ namespace Net
     {
       // Native code returns a pointer for the origin.
       global::System.IntPtr __ret = Net.MbLine3D.NStruct.MbLine3DGetOrigin(NPtr);
-      // Created with owner true, like the other object-returning calls in this class.
-      Net.MbCartPoint3D ret = Net.MbCartPoint3D.CreateByNative(__ret, this, true);
+      // Created with owner false: the point is stored inside this line, which stays linked.
+      Net.MbCartPoint3D ret = Net.MbCartPoint3D.CreateByNative(__ret, this, false);
       return ret;
     }
     
@@ -1114,9 +1114,9 @@ namespace Net
     /// <returns></returns>
     public Net.MbVector3D GetDirection()
     {
-      // Native code returns a pointer for the direction, wrapped with owner true.
+      // Native code returns a pointer for the direction, wrapped with owner false.
       global::System.IntPtr __ret = Net.MbLine3D.NStruct.MbLine3DGetDirection(NPtr);
-      Net.MbVector3D ret = Net.MbVector3D.CreateByNative(__ret, this, true);
+      Net.MbVector3D ret = Net.MbVector3D.CreateByNative(__ret, this, false);
       return ret;
     }
     
@@ -1126,9 +1126,9 @@ namespace Net
     public Net.MbCartPoint3D SetOrigin()
     {
       // This overload takes no argument and returns a pointer from the set_origin export, wrapped
-      // with owner true.
+      // with owner false.
       global::System.IntPtr __ret = Net.MbLine3D.NStruct.MbLine3DSetOrigin(NPtr);
-      Net.MbCartPoint3D ret = Net.MbCartPoint3D.CreateByNative(__ret, this, true);
+      Net.MbCartPoint3D ret = Net.MbCartPoint3D.CreateByNative(__ret, this, false);
       return ret;
     }
     
@@ -1139,9 +1139,9 @@ namespace Net
     public Net.MbVector3D SetDirection()
     {
       // This overload takes no argument and returns a pointer from the set_direction export,
-      // wrapped with owner true.
+      // wrapped with owner false.
       global::System.IntPtr __ret = Net.MbLine3D.NStruct.MbLine3DSetDirection(NPtr);
-      Net.MbVector3D ret = Net.MbVector3D.CreateByNative(__ret, this, true);
+      Net.MbVector3D ret = Net.MbVector3D.CreateByNative(__ret, this, false);
       return ret;
     }
     /// <summary>
