@@ -1118,10 +1118,10 @@ namespace Net
         {
             var __ret = global::Net.MbLineSegment.NStruct.MbLineSegmentGetPoint1Const(NPtr);
             global::Net.MbCartPoint __result0;
-            // The wrapper is created with owner set to true. If the native call returns a pointer
-            // to the segment's own point, disposing this wrapper would destroy memory that the
-            // segment still uses, so these accessors must be used with care.
-            __result0 = global::Net.MbCartPoint.CreateByNative(__ret, this, true);
+            // The wrapper is created with owner set to false, because the native call returns a
+            // pointer to the segment's own point. The link to this segment keeps it alive while
+            // the wrapper is in use.
+            __result0 = global::Net.MbCartPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -1132,7 +1132,7 @@ namespace Net
         {
             var __ret = global::Net.MbLineSegment.NStruct.MbLineSegmentGetPoint2Const(NPtr);
             global::Net.MbCartPoint __result0;
-            __result0 = global::Net.MbCartPoint.CreateByNative(__ret, this, true);
+            __result0 = global::Net.MbCartPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -1140,10 +1140,10 @@ namespace Net
         {
             // This is the mutable accessor. Changes made through the returned point act on the
             // segment only if the native side returns a reference into it. Ownership is set to
-            // true here, the same as for the getters.
+            // false here, the same as for the getters.
             var __ret = global::Net.MbLineSegment.NStruct.MbLineSegmentSetPoint1(NPtr);
             global::Net.MbCartPoint __result0;
-            __result0 = global::Net.MbCartPoint.CreateByNative(__ret, this, true);
+            __result0 = global::Net.MbCartPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -1151,7 +1151,7 @@ namespace Net
         {
             var __ret = global::Net.MbLineSegment.NStruct.MbLineSegmentSetPoint2(NPtr);
             global::Net.MbCartPoint __result0;
-            __result0 = global::Net.MbCartPoint.CreateByNative(__ret, this, true);
+            __result0 = global::Net.MbCartPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
 
