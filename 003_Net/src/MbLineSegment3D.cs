@@ -264,20 +264,20 @@ public class MbLineSegment3D : NetBase, IRefItem {
     }
 
     /// <summary>
-    /// The point wrapper is created as an owner and linked to this segment, so the segment outlives
+    /// The point wrapper is created without ownership and linked to this segment, so the segment outlives
     /// the returned point even if the caller drops every other reference to it.
     /// </summary>
-    public MbCartPoint3D GetPoint1() { return MbCartPoint3D.CreateByNative(NStruct.MbLineSegment3DGetPoint1Const(NPtr), this, true); }
+    public MbCartPoint3D GetPoint1() { return MbCartPoint3D.CreateByNative(NStruct.MbLineSegment3DGetPoint1Const(NPtr), this, false); }
 
-    public MbCartPoint3D GetPoint2() { return MbCartPoint3D.CreateByNative(NStruct.MbLineSegment3DGetPoint2Const(NPtr), this, true); }
+    public MbCartPoint3D GetPoint2() { return MbCartPoint3D.CreateByNative(NStruct.MbLineSegment3DGetPoint2Const(NPtr), this, false); }
 
     /// <summary>
     /// Returns a point wrapper on the segment's own end point, so writes through it change the
     /// segment directly instead of a separate copy.
     /// </summary>
-    public MbCartPoint3D SetPoint1() { return MbCartPoint3D.CreateByNative(NStruct.MbLineSegment3DSetPoint1(NPtr), this, true); }
+    public MbCartPoint3D SetPoint1() { return MbCartPoint3D.CreateByNative(NStruct.MbLineSegment3DSetPoint1(NPtr), this, false); }
 
-    public MbCartPoint3D SetPoint2() { return MbCartPoint3D.CreateByNative(NStruct.MbLineSegment3DSetPoint2(NPtr), this, true); }
+    public MbCartPoint3D SetPoint2() { return MbCartPoint3D.CreateByNative(NStruct.MbLineSegment3DSetPoint2(NPtr), this, false); }
 
     public void GetPoint1(MbCartPoint3D p) { NStruct.MbLineSegment3DGetPoint1PrmsMbCartPoint3DConst(NPtr, (object)p == null ? IntPtr.Zero : (IntPtr)p); GC.KeepAlive(p); }
 
