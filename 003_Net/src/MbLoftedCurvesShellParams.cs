@@ -72,8 +72,8 @@ namespace Net
         // Получить MbSnameMaker. 
         public Net.MbSnameMaker GetNameMaker()
         {
-            // The name maker is wrapped as owner and linked to this instance.
-            Net.MbSnameMaker __ret = Net.MbSnameMaker.CreateByNative(NStruct.MbLoftedCurvesShellParamsGetNameMaker(this.NPtr), this, true);
+            // The name maker is wrapped without ownership and linked to this instance.
+            Net.MbSnameMaker __ret = Net.MbSnameMaker.CreateByNative(NStruct.MbLoftedCurvesShellParamsGetNameMaker(this.NPtr), this, false);
             return __ret;
         }
         
