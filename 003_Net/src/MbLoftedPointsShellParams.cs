@@ -72,8 +72,8 @@ namespace Net
         // Получить MbSnameMaker. 
         public Net.MbSnameMaker GetNameMaker()
         {
-            // The name maker is wrapped as owner and linked to this instance.
-            Net.MbSnameMaker __ret = Net.MbSnameMaker.CreateByNative(NStruct.MbLoftedPointsShellParamsGetNameMaker(this.NPtr), this, true);
+            // The name maker is wrapped as non-owner and linked to this instance.
+            Net.MbSnameMaker __ret = Net.MbSnameMaker.CreateByNative(NStruct.MbLoftedPointsShellParamsGetNameMaker(this.NPtr), this, false);
             return __ret;
         }
         
