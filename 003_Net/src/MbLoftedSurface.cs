@@ -1662,10 +1662,10 @@ namespace Net
         /// </param>
         public Net.MbCurve3D GetCurve(long ind)
         {
-            // Wrapped with owner set to true and linked to this surface. ind must lie in the range
+            // Wrapped with owner set to false and linked to this surface. ind must lie in the range
             // 0 to CurvesCount() - 1, and that range is checked only on the native side.
             global::System.IntPtr __ret = __Internal.MbLoftedSurfaceGetCurve((NPtr), ind);
-            Net.MbCurve3D __result0 = Net.MbCurve3D.CreateByNative(__ret, this, true);
+            Net.MbCurve3D __result0 = Net.MbCurve3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -1679,9 +1679,9 @@ namespace Net
         /// </param>
         public Net.MbCurve3D SetCurve(long ind)
         {
-            // Returns the curve for editing. The wrapper is owning and linked to this surface.
+            // Returns the curve for editing. The wrapper is non-owning and linked to this surface.
             global::System.IntPtr __ret = __Internal.MbLoftedSurfaceSetCurve((NPtr), ind);
-            Net.MbCurve3D __result0 = Net.MbCurve3D.CreateByNative(__ret, this, true);
+            Net.MbCurve3D __result0 = Net.MbCurve3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -1725,10 +1725,10 @@ namespace Net
         /// </summary>
         public Net.MbVector3D GetDerive1()
         {
-            // Wrapped with owner set to true and linked to this surface, the same as the other
-            // pointer-returning calls.
+            // Wrapped with owner set to false and linked to this surface, since the vector
+            // belongs to the surface.
             global::System.IntPtr __ret = __Internal.MbLoftedSurfaceGetDerive1((NPtr));
-            Net.MbVector3D __result0 = Net.MbVector3D.CreateByNative(__ret, this, true);
+            Net.MbVector3D __result0 = Net.MbVector3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
