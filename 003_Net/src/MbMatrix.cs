@@ -931,15 +931,12 @@ namespace Net
         public override bool Equals(object? obj) => this.Equals(obj as MbMatrix);
         
         /// <summary>
-        /// Combines all nine elements, one row at a time, into a single hash.
+        /// Returns the same hash for every matrix, because Equals uses a tolerance and matrices it
+        /// reports equal may hold slightly different elements.
         /// </summary>
         public override int GetHashCode()
         {
-            var firstHash = HashCode.Combine(El(0, 0), El(0, 1), El(0, 2));
-            var secondHash = HashCode.Combine(El(1, 0), El(1, 1), El(1, 2));
-            var thirdHash = HashCode.Combine(El(2, 0), El(2, 1), El(2, 2));
-            
-            return HashCode.Combine(firstHash, secondHash, thirdHash);
+            return 0;
         }
 
         /// <summary>
