@@ -74,7 +74,7 @@ namespace Net
                 var __ret = MbMeshSimplificationParams.NStruct.MbMeshSimplificationParamsGetProgress((__IntPtr) NPtr);
                 // The result is linked to this object, so this object stays referenced while the
                 // indicator wrapper is in use.
-                var __result0 = global::Net.IprogressIndicator.CreateByNative(__ret, this, true);
+                var __result0 = global::Net.IprogressIndicator.CreateByNative(__ret, this, false);
                 return __result0;
             }
         }
