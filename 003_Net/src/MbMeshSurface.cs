@@ -1338,9 +1338,9 @@ namespace Net
         /// </summary>
         public Net.MbCurve3D GetUCurve(ulong ind)
         {
-            // The wrapper takes ownership (owner true) of the pointer returned for the grid curve.
+            // The grid curve stays owned by the surface, so the wrapper does not own it (owner false).
             // The index should be below GetUCurvesCount.
-            var rr = MbCurve3D.CreateByNative(NStruct.MbMeshSurfaceGetUcurve(NPtr, ind), this, true);
+            var rr = MbCurve3D.CreateByNative(NStruct.MbMeshSurfaceGetUcurve(NPtr, ind), this, false);
             return rr;
         }
 
@@ -1351,7 +1351,7 @@ namespace Net
         public Net.MbCurve3D GetVCurve(ulong ind)
         {
             // Same as GetUCurve for the V direction. The index should be below GetVCurvesCount.
-            var rr = MbCurve3D.CreateByNative(NStruct.MbMeshSurfaceGetVcurve(NPtr, ind), this, true);
+            var rr = MbCurve3D.CreateByNative(NStruct.MbMeshSurfaceGetVcurve(NPtr, ind), this, false);
             return rr;
         }
 
