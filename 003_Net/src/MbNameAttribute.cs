@@ -231,9 +231,9 @@ namespace Net
         public MbName GetName()
         {
             var __ret = NStruct.MbNameAttributeGetName(NPtr);
-            // The returned MbName is wrapped as an owner and linked to this attribute. The link
+            // The returned MbName is wrapped as a non-owner and linked to this attribute. The link
             // keeps this attribute alive while the name wrapper is in use.
-            var __result0 = MbName.CreateByNative(__ret, this, true);
+            var __result0 = MbName.CreateByNative(__ret, this, false);
             return __result0;
         }
     
@@ -243,9 +243,9 @@ namespace Net
         public MbName SetName()
         {
             // Same entry shape as GetName: no arguments, returns a pointer to the attribute's own
-            // name. The result is wrapped the same way, as an owner linked to this attribute.
+            // name. The result is wrapped the same way, as a non-owner linked to this attribute.
             var __ret = NStruct.MbNameAttributeSetName(NPtr);
-            var __result0 = MbName.CreateByNative(__ret, this, true);
+            var __result0 = MbName.CreateByNative(__ret, this, false);
             return __result0;
         }
     
