@@ -123,9 +123,9 @@ namespace Net
         {
             // k is not checked here, so it must be less than AttributesCount.
             var __ret = NStruct.MbNamedAttributeContainerGetAttribute((System.IntPtr) NPtr, (ulong) k);
-            // The attribute wrapper is marked as owner and linked to this container, so it frees
-            // the native attribute when it is finalized.
-            var __result0 = Net.MbAttribute.CreateByNative((System.IntPtr) __ret, this, true);
+            // The attribute wrapper is not an owner and is linked to this container, so the native
+            // attribute stays with the container.
+            var __result0 = Net.MbAttribute.CreateByNative((System.IntPtr) __ret, this, false);
             return __result0;
         }
 
@@ -136,8 +136,8 @@ namespace Net
         public Net.MbName GetName()
         {
             var __ret = NStruct.MbNamedAttributeContainerGetName((System.IntPtr) NPtr);
-            // The name wrapper is also marked as owner and linked to this container.
-            var __result0 = Net.MbName.CreateByNative((System.IntPtr) __ret, this, true);
+            // The name wrapper is also not an owner and is linked to this container.
+            var __result0 = Net.MbName.CreateByNative((System.IntPtr) __ret, this, false);
             return __result0;
         }
 
