@@ -77,9 +77,9 @@ public unsafe partial class MbNormalizeCutSidesParams : NetBase
     /// </summary>
     public Net.MbSnameMaker GetNameMaker()
     {
-        // Returned wrapper owns its pointer and links back to this instance.
+        // Returned wrapper borrows its pointer and links back to this instance.
         var __ret = MbNormalizeCutSidesParams.NStruct.MbNormalizeCutSidesParamsGetNameMaker(NPtr);
-        return Net.MbSnameMaker.CreateByNative(__ret, this, true);
+        return Net.MbSnameMaker.CreateByNative(__ret, this, false);
     }
 
     /// <summary>
