@@ -2018,9 +2018,9 @@ namespace Net
         {
             // Returns access to the weight vector.
             var ret = NStruct.mb_nurbs_get_weights(NPtr);
-            // Marked owned, so releasing this wrapper runs the weight vector's destruction on this
-            // pointer. Linked to this curve.
-            var result = MbWeightVector.CreateByNative(ret, this, true);
+            // Not owned, because the curve keeps the weight vector. Linked to this curve, so the
+            // curve stays alive while the vector is used.
+            var result = MbWeightVector.CreateByNative(ret, this, false);
             return result;
         }
 
@@ -2029,8 +2029,8 @@ namespace Net
             // Gives access to the weight vector for editing. The wrapper is built like the one in
             // GetWeights.
             var ret = NStruct.mb_nurbs_set_weights(NPtr);
-            // Owned and linked, the same as GetWeights.
-            var result = MbWeightVector.CreateByNative(ret, this, true);
+            // Not owned and linked, the same as GetWeights.
+            var result = MbWeightVector.CreateByNative(ret, this, false);
             return result;
         }
 
