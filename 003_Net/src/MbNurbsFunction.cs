@@ -140,9 +140,10 @@ public class MbNurbsFunction : NetBase, IRefItem
     {
       // The result is created with no link and with owner set to true. The returned wrapper alone
       // destroys the native function, and it keeps none of the input arrays alive. That is why the
-      // three arrays are only held until the call returns. A zero pointer from the kernel is still
-      // wrapped rather than turned into null.
-      MbNurbsFunction? result = CreateByNative(NStruct.MbNurbsFunctionCreateThrough(deg, cls, points == null ? IntPtr.Zero : (nint)points, @params == null ? IntPtr.Zero : (nint)@params, aKnots == null ? IntPtr.Zero : (nint)aKnots), null, true);
+      // three arrays are only held until the call returns. A zero pointer from the kernel is
+      // returned as null rather than wrapped.
+      nint native = NStruct.MbNurbsFunctionCreateThrough(deg, cls, points == null ? IntPtr.Zero : (nint)points, @params == null ? IntPtr.Zero : (nint)@params, aKnots == null ? IntPtr.Zero : (nint)aKnots);
+      MbNurbsFunction? result = native == 0 ? null : CreateByNative(native, null, true);
       // aKnots is declared non-nullable but is still checked for null above. The KeepAlive calls
       // guard every array that was handed to the native call.
       GC.KeepAlive(aKnots);
