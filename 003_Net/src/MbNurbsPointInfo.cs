@@ -48,9 +48,9 @@ namespace Net
         /// </summary>
         public unsafe MbCartPoint3D GetPoint()
         {
-            // The returned point wrapper gets this object as its link and is marked as owner of
-            // the pointer that mb_nurbs_point_info__get_point returned.
-            return Net.MbCartPoint3D.CreateByNative(Net.MbNurbsPointInfo.NStruct.MbNurbsPointInfoGetPoint((nint)NPtr), this, true);
+            // The returned point wrapper gets this object as its link and does not own the
+            // pointer that mb_nurbs_point_info__get_point returned; this object still does.
+            return Net.MbCartPoint3D.CreateByNative(Net.MbNurbsPointInfo.NStruct.MbNurbsPointInfoGetPoint((nint)NPtr), this, false);
         }
         /// <summary>
         /// Точка. <br/> <br/>Returns: Точка. <br/>
