@@ -45,8 +45,8 @@ namespace Net
             // The native getter returns a pointer to the progress indicator held by the params.
             var __ret = NStruct.MbObjectAlignmentParamsGetProgress(NPtr);
             // A new wrapper is created on every call, linked to this params object and flagged as
-            // owner.
-            var ____result0 = Net.IprogressIndicator.CreateByNative(__ret, this, true);
+            // non-owner.
+            var ____result0 = Net.IprogressIndicator.CreateByNative(__ret, this, false);
             return ____result0;
         }
         
