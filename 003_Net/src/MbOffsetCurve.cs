@@ -503,21 +503,21 @@ namespace Net
         }
 
         /// <summary>
-        /// The returned wrapper is an owner, so releasing it runs its destroy path on the pointer
-        /// returned here.
+        /// The returned wrapper is a non-owning view linked to this curve, so releasing it does not
+        /// destroy the basis curve.
         /// </summary>
         public MbCurve GetBasisCurve()
         {
-            return MbCurve.CreateByNative(NStruct.MbOffsetCurveGetBasisCurve(NPtr), this, true);
+            return MbCurve.CreateByNative(NStruct.MbOffsetCurveGetBasisCurve(NPtr), this, false);
         }
 
         /// <summary>
         /// This parameterless overload returns a wrapper in the same way as GetBasisCurve, with
-        /// owner true and link this.
+        /// owner false and link this.
         /// </summary>
         public MbCurve SetBasisCurve()
         {
-            return MbCurve.CreateByNative(NStruct.MbOffsetCurveSetBasisCurve(NPtr), this, true);
+            return MbCurve.CreateByNative(NStruct.MbOffsetCurveSetBasisCurve(NPtr), this, false);
         }
 
         /// <summary>
@@ -606,12 +606,13 @@ namespace Net
         }
 
         /// <summary>
-        /// This overload replaces the base curve but adds no managed link to prm_0. Only the
-        /// KeepAlive below covers it, and that lasts just for the call.
+        /// This overload replaces the base curve and adds a managed link to prm_0, as the
+        /// constructors do, so its wrapper stays reachable while this curve lives.
         /// </summary>
         public void SetBasisCurve(MbCurve prm_0)
         {
             NStruct.MbOffsetCurveSetBasisCurvePrmsMbCurve(NPtr, ToNative(prm_0));
+            AddLink(prm_0);
             GC.KeepAlive(prm_0);
         }
 
