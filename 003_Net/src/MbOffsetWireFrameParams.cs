@@ -124,13 +124,13 @@ namespace Net
         }
         
         /// <summary>
-        /// The returned name maker is marked as owning, so it frees its own native pointer on
-        /// disposal.
+        /// The returned name maker is borrowed (owner false) and linked to this object, so
+        /// disposing it never frees native memory.
         /// </summary>
         public MbSnameMaker GetNameMaker()
         {
             var __ret = NStruct.MbOffsetWireFrameParamsGetNameMaker(NPtr);
-            var __result0 = MbSnameMaker.CreateByNative(__ret, this, owner:true);
+            var __result0 = MbSnameMaker.CreateByNative(__ret, this, owner:false);
             return __result0;
         }
         
