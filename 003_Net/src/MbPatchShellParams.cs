@@ -253,6 +253,6 @@ public unsafe class MbPatchShellParams : Net.NetBase
 	{
 		// Separate export from GetValues. Per the summary, the result is meant for editing the
 		// values held by this object.
-		return Net.PatchValues.CreateByNative(NStruct.MbPatchShellParamsSetValues(NPtr), this, true);
+		return Net.PatchValues.CreateByNative(NStruct.MbPatchShellParamsSetValues(NPtr), this, false);
 	}
 }
