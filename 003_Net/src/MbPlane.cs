@@ -1188,6 +1188,7 @@ namespace Net
 
             // Returns the native Newton status. It should be checked before trusting u, v and t.
             MbeNewtonResult result_ = MbPlane.NStruct.MbPlaneCurveIntersectNewton(NPtr, input_prm_0, funcEpsilon, limit, u, v, t, ext0, ext);
+            GC.KeepAlive(prm_0);
             return result_;
         }
 
@@ -1223,6 +1224,7 @@ namespace Net
 
             // version is forwarded so the native side can select version-dependent behaviour.
             MbeNewtonResult result_ = MbPlane.NStruct.MbPlaneSurfaceIntersectNewton(NPtr, input_surf, switchPar, funcEpsilon, limit, u0, v0, u1, v1, ext0, ext1, version);
+            GC.KeepAlive(surf);
             return result_;
         }
 
