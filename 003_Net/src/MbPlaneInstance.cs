@@ -539,7 +539,7 @@ namespace Net
         public Net.MbPlacement3D SetPlacement()
         {
             var __ret = NStruct.MbPlaneInstanceSetPlacement(this.NPtr);
-            var __result0 = Net.MbPlacement3D.CreateByNative(__ret, this, true);
+            var __result0 = Net.MbPlacement3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
