@@ -403,7 +403,7 @@ namespace Net
         // <summary>
         // <para>Access to the coordinates of the point for editing.</para>
         // </summary>
-        public MbCartPoint3D SetCartPoint() => MbCartPoint3D.CreateByNative(NStruct.MbPoint3DSetCartPoint(NPtr), this, true);
+        public MbCartPoint3D SetCartPoint() => MbCartPoint3D.CreateByNative(NStruct.MbPoint3DSetCartPoint(NPtr), this, false);
 
         // <summary>
         // <para>Setting the parameters of a point in space by another point.</para>
