@@ -833,10 +833,10 @@ namespace Net
         /// </summary>
         public global::Net.MbVertex GetVertex(ulong k)
         {
-            // The result is wrapped with owner set to true and linked to this frame. Releasing
-            // this wrapper therefore goes through its own destroy path.
+            // The result is wrapped with owner set to false and linked to this frame. Releasing
+            // this wrapper therefore leaves the vertex to the frame.
             var __ret = NStruct.MbPointFrameGetVertex(this.NPtr, k);
-            var _ret = global::Net.MbVertex.CreateByNative(__ret, this, true);
+            var _ret = global::Net.MbVertex.CreateByNative(__ret, this, false);
             return _ret;
         }
 
@@ -846,9 +846,9 @@ namespace Net
         public global::Net.MbVertex SetVertex(ulong k)
         {
             // This returns editable access to vertex k. Like GetVertex it wraps the result as
-            // owning and links it to this frame.
+            // non-owning and links it to this frame.
             var __ret = NStruct.MbPointFrameSetVertex(this.NPtr, k);
-            var _ret = global::Net.MbVertex.CreateByNative(__ret, this, true);
+            var _ret = global::Net.MbVertex.CreateByNative(__ret, this, false);
             return _ret;
         }
 
