@@ -412,14 +412,14 @@ namespace Net
         }
 
         /// <summary>
-        /// Wrapped with owner true, so disposing the result destroys the native array the kernel
-        /// returned.
+        /// Wrapped with owner false, so the result is a borrowed view of the symbol's own native
+        /// array and disposing it leaves that array alive.
         /// </summary>
         public Net.SarrayMbCartPoint3D GetPoints()
         {
             var __ptr = NPtr;
             var __ret = NStruct.MbPointsSymbolGetPoints(__ptr);
-            var __result0 = SarrayMbCartPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = SarrayMbCartPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
