@@ -573,10 +573,11 @@ namespace Net
         public Net.MbCartPoint SetPointList(ulong i)
         {
             var __ret = Net.MbPolyCurve.NStruct.MbPolyCurveSetPointList(this.NPtr, i);
-            // This uses the same owning wrapper as GetPointList(ulong), but the point is returned
+            // Unlike GetPointList(ulong), this wrapper does not own the point, which is returned
             // for editing. Changes made through it reach the curve only if the native pointer
-            // refers to the stored vertex. Ownership is set to true here too.
-            Net.MbCartPoint? __result0 = Net.MbCartPoint.CreateByNative(__ret, this, true);        // Автоматическое владение для контейнеров
+            // refers to the stored vertex. Ownership is set to false here, so the vertex stays
+            // with the curve.
+            Net.MbCartPoint? __result0 = Net.MbCartPoint.CreateByNative(__ret, this, false);        // Вершина принадлежит кривой
             return __result0!;
         }
 
