@@ -680,14 +680,14 @@ namespace Net
         }
 
         /// <summary>
-        /// Returns a point wrapper for element i with owner true. Changes made through it go to
+        /// Returns a point wrapper for element i with owner false. Changes made through it go to
         /// whatever native point the call returned.
         /// </summary>
         public MbCartPoint3D SetPointList(ulong i)
         {
             
             IntPtr __ret = NStruct.MbPolyCurve3DSetPointList(NPtr, i);
-            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
