@@ -27,13 +27,13 @@ namespace Net
     }
 
     /// <summary>
-    /// The result is created with owner true, so disposing it destroys the native polygon even
-    /// though this object still holds it; use it together with DoNotDeletePolyg.
+    /// The result is created with owner false and linked to this object, which keeps ownership
+    /// of the native polygon.
     /// </summary>
     public MbPolygon3D GetPolygon()
     {
       var __ret = NStruct.MbPolygon3DsolidGetPolygon(NPtr);
-      var __result0 = MbPolygon3D.CreateByNative(__ret, this, true);
+      var __result0 = MbPolygon3D.CreateByNative(__ret, this, false);
       return __result0;
     }
 
