@@ -760,9 +760,9 @@ namespace Net
         /// <returns>Топологию.</returns>
         public Net.MbPolymeshTopo GetTopo()
         {
-            // Like SetTopo, the wrapper is marked as owner and linked to this body.
+            // The body keeps its topology, so the wrapper is not an owner and is linked to this body.
             var __ret = MbPolymesh.NStruct.MbPolymeshGetTopo(NPtr);
-            return Net.MbPolymeshTopo.CreateByNative(__ret, this, true);
+            return Net.MbPolymeshTopo.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
