@@ -108,9 +108,9 @@ namespace Net
         /// </summary>
         public MbCartPoint3D GetInnerPoint()
         {
-            // The point is wrapped as owning and linked to this object.
+            // The point is wrapped as non-owning and linked to this object.
             var __ret = MbPolymeshDartParams.NStruct.MbPolymeshDartParamsGetInnerPoint(NPtr);
-            return MbCartPoint3D.CreateByNative(__ret, this, true);
+            return MbCartPoint3D.CreateByNative(__ret, this, false);
         }
         /// <summary>
         /// <para>Точка на границе. Вершины с такими индексами остаются на границе.</para>
@@ -118,9 +118,9 @@ namespace Net
         /// </summary>
         public MbCartPoint3D GetBoundaryPoint()
         {
-            // The boundary point is wrapped as owning and linked, like GetInnerPoint.
+            // The boundary point is wrapped as non-owning and linked, like GetInnerPoint.
             var __ret = MbPolymeshDartParams.NStruct.MbPolymeshDartParamsGetBoundaryPoint(NPtr);
-            return MbCartPoint3D.CreateByNative(__ret, this, true);
+            return MbCartPoint3D.CreateByNative(__ret, this, false);
         }
         /// <summary>
         /// <para>Смещение контура левой границы.</para>
