@@ -61,7 +61,7 @@ namespace Net
         {
             // The returned point wraps native memory reached through this record and is linked to
             // it. Changes made through it go to the native record, not to a managed copy.
-            var __ret = global::Net.MbCartPoint3D.CreateByNative(NStruct.MbPositionDataGetPoint1(NPtr), this, true);
+            var __ret = global::Net.MbCartPoint3D.CreateByNative(NStruct.MbPositionDataGetPoint1(NPtr), this, false);
             return __ret;
         }
 
@@ -280,8 +280,8 @@ namespace Net
         /// </summary>
         public global::Net.MbCartPoint3D GetPoint11()
         {
-            // Bound to a different native entry than GetPoint1. It is wrapped with the same
-            // ownership and link as the field getter.
+            // Bound to a different native entry than GetPoint1. It is linked like the field
+            // getter, but wrapped as owner.
             var __ret = global::Net.MbCartPoint3D.CreateByNative(NStruct.MbPositionDataGetPoint1_1(NPtr), this, true);
             return __ret;
         }
