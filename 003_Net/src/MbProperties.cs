@@ -74,14 +74,14 @@ namespace Net
         }
 
         /// <summary>
-        /// Unlike the other accessors, the result is created with owner true, so releasing it
-        /// destroys the found native property. It is also linked to this list. A null native result
+        /// The result is created with owner false, so releasing it leaves the found native property
+        /// to the list. It is also linked to this list. A null native result
         /// still gets a wrapper, so callers must check the wrapped pointer.
         /// </summary>
         public global::Net.MbProperty FindByPrompt(Net.MbePrompt p, uint type)
         {
             var __ret = global::Net.MbProperties.NStruct.MbPropertiesFindByPromptPrmsMbePromptUintConst((global::System.IntPtr)NPtr, p, type);
-            return global::Net.MbProperty.CreateByNative(__ret, this, true);
+            return global::Net.MbProperty.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
