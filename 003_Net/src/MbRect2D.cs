@@ -52,7 +52,7 @@ namespace Net
         }
         /// <summary>
         /// The returned wrapper is linked to this rectangle, so this rectangle stays reachable
-        /// while the returned one is in use. It is also created with owner = true, so it will
+        /// while the returned one is in use. It is created with owner = false, so it does not
         /// release the pointer that mb_rect_2d__get_rx returned.
         /// </summary>
         public Net.MbRect1D GetRx()
@@ -60,7 +60,7 @@ namespace Net
             var __ret = Net.MbRect2D.NStruct.MbRect2DGetRx(this.NPtr);
             // Passing this as the link keeps the parent alive for as long as the child wrapper is,
             // because the child points into memory the parent may own.
-            var ____result = Net.MbRect1D.CreateByNative(__ret, this, true);
+            var ____result = Net.MbRect1D.CreateByNative(__ret, this, false);
             return ____result;
         }
 
@@ -81,7 +81,7 @@ namespace Net
         {
             var __ret = Net.MbRect2D.NStruct.MbRect2DGetRy(this.NPtr);
             // Links the child to this rectangle for the same reason as in GetRx.
-            var ____result = Net.MbRect1D.CreateByNative(__ret, this, true);
+            var ____result = Net.MbRect1D.CreateByNative(__ret, this, false);
             return ____result;
         }
 
