@@ -212,12 +212,12 @@ namespace Net
 
         public MbRefItem GetRefItem()
         {
-            return MbRefItem.CreateByNative(NStruct.MbRefItemAttributeGetRefItem(NPtr), this, true);
+            return MbRefItem.CreateByNative(NStruct.MbRefItemAttributeGetRefItem(NPtr), this, false);
         }
 
         public MbRefItem SetRefItem()
         {
-            return MbRefItem.CreateByNative(NStruct.MbRefItemAttributeSetRefItem(NPtr), this, true);
+            return MbRefItem.CreateByNative(NStruct.MbRefItemAttributeSetRefItem(NPtr), this, false);
         }
 
         public bool ChangeRefItem(MbRefItem init)
