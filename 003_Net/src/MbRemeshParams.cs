@@ -37,12 +37,12 @@ namespace Net
         
         /// <summary>
         /// The progress wrapper is returned with this object as its link and with ownership set to
-        /// true.
+        /// false.
         /// </summary>
         public Net.IprogressIndicator GetProgress()
         {
             var __ret = MbRemeshParams.NStruct.MbRemeshParamsGetProgress(NPtr);
-            return global::Net.IprogressIndicator.CreateByNative(__ret, this, true);
+            return global::Net.IprogressIndicator.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
