@@ -126,8 +126,8 @@ public unsafe partial class MbRemoveOperationResultParams : NetBase
     /// </summary>
     public Net.MbSnameMaker GetNameMaker()
     {
-        // Returned as an owning wrapper linked to this instance.
+        // Returned as a non-owning wrapper linked to this instance.
         var __ret = MbRemoveOperationResultParams.NStruct.MbRemoveOperationResultParamsGetNameMaker(NPtr);
-        return Net.MbSnameMaker.CreateByNative(__ret, this, true);
+        return Net.MbSnameMaker.CreateByNative(__ret, this, false);
     }
 }
