@@ -324,19 +324,21 @@ namespace Net
         }
         #endregion
         public bool CreateShell(ref Net.MbFaceShell shell, Net.MbeCopyMode sameShell, Net.RparrayMbSpaceItem items) {
-            // Output slot for the native shell pointer; it starts as zero so nothing is taken from
-            // it if the call fails.
-            System.IntPtr ptr_0 = System.IntPtr.Zero;
+            // In-out slot for the native shell pointer; it starts as the caller's shell, or zero
+            // when none is given, so the native side can add to an existing shell.
+            var shell_0 = shell;
+            System.IntPtr ptr_0 = null == shell_0 ? System.IntPtr.Zero : (System.IntPtr)shell_0;
             var ptr_2 = null == items ? System.IntPtr.Zero : (System.IntPtr)items;
             // Passes the address of the local slot, which lives on the stack and so does not move
             // during the call.
             var ret_ = NStruct.MbRemoveOperationSolidCreateShell(NPtr, &ptr_0, sameShell, ptr_2);
             var __ret = ret_;
             System.GC.KeepAlive(items);
-            // shell is replaced only on success; on failure the caller's reference stays as it
-            // was. The new shell has no link and is owned by the wrapper, which frees it when
-            // finalized.
-            if (ret_) shell = Net.MbFaceShell.CreateByNative(ptr_0, null, true);
+            System.GC.KeepAlive(shell_0);
+            // shell is replaced only on success and only when the native side returned a different
+            // shell; otherwise the caller's reference stays as it was. The new shell has no link
+            // and is owned by the wrapper, which frees it when finalized.
+            if (ret_ && (null == shell_0 || ptr_0 != (System.IntPtr)shell_0)) shell = Net.MbFaceShell.CreateByNative(ptr_0, null, true);
             return __ret;
         }
         #region NStruct
