@@ -144,20 +144,20 @@ namespace Net
         /// </summary>
         public global::Net.StdVectorSizeT GetSelectedRegions()
         {
-            // The wrapper is created as owner and linked to this params object, which stays alive
+            // The wrapper is created as non-owner and linked to this params object, which stays alive
             // while the vector is in use.
-            return global::Net.StdVectorSizeT.CreateByNative(global::Net.MbRepairSegmentationParams.NStruct.MbRepairSegmentationParamsGetSelectedRegions(NPtr), this, true);
+            return global::Net.StdVectorSizeT.CreateByNative(global::Net.MbRepairSegmentationParams.NStruct.MbRepairSegmentationParamsGetSelectedRegions(NPtr), this, false);
         }
 
         /// <summary>
         /// Same as GetSelectedRegions but goes through the const native accessor; the result is
-        /// still wrapped as an owner.
+        /// wrapped as a non-owner.
         /// </summary>
         public global::Net.StdVectorSizeT GetSelectedRegions1()
         {
-            // Ownership flag true matches GetSelectedRegions, so both wrappers follow the same
+            // Ownership flag false matches GetSelectedRegions, so both wrappers follow the same
             // release path.
-            return global::Net.StdVectorSizeT.CreateByNative(global::Net.MbRepairSegmentationParams.NStruct.MbRepairSegmentationParamsGetSelectedRegionsConst(NPtr), this, true);
+            return global::Net.StdVectorSizeT.CreateByNative(global::Net.MbRepairSegmentationParams.NStruct.MbRepairSegmentationParamsGetSelectedRegionsConst(NPtr), this, false);
         }
         #endregion
 
