@@ -287,11 +287,13 @@ namespace Net
         /// </summary>
         public bool CreateShell(ref Net.MbFaceShell shell, Net.MbeCopyMode sameShell, Net.RparrayMbSpaceItem items) {
             var __arg0 = items is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)items;
-            // Starts as a null pointer so nothing is adopted if native code never writes it.
-            var __refvalue_shell = new IntPtr();
+            // Starts as the caller's shell so native code can extend it; a new pointer is adopted only if native code writes one.
+            var __arg1 = shell is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)shell;
+            var __refvalue_shell = __arg1;
             var __ret = Internal.MbRestoredEdgesSolidCreateShell(NPtr, &__refvalue_shell, sameShell, __arg0);
             GC.KeepAlive(items);
-            if (__ret)
+            GC.KeepAlive(shell);
+            if (__ret && __refvalue_shell != __arg1)
                 shell = Net.MbFaceShell.CreateByNative(__refvalue_shell, null, true);
             return __ret;
         }
