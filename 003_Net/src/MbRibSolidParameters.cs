@@ -73,8 +73,8 @@ public unsafe class MbRibSolidParameters : NetBase
     /// </remarks>
     public RibValues GetParams()
     {
-        // The rib values are wrapped with owner true and linked to this object.
-        return RibValues.CreateByNative(NStruct.MbRibSolidParametersGetParams(NPtr), this, true);
+        // The rib values are wrapped with owner false and linked to this object.
+        return RibValues.CreateByNative(NStruct.MbRibSolidParametersGetParams(NPtr), this, false);
     }
 
     // Контур выдавливания.
@@ -102,8 +102,8 @@ public unsafe class MbRibSolidParameters : NetBase
     /// </remarks>
     public MbPlacement3D GetPlacement()
     {
-        // The placement is wrapped with owner true and linked to this object.
-        return MbPlacement3D.CreateByNative(NStruct.MbRibSolidParametersGetPlacement(NPtr), this, true);
+        // The placement is wrapped with owner false and linked to this object.
+        return MbPlacement3D.CreateByNative(NStruct.MbRibSolidParametersGetPlacement(NPtr), this, false);
     }
     
     /// <summary>
