@@ -74,7 +74,7 @@ namespace Net
             var result = NStruct.MbRuledShellResultGetParams(NPtr);
             // The returned values are linked to this result and are meant to be read after the
             // operation fills them in.
-            return global::Net.RuledSurfaceValues.CreateByNative(result, this, true);
+            return global::Net.RuledSurfaceValues.CreateByNative(result, this, false);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Net
             // This overload takes no argument and returns the stored solid holder for access; the
             // overload with an argument replaces it.
             var result = NStruct.MbRuledShellResultSetSolid(NPtr);
-            return global::Net.SptrMbSolid.CreateByNative(result, this, true);
+            return global::Net.SptrMbSolid.CreateByNative(result, this, false);
         }
 
         /// <summary>
