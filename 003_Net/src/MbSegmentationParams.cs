@@ -49,7 +49,7 @@ namespace Net
 
         public IprogressIndicator GetProgress()
         {
-            return IprogressIndicator.CreateByNative(NStruct.MbSegmentationParamsGetProgress(NPtr), this, true);
+            return IprogressIndicator.CreateByNative(NStruct.MbSegmentationParamsGetProgress(NPtr), this, false);
         }
 
         /// <remarks>
