@@ -326,14 +326,14 @@ namespace Net
         // `const MbBendByEdgeValues * GetFlangeValues() const`
         public MbBendByEdgeValues GetFlangeValues()
         {
-            var __ret = MbBendByEdgeValues.CreateByNative(NStruct.MbSheetFlangingAttributeGetFlangeValues((NPtr)), this, true);
+            var __ret = MbBendByEdgeValues.CreateByNative(NStruct.MbSheetFlangingAttributeGetFlangeValues((NPtr)), this, false);
             return __ret;
         }
 
         // `const MbSNameMaker & GetNameMaker() const`
         public MbSnameMaker GetNameMaker()
         {
-            var __ret = MbSnameMaker.CreateByNative(NStruct.MbSheetFlangingAttributeGetNameMaker((NPtr)), this, true);
+            var __ret = MbSnameMaker.CreateByNative(NStruct.MbSheetFlangingAttributeGetNameMaker((NPtr)), this, false);
             return __ret;
         }
 
