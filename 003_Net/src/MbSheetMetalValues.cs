@@ -97,10 +97,9 @@ namespace Net
         /// </summary>
         public Net.MbSweptSide GetSide1()
         {
-            // Unlike the base getters of the edge and vertex, the returned side wrapper has owner
-            // true while also linking to this object; disposing it destroys the native pointer
-            // that was returned.
-            var __ret = Net.MbSweptSide.CreateByNative(NStruct.MbSheetMetalValuesGetSide1(NPtr), this, true);
+            // Like the base getters of the edge and vertex, the returned side wrapper has owner
+            // false and links to this object; the native side stays owned by this object.
+            var __ret = Net.MbSweptSide.CreateByNative(NStruct.MbSheetMetalValuesGetSide1(NPtr), this, false);
             return __ret;
         }
 
@@ -118,8 +117,8 @@ namespace Net
         /// </summary>
         public Net.MbSweptSide GetSide2()
         {
-            // Owner true with this as link, as in GetSide1.
-            var __ret = Net.MbSweptSide.CreateByNative(NStruct.MbSheetMetalValuesGetSide2(NPtr), this, true);
+            // Owner false with this as link, as in GetSide1.
+            var __ret = Net.MbSweptSide.CreateByNative(NStruct.MbSheetMetalValuesGetSide2(NPtr), this, false);
             return __ret;
         }
 
