@@ -438,11 +438,11 @@ namespace Net
         public MbCreator GetCreator(ulong ind)
         {
             var ret = NStruct.MbSheetUnionSolidGetCreator(NPtr, ind);
-            // The returned builder is wrapped as owned (owner = true) and linked to this object.
-            // The wrapper will therefore release it, and keeping the link keeps this union alive
+            // The returned builder stays owned by the union, so it is wrapped as non-owning
+            // (owner = false) and linked to this object. Keeping the link keeps this union alive
             // at least as long as the result. The index is passed through unchecked, so the range
             // check, if any, is up to the native side.
-            var result = MbCreator.CreateByNative(ret, this, true);
+            var result = MbCreator.CreateByNative(ret, this, false);
             return result;
         }
 
