@@ -28,7 +28,7 @@ namespace Net
         public unsafe IprogressIndicator GetProgress()
         {
             // Indicator wrapper linked to these settings.
-            var __ret = IprogressIndicator.CreateByNative(NStruct.MbShellSelfIntParamsGetProgress(this.NPtr), this, true);
+            var __ret = IprogressIndicator.CreateByNative(NStruct.MbShellSelfIntParamsGetProgress(this.NPtr), this, false);
             return __ret;
         }
 
