@@ -205,10 +205,10 @@ namespace Net
         public Net.MbAnnCurves SetAnnCurves()
         {
             // This gives the set for modification, as opposed to GetAnnCurves. The wrapper is
-            // created with owner true and linked to this view.
+            // created with owner false and linked to this view.
             var ret = NStruct.MbSimbolthThreadViewSetAnnCurves(NPtr);
             Net.MbAnnCurves __result0;
-            __result0 = Net.MbAnnCurves.CreateByNative(ret, this, true);
+            __result0 = Net.MbAnnCurves.CreateByNative(ret, this, false);
             return __result0;
         }
         partial struct NStruct
@@ -223,10 +223,10 @@ namespace Net
         /// </summary>
         public Net.MbAnnCurves GetAnnCurves()
         {
-            // The wrapper is created with owner true and linked to this view.
+            // The wrapper is created with owner false and linked to this view.
             var ret = NStruct.MbSimbolthThreadViewGetAnnCurves(NPtr);
             Net.MbAnnCurves __result0;
-            __result0 = Net.MbAnnCurves.CreateByNative(ret, this, true);
+            __result0 = Net.MbAnnCurves.CreateByNative(ret, this, false);
             return __result0;
         }
         partial struct NStruct
