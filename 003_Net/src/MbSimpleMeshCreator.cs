@@ -113,12 +113,12 @@ namespace Net
         }
 
         /// <summary>
-        /// Unlike the base-part getters, this wrapper is created as owner while still linked to
-        /// this. Releasing it therefore releases the native item it wraps.
+        /// Like the base-part getters, this wrapper is not an owner and is linked to
+        /// this. Releasing it leaves the native item to the creator.
         /// </summary>
         public global::Net.MbRefItem GetMItem()
         {
-            var __ret = global::Net.MbRefItem.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetMItem(NPtr), this, true);
+            var __ret = global::Net.MbRefItem.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetMItem(NPtr), this, false);
             return __ret;
         }
 
