@@ -509,13 +509,14 @@ namespace Net
         }
 
         /// <summary>
-        /// Hands the shell pointer to native code. The shell wrapper is only kept alive for the
-        /// call and is not linked to this solid afterwards.
+        /// Hands the shell pointer to native code. The shell wrapper is linked to this solid, so
+        /// it stays reachable as long as this object does.
         /// </summary>
         public void SetShell(MbFaceShell shell)
         {
             var shellPtr = shell == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase)shell;
             NStruct.MbSolidSetShell(NPtr, shellPtr);
+            AddLink(shell);
             global::System.GC.KeepAlive(shell);
         }
 
