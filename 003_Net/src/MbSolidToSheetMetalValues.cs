@@ -95,9 +95,9 @@ namespace Net
        /// </summary>
        public Net.MbClosedCornerValues GetDefaultcornervalues()
        {
-           // The corner values wrapper links to this object and is created as owner of the
-           // returned pointer.
-           Net.MbClosedCornerValues res = Net.MbClosedCornerValues.CreateByNative(NStruct.MbSolidToSheetMetalValuesGetDefaultcornervalues(NPtr), this, true);
+           // The corner values wrapper links to this object and does not own the returned
+           // pointer.
+           Net.MbClosedCornerValues res = Net.MbClosedCornerValues.CreateByNative(NStruct.MbSolidToSheetMetalValuesGetDefaultcornervalues(NPtr), this, false);
            return res;
        }
        
