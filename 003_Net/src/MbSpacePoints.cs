@@ -159,9 +159,9 @@ namespace Net
         public MbMatrix3D GetMatrixFrom()
         {
             var __ret = NStruct.MbSpacePointsGetMatrixFrom(NPtr);
-            // The matrix is wrapped with owner true even though the native side hands back a
+            // The matrix is wrapped with owner false because the native side hands back a
             // reference to its own member; keep this in mind before changing ownership here.
-            var __result0 = MbMatrix3D.CreateByNative(__ret, this, true);
+            var __result0 = MbMatrix3D.CreateByNative(__ret, this, false);
             return __result0;
         }
         // <summary>
@@ -171,9 +171,9 @@ namespace Net
         public MbName GetName()
         {
             var __ret = NStruct.MbSpacePointsGetNameConst(NPtr);
-            // Same ownership as the matrix: the name is wrapped as an owner and linked to this
+            // Same ownership as the matrix: the name is wrapped as a non-owner and linked to this
             // object.
-            var __result0 = MbName.CreateByNative(__ret, this, true);
+            var __result0 = MbName.CreateByNative(__ret, this, false);
             return __result0;
         }
         // <summary>
@@ -270,7 +270,7 @@ namespace Net
             // An index out of range does not throw; it returns a reference to an empty name, so
             // check GetNamesCount first if that matters.
             var __ret = NStruct.MbSpacePointsGetNamePrmsSizeTConst(NPtr, k);
-            var __result0 = MbName.CreateByNative(__ret, this, true);
+            var __result0 = MbName.CreateByNative(__ret, this, false);
             return __result0;
         }
 
