@@ -919,9 +919,9 @@ public unsafe class MbSpine : NetBase, Net.IRefItem
     public Net.MbCurve GetFeatureCurve()
     {
         var __ret = global::Net.MbSpine.NStruct.MbSpineGetFeatureCurve(this.NPtr);
-        // Per the comment above, the spine owns the curve it creates, yet this wrapper is also
-        // marked owning. Both are kept as the code states.
-        return Net.MbCurve.CreateByNative(__ret, this, true);
+        // Per the comment above, the spine owns the curve it creates, so this wrapper is
+        // non-owning and linked to the spine.
+        return Net.MbCurve.CreateByNative(__ret, this, false);
     }
 
     public long RefCount
