@@ -763,9 +763,9 @@ namespace Net
         public Net.MbPlacement3D GetPlacement()
         {
             var ret = NStruct.MbSpiralGetPlacementConst(NPtr);
-            // Created with owner true and linked to this spiral, the same way NurbsCurve wraps its
-            // result.
-            var __ret = MbPlacement3D.CreateByNative(ret, this, true);
+            // Created with owner false and linked to this spiral, because the spiral still owns its
+            // placement.
+            var __ret = MbPlacement3D.CreateByNative(ret, this, false);
             return __ret;
         }
         /// <summary>
