@@ -261,15 +261,20 @@ namespace Net
         // @param sameShell
         // @param items
         public bool CreateShell(ref Net.MbFaceShell shell, Net.MbeCopyMode sameShell, Net.RparrayMbSpaceItem? items) { unsafe {
-            // Starts as zero so a failed build leaves nothing to wrap.
-            IntPtr nativeshell = IntPtr.Zero;
+            // Starts from the caller's shell, or zero when none is given.
+            IntPtr nativeshell;
+            MbFaceShell __deref_shell = shell;
+            if (__deref_shell != null) nativeshell = (nint)(NetBase)__deref_shell; else nativeshell = IntPtr.Zero;
+            IntPtr __in_shell = nativeshell;
             IntPtr nativeitems;
             if (items != null) nativeitems = (nint)(NetBase)items; else nativeitems = IntPtr.Zero;
             // The native call writes the new shell pointer into nativeshell through its address.
             bool _result = NStruct.MbSplitShellCreateShell(this.NPtr, (IntPtr*) &nativeshell, sameShell, nativeitems);
-            // Shell is replaced only on success; on failure the caller's reference is left
-            // unchanged, and the new shell is owned by its wrapper.
-            if (_result) shell = MbFaceShell.CreateByNative(nativeshell, null, true);
+            // Shell is replaced only on success and only when the native side returned a different
+            // shell; otherwise the caller's reference is left unchanged. The new shell is owned by
+            // its wrapper.
+            if (_result && nativeshell != __in_shell) shell = MbFaceShell.CreateByNative(nativeshell, null, true);
+            GC.KeepAlive(__deref_shell);
             GC.KeepAlive(items);
             return _result;
         }}
