@@ -233,16 +233,18 @@ namespace Net
         /// </summary>
         public unsafe bool CreateShell(ref MbFaceShell shell, MbeCopyMode sameShell, RparrayMbSpaceItem? items)
         {
-            // The native call writes the shell pointer into this local. It starts at zero so
-            // nothing is read if no value is written.
-            nint shellLocal = nint.Zero;
+            // The native call reads the caller's shell from this local and writes the resulting
+            // shell pointer back into it.
+            nint shellIn = shell is null ? nint.Zero : (nint)shell;
+            nint shellLocal = shellIn;
             nint native_items;
             native_items = items is null ? IntPtr.Zero : (nint)items;
             var __ret = NStruct.MbStampRibSolidCreateShell(NPtr, &shellLocal, sameShell, native_items);
             GC.KeepAlive(items);
-            // shell is replaced only on success. On failure the caller's previous value stays and
-            // no wrapper is created. The new shell is owned and has no parent link.
-            if (__ret) shell = MbFaceShell.CreateByNative(shellLocal, null, true);
+            GC.KeepAlive(shell);
+            // shell is replaced only on success with a different shell. Otherwise the caller's
+            // previous value stays and no wrapper is created. The new shell is owned and has no parent link.
+            if (__ret && shellLocal != shellIn) shell = MbFaceShell.CreateByNative(shellLocal, null, true);
             return __ret;
         }
 
