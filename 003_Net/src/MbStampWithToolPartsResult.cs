@@ -51,8 +51,8 @@ public unsafe partial class MbStampWithToolPartsResult : NetBase
     public Net.SptrMbSolid SetAddPart()
     {
         var __ret = MbStampWithToolPartsResult.NStruct.MbStampWithToolPartsResultSetAddPart(NPtr);
-        // The wrapper owns the returned shared pointer and links to this result.
-        return Net.SptrMbSolid.CreateByNative(__ret, this, true);
+        // The wrapper refers to the holder inside this result and links to this result.
+        return Net.SptrMbSolid.CreateByNative(__ret, this, false);
     }
 
     /// <summary>
@@ -63,7 +63,7 @@ public unsafe partial class MbStampWithToolPartsResult : NetBase
     {
         var __ret = MbStampWithToolPartsResult.NStruct.MbStampWithToolPartsResultSetRemovePart(NPtr);
         // Same as SetAddPart, for the removed part.
-        return Net.SptrMbSolid.CreateByNative(__ret, this, true);
+        return Net.SptrMbSolid.CreateByNative(__ret, this, false);
     }
 
     /// <summary>
