@@ -29,9 +29,9 @@ namespace Net
 
         /// <summary>
         /// Each call wraps the native progress pointer in a new object, linked to this one and
-        /// marked as its owner.
+        /// not marked as its owner.
         /// </summary>
-        public IprogressIndicator GetProgress() => IprogressIndicator.CreateByNative(NStruct.MbStepDataGetProgress(NPtr), this, true);
+        public IprogressIndicator GetProgress() => IprogressIndicator.CreateByNative(NStruct.MbStepDataGetProgress(NPtr), this, false);
 
         /// <summary>
         /// The base constructor runs with a zero pointer, and SetNative supplies the real pointer
