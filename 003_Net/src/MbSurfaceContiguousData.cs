@@ -158,16 +158,16 @@ namespace Net
         public global::Net.MbRect1D URange()
         {
             var __ret = global::Net.MbSurfaceContiguousData.NStruct.MbSurfaceContiguousDataUrange(NPtr);
-            // The result is linked to this wrapper and marked as owner, so its lifetime is tied to
+            // The result is linked to this wrapper and not marked as owner, so its lifetime is tied to
             // the data it was read from.
-            var __result0 = global::Net.MbRect1D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbRect1D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
         public global::Net.MbRect1D VRange()
         {
             var __ret = global::Net.MbSurfaceContiguousData.NStruct.MbSurfaceContiguousDataVrange(NPtr);
-            var __result0 = global::Net.MbRect1D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbRect1D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -195,8 +195,8 @@ namespace Net
         {
             var __ret = global::Net.MbSurfaceContiguousData.NStruct.MbSurfaceContiguousDataTessellation(NPtr);
             // As with the ranges, the tessellation wrapper keeps a link to this object while it
-            // owns the returned pointer.
-            var __result0 = global::Net.MbSurfaceTessellation.CreateByNative(__ret, this, true);
+            // uses the returned pointer without owning it.
+            var __result0 = global::Net.MbSurfaceTessellation.CreateByNative(__ret, this, false);
             return __result0;
         }
 
