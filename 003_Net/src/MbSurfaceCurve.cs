@@ -1218,29 +1218,29 @@ namespace Net {
     }
 
     /// <summary>
-    /// The native result is wrapped with owner=true and linked to this wrapper. Disposing it
-    /// therefore destroys the native object through that wrapper.
+    /// The native result is wrapped with owner=false and linked to this wrapper. Disposing it
+    /// therefore does not destroy the native object, which this surface curve still holds.
     /// </summary>
     public MbCurve GetCurve() {
-      return MbCurve.CreateByNative(NStruct.MbSurfaceCurveGetCurve(NPtr), this, true);
+      return MbCurve.CreateByNative(NStruct.MbSurfaceCurveGetCurve(NPtr), this, false);
     }
 
     /// <summary>
-    /// The native result is wrapped with owner=true and linked to this wrapper.
+    /// The native result is wrapped with owner=false and linked to this wrapper.
     /// </summary>
     public MbSurface GetSurface() {
-      return MbSurface.CreateByNative(NStruct.MbSurfaceCurveGetSurface(NPtr), this, true);
+      return MbSurface.CreateByNative(NStruct.MbSurfaceCurveGetSurface(NPtr), this, false);
     }
 
     /// <summary>
-    /// The native result is wrapped with owner=true and linked to this wrapper.
+    /// The native result is wrapped with owner=false and linked to this wrapper.
     /// </summary>
     public MbCurve SetCurve() {
-      return MbCurve.CreateByNative(NStruct.MbSurfaceCurveSetCurve(NPtr), this, true);
+      return MbCurve.CreateByNative(NStruct.MbSurfaceCurveSetCurve(NPtr), this, false);
     }
 
     public MbSurface SetSurface() {
-      return MbSurface.CreateByNative(NStruct.MbSurfaceCurveSetSurface(NPtr), this, true);
+      return MbSurface.CreateByNative(NStruct.MbSurfaceCurveSetSurface(NPtr), this, false);
     }
 
     /// <summary>
