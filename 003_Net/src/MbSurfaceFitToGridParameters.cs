@@ -420,8 +420,8 @@ namespace Net
         public MbSurfaceFitConstraint GetFitConstraint()
         {
             // Binds the const native getter. The managed result is the same wrapper type as
-            // GetFitConstraint1, created with this object as the link and owner set to true.
-            return MbSurfaceFitConstraint.CreateByNative(NStruct.MbSurfaceFitToGridParametersGetFitConstraintConst(NPtr), this, true);
+            // GetFitConstraint1, created with this object as the link and owner set to false.
+            return MbSurfaceFitConstraint.CreateByNative(NStruct.MbSurfaceFitToGridParametersGetFitConstraintConst(NPtr), this, false);
         }
 
         /// <summary>
@@ -431,7 +431,7 @@ namespace Net
         {
             // Binds the non-const native getter. It is otherwise identical to GetFitConstraint, so
             // callers pick between them only by the native accessor each one reaches.
-            return MbSurfaceFitConstraint.CreateByNative(NStruct.MbSurfaceFitToGridParametersGetFitConstraint(NPtr), this, true);
+            return MbSurfaceFitConstraint.CreateByNative(NStruct.MbSurfaceFitToGridParametersGetFitConstraint(NPtr), this, false);
         }
 
         /// <summary>
