@@ -11,7 +11,7 @@ namespace Net
         /// </summary>
         public unsafe IprogressIndicator GetProgress()
         {
-            var __ret = IprogressIndicator.CreateByNative(NStruct.MbSurfaceSelfIntParamsGetProgress(this.NPtr), this, true);
+            var __ret = IprogressIndicator.CreateByNative(NStruct.MbSurfaceSelfIntParamsGetProgress(this.NPtr), this, false);
             return __ret;
         }
 
