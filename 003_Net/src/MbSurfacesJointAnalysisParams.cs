@@ -164,7 +164,7 @@ public class MbSurfacesJointAnalysisParams : NetBase {
     /// owner's reachability.
     /// </summary>
     unsafe public MbSnameMaker GetNameMaker												() {
-        return MbSnameMaker.CreateByNative(NStruct.MbSurfacesJointAnalysisParamsGetNameMaker(NPtr), this, true);
+        return MbSnameMaker.CreateByNative(NStruct.MbSurfacesJointAnalysisParamsGetNameMaker(NPtr), this, false);
     }
 
     /// <summary>
