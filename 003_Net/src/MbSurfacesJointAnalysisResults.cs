@@ -73,7 +73,7 @@ public class MbSurfacesJointAnalysisResults : NetBase {
     /// to this results object, so this object stays reachable while the data wrapper is in use.
     /// </summary>
     unsafe public MbSurfacesJointAnalysisResultsData GetMinparamvalue() {
-        return MbSurfacesJointAnalysisResultsData.CreateByNative(NStruct.MbSurfacesJointAnalysisResultsGetMinparamvalue(NPtr), this, true);
+        return MbSurfacesJointAnalysisResultsData.CreateByNative(NStruct.MbSurfacesJointAnalysisResultsGetMinparamvalue(NPtr), this, false);
     }
     /// <summary>
     /// prm is passed as a const pointer, or zero when null. KeepAlive holds it only until the call
@@ -89,7 +89,7 @@ public class MbSurfacesJointAnalysisResults : NetBase {
     /// call.
     /// </summary>
     unsafe public MbSurfacesJointAnalysisResultsData GetMaxparamvalue() {
-        return MbSurfacesJointAnalysisResultsData.CreateByNative(NStruct.MbSurfacesJointAnalysisResultsGetMaxparamvalue(NPtr), this, true);
+        return MbSurfacesJointAnalysisResultsData.CreateByNative(NStruct.MbSurfacesJointAnalysisResultsGetMaxparamvalue(NPtr), this, false);
     }
     unsafe public void SetMaxparamvalue(MbSurfacesJointAnalysisResultsData prm) {
         IntPtr prm_ptr_ = (prm is null) ? IntPtr.Zero : prm;
