@@ -140,7 +140,7 @@ namespace Net
         public MbCartPoint GetCentre()
         {
             var __ret = MbTempCircleGetCentre(NPtr);
-            var __result0 = MbCartPoint.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -169,7 +169,7 @@ namespace Net
         public MbCartPoint SetCentre()
         {
             var __ret = MbTempCircleSetCentre(NPtr);
-            var __result0 = MbCartPoint.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
 
