@@ -254,18 +254,18 @@ namespace Net
         public global::Net.MbName /*!*/ GetName()
         {
             var __ret = NStruct.MbTopologyItemGetName(this.NPtr);
-            // The name is wrapped with owner set to true, unlike the base-class accessors, so the
-            // returned wrapper is responsible for releasing the native name it points at.
-            var ____ret_return = global::Net.MbName.CreateByNative(__ret, this, true);
+            // The name is wrapped with owner set to false, like the base-class accessors, because
+            // the returned name belongs to this item and must not be released by the wrapper.
+            var ____ret_return = global::Net.MbName.CreateByNative(__ret, this, false);
             return ____ret_return;
         }
 
         public global::Net.MbName /*!*/ SetName()
         {
             var __ret = NStruct.MbTopologyItemSetName(this.NPtr);
-            // Also wrapped as an owner, so disposing the returned name releases that native
-            // object; it is linked to this item through the second argument.
-            var ____ret_return = global::Net.MbName.CreateByNative(__ret, this, true);
+            // Wrapped as a non-owner, because the returned name belongs to this item and must not
+            // be released by the wrapper; it is linked to this item through the second argument.
+            var ____ret_return = global::Net.MbName.CreateByNative(__ret, this, false);
             return ____ret_return;
         }
 
