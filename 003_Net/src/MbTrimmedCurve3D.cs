@@ -911,6 +911,7 @@ namespace Net
             fixed (double* cEnergy = &energy)
             {
                 NStruct.MbTrimmedCurve3DGetCurvatureSpecialPoints(this.NPtr, cPoints, cEnergy);
+                GC.KeepAlive(points);
             }
         }
         
