@@ -273,9 +273,9 @@ namespace Net
         public unsafe MbVertexVestige GetVertexVestige(ulong ind)
         {
             var __ret = NStruct.MbVefvestigesGetVertexVestige(NPtr, ind);
-            // The wrapper is created with owner set to true and linked to this container, so the
+            // The wrapper is created with owner set to false and linked to this container, so the
             // container wrapper stays reachable while the element wrapper is alive.
-            var ____result = MbVertexVestige.CreateByNative((IntPtr) __ret, this, true);
+            var ____result = MbVertexVestige.CreateByNative((IntPtr) __ret, this, false);
             return ____result;
         }
         
@@ -286,7 +286,7 @@ namespace Net
         public unsafe MbEdgeVestige GetEdgeVestige(ulong ind)
         {
             var __ret = NStruct.MbVefvestigesGetEdgeVestige(NPtr, ind);
-            // Same ownership and link as in GetVertexVestige.
+            // Same link as in GetVertexVestige.
             var ____result = MbEdgeVestige.CreateByNative((IntPtr) __ret, this, true);
             return ____result;
         }
@@ -298,7 +298,7 @@ namespace Net
         public unsafe MbFaceVestige GetFaceVestige(ulong ind)
         {
             var __ret = NStruct.MbVefvestigesGetFaceVestige(NPtr, ind);
-            // Same ownership and link as in GetVertexVestige.
+            // Same link as in GetVertexVestige.
             var ____result = MbFaceVestige.CreateByNative((IntPtr) __ret, this, true);
             return ____result;
         }
@@ -323,7 +323,7 @@ namespace Net
         public unsafe MbSymbolVestige GetSymbolVestige(ulong ind)
         {
             var __ret = NStruct.MbVefvestigesGetSymbolVestige(NPtr, ind);
-            // Same ownership and link as in GetVertexVestige.
+            // Same link as in GetVertexVestige.
             var ____result = MbSymbolVestige.CreateByNative((IntPtr) __ret, this, true);
             return ____result;
         }
@@ -368,9 +368,9 @@ namespace Net
             var __otherItem = otherItem is not null ? (nint)(NetBase) otherItem : (nint) 0;
             var __uv = uv is not null ? (nint)(NetBase) uv : (nint) 0;
             var __ret = NStruct.MbVefvestigesAddVestigeVertex(NPtr, otherComp, otherIdent, __otherItem, __uv, vis);
-            // The returned wrapper is created with owner set to true and linked to this container.
+            // The returned wrapper is created with owner set to false and linked to this container.
             // The native side returns the element it just appended.
-            var ____result = MbVertexVestige.CreateByNative((IntPtr) __ret, this, true);
+            var ____result = MbVertexVestige.CreateByNative((IntPtr) __ret, this, false);
             // Keeps uv and the item alive until the native call has finished reading them.
             global::System.GC.KeepAlive(uv);
             global::System.GC.KeepAlive(otherItem);
