@@ -356,11 +356,10 @@ namespace Net
         /// </remarks>
         public MbCartPoint3D GetCartPoint()
         {
-            // The point is returned through a const access path, but it is wrapped with owner true
-            // and linked to this vertex. Its lifetime is tied to the returned wrapper's ownership
-            // flag.
+            // The point is returned through a const access path, and it is wrapped with owner false
+            // and linked to this vertex. Its lifetime is tied to the vertex that holds it.
             var __ret = NStruct.MbVertexGetCartPointConst(NPtr);
-            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -373,7 +372,7 @@ namespace Net
             // Gives non-const access to the point stored in the vertex, so changes made through
             // the returned wrapper reach the vertex itself.
             var __ret = NStruct.MbVertexSetCartPoint(NPtr);
-            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
