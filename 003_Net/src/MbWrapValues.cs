@@ -273,8 +273,8 @@ namespace Net
         public MbPlacement3D GetPlacement()
         {
             // The native call is described as returning a reference into this object. The wrapper
-            // is created as owner and carries this object as its link.
-            var __ret = MbPlacement3D.CreateByNative(NStruct.MbWrapValuesGetPlacement(NPtr), this, true);
+            // is created as non-owner and carries this object as its link.
+            var __ret = MbPlacement3D.CreateByNative(NStruct.MbWrapValuesGetPlacement(NPtr), this, false);
             return __ret;
         }
         /// <summary>
@@ -302,8 +302,8 @@ namespace Net
         public MbCartPoint GetPlacePoint()
         {
             // The result wraps the point stored in this object, with this object as the link and
-            // the owner flag set.
-            var __ret = MbCartPoint.CreateByNative(NStruct.MbWrapValuesGetPlacePoint(NPtr), this, true);
+            // the owner flag cleared.
+            var __ret = MbCartPoint.CreateByNative(NStruct.MbWrapValuesGetPlacePoint(NPtr), this, false);
             return __ret;
         }
         /// <summary>
@@ -316,7 +316,7 @@ namespace Net
         {
             // This is built the same way as GetPlacePoint, but for the point in surface
             // parameters.
-            var __ret = MbCartPoint.CreateByNative(NStruct.MbWrapValuesGetSurfacePoint(NPtr), this, true);
+            var __ret = MbCartPoint.CreateByNative(NStruct.MbWrapValuesGetSurfacePoint(NPtr), this, false);
             return __ret;
         }
         /// <summary>
