@@ -81,9 +81,9 @@ namespace Net
         public MbCartPoint GetCartPoint()
         {
             var ret = NStruct.MpVertexGetCartPointConst((System.IntPtr)NPtr);
-            // The returned wrapper is marked as owner, so disposing or finalizing it frees the
-            // native point it wraps. It is also linked to this vertex.
-            var __ret = MbCartPoint.CreateByNative(ret, this, true);
+            // The returned wrapper borrows the vertex's own point and does not free it. It is
+            // linked to this vertex.
+            var __ret = MbCartPoint.CreateByNative(ret, this, false);
             return __ret;
         }
         public void GetCartPoint(MbCartPoint cp)
@@ -123,17 +123,17 @@ namespace Net
         public MpEdge GetBegEdge()
         {
             var ret = NStruct.MpVertexGetBegEdge((System.IntPtr)NPtr);
-            // The edge wrapper is created as owner of the native pointer returned by the kernel,
-            // so disposing it frees that native edge. A zero pointer still yields a wrapper.
-            var __ret = MpEdge.CreateByNative(ret, this, true);
+            // The edge wrapper borrows the native pointer returned by the kernel, so disposing
+            // it does not free that native edge. A zero pointer still yields a wrapper.
+            var __ret = MpEdge.CreateByNative(ret, this, false);
             return __ret;
         }
         public MpEdge GetEndEdge()
         {
             var ret = NStruct.MpVertexGetEndEdge((System.IntPtr)NPtr);
-            // Same ownership rule as for the outgoing edge: the wrapper owns and frees what the
+            // Same ownership rule as for the outgoing edge: the wrapper borrows what the
             // native getter returned.
-            var __ret = MpEdge.CreateByNative(ret, this, true);
+            var __ret = MpEdge.CreateByNative(ret, this, false);
             return __ret;
         }
         public void Transform(MbMatrix matr)
