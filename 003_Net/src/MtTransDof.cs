@@ -91,7 +91,7 @@ namespace Net
         /// </summary>
         public Net.MbVector3D GetVector()
         {
-            return Net.MbVector3D.CreateByNative(Net.MtTransDof.NStruct.MtTransDofGetVector(NPtr), this, true);
+            return Net.MbVector3D.CreateByNative(Net.MtTransDof.NStruct.MtTransDofGetVector(NPtr), this, false);
         }
 
         /// <summary>
