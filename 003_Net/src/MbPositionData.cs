@@ -280,9 +280,9 @@ namespace Net
         /// </summary>
         public global::Net.MbCartPoint3D GetPoint11()
         {
-            // Bound to a different native entry than GetPoint1. It is linked like the field
-            // getter, but wrapped as owner.
-            var __ret = global::Net.MbCartPoint3D.CreateByNative(NStruct.MbPositionDataGetPoint1_1(NPtr), this, true);
+            // Bound to a different native entry than GetPoint1. It is wrapped with the same
+            // ownership and link as the field getter.
+            var __ret = global::Net.MbCartPoint3D.CreateByNative(NStruct.MbPositionDataGetPoint1_1(NPtr), this, false);
             return __ret;
         }
 
