@@ -185,14 +185,14 @@ namespace Net
 
         /// <summary>
         /// Looks up the original name paired with the given copy name. The result is created as
-        /// owned and linked to this list, so disposing it destroys the returned native object.
+        /// not owned and linked to this list, so disposing it leaves the native object to the list.
         /// </summary>
         public MbName FindOriginalByCopy(MbName prm_0)
         {
             var __prm_0 = prm_0 is null ? __IntPtr.Zero : (__IntPtr)(NetBase)prm_0;
             // The result is wrapped without a null check; a zero pointer from the native side
             // still produces a wrapper.
-            var __ret = MbName.CreateByNative(NStruct.MbNamePairListFindOriginalByCopyPrmsMbNameConst(NPtr, __prm_0), this, (bool)true);
+            var __ret = MbName.CreateByNative(NStruct.MbNamePairListFindOriginalByCopyPrmsMbNameConst(NPtr, __prm_0), this, (bool)false);
             GC.KeepAlive(prm_0);
             return __ret;
         }
@@ -217,7 +217,7 @@ namespace Net
         public MbName FindCopyByOriginal(MbName prm_0)
         {
             var __prm_0 = prm_0 is null ? __IntPtr.Zero : (__IntPtr)(NetBase)prm_0;
-            var __ret = MbName.CreateByNative(NStruct.MbNamePairListFindCopyByOriginal(NPtr, __prm_0), this, (bool)true);
+            var __ret = MbName.CreateByNative(NStruct.MbNamePairListFindCopyByOriginal(NPtr, __prm_0), this, (bool)false);
             GC.KeepAlive(prm_0);
             return __ret;
         }
