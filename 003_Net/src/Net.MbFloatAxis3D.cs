@@ -295,15 +295,14 @@ namespace Net
         }
 
         /// <summary>
-        /// The result is marked as owner and linked to this axis; whether the native call returns a
-        /// fresh point or a pointer into the axis depends on the kernel, so the same ownership flag
-        /// is used either way.
+        /// The result points at the origin inside this axis, so it is not owned and is linked to
+        /// this axis, like SetOrigin.
         /// </summary>
         public global::Net.MbFloatPoint3D GetOrigin()
         {
             var __ptr = (global::System.IntPtr) NPtr;
             var __ret = NStruct.MbFloatAxis3DGetOrigin(__ptr);
-            var __result0 = global::Net.MbFloatPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbFloatPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -311,19 +310,19 @@ namespace Net
         {
             var __ptr = (global::System.IntPtr) NPtr;
             var __ret = NStruct.MbFloatAxis3DGetAxisZ(__ptr);
-            var __result0 = global::Net.MbFloatVector3D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbFloatVector3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
         /// <summary>
-        /// The native call takes no value; it returns a pointer to the origin, wrapped like
-        /// GetOrigin, which lets the caller change the origin through the returned point.
+        /// The native call takes no value; it returns a pointer to the origin, wrapped without
+        /// ownership and linked to this axis, which lets the caller change the origin through the returned point.
         /// </summary>
         public global::Net.MbFloatPoint3D SetOrigin()
         {
             var __ptr = (global::System.IntPtr) NPtr;
             var __ret = NStruct.MbFloatAxis3DSetOrigin(__ptr);
-            var __result0 = global::Net.MbFloatPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbFloatPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
@@ -334,7 +333,7 @@ namespace Net
         {
             var __ptr = (global::System.IntPtr) NPtr;
             var __ret = NStruct.MbFloatAxis3DSetAxisZ(__ptr);
-            var __result0 = global::Net.MbFloatVector3D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbFloatVector3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
