@@ -512,8 +512,8 @@ public class ParrayMbArc : NetBase, System.Collections.Generic.ICollection<MbArc
 
     public bool Contains(MbArc item)
     {
-        // Compares the FindIt result with ~0u, the uint all-bits value widened to ulong.
-        return FindIt(item) != ~0u;
+        // Compares the FindIt result with ~0UL, the ulong all-bits value.
+        return FindIt(item) != ~0UL;
     }
 
     public void CopyTo(MbArc[] array, int arrayIndex)
@@ -1013,7 +1013,7 @@ public class ParrayMbContour : NetBase, global::System.Collections.Generic.IColl
 
     public bool Contains(MbContour item)
     {
-        return FindIt(item) != ~0u;
+        return FindIt(item) != ~0UL;
     }
 
     public void CopyTo(MbContour[] array, int arrayIndex)
