@@ -416,10 +416,13 @@ namespace Net
     public static unsafe MbFilletSolid? CreateFillet(MbSolid? solid, MbeCopyMode sameShell, MbFunc? filletParams, out MbResultType res, MbFaceShell? shell, IprogressIndicator? progInd)
     {
       MbResultType __res = default(MbResultType);
-      // Every nullable argument is passed as a zero pointer when absent; unlike the instance
-      // wrappers, no GC.KeepAlive follows, so the managed arguments are kept alive only while
-      // their NativePtr is read.
+      // Every nullable argument is passed as a zero pointer when absent; as in the instance
+      // wrappers, GC.KeepAlive follows so the managed arguments stay alive through the native call.
       var __ret = NStruct.CrFilletSolidCreateFillet(solid?.NativePtr ?? System.IntPtr.Zero, sameShell, filletParams?.NativePtr ?? System.IntPtr.Zero, &__res, shell?.NativePtr ?? System.IntPtr.Zero, progInd?.NativePtr ?? System.IntPtr.Zero);
+      GC.KeepAlive(solid);
+      GC.KeepAlive(filletParams);
+      GC.KeepAlive(shell);
+      GC.KeepAlive(progInd);
       // res is assigned before the null check so the caller always gets the result code, including
       // on failure.
       res = __res;
