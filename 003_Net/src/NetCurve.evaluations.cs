@@ -72,9 +72,9 @@ namespace Net
             // The returned pointer refers to storage reached through this object, not to a new
             // native allocation made by this wrapper.
             var __ret = NStruct.MbCompContourArrayGetArcontours(this.NPtr);
-            // The wrapper passes this as the link and true as the owner flag, so the returned
-            // array is tied to this instance in NetBase.
-            var ____result = Net.ParrayMbContour.CreateByNative(__ret, this, true);
+            // The wrapper passes this as the link and false as the owner flag, so the returned
+            // array is tied to this instance in NetBase and is released by it.
+            var ____result = Net.ParrayMbContour.CreateByNative(__ret, this, false);
             return ____result;
         }
         /// <summary>
