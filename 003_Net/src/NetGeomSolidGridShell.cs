@@ -408,9 +408,9 @@ namespace Net
             // The returned indicator is wrapped with this object as its link, which keeps the
             // params wrapper alive while the indicator wrapper is in use.
             var __ret = NStruct.MbGridShellParamsGetProgress(NPtr);
-            // The wrapper is created with owner true, so the returned indicator's native pointer
-            // will also be released by this wrapper.
-            IprogressIndicator dotNet___ret = IprogressIndicator.CreateByNative(__ret, this, true);
+            // The wrapper is created with owner false, so the returned indicator's native pointer
+            // stays owned by whoever supplied it.
+            IprogressIndicator dotNet___ret = IprogressIndicator.CreateByNative(__ret, this, false);
             return dotNet___ret;
         }
         /// <summary>
@@ -521,9 +521,9 @@ namespace Net
         /// </summary>
         public MbSnameMaker GetNameMaker()
         {
-            // The name maker is wrapped with this object as its link and with owner true.
+            // The name maker is wrapped with this object as its link and with owner false.
             var __ret = NStruct.MbGridShellParamsGetNameMaker(NPtr);
-            MbSnameMaker dotNet___ret = MbSnameMaker.CreateByNative(__ret, this, true);
+            MbSnameMaker dotNet___ret = MbSnameMaker.CreateByNative(__ret, this, false);
             return dotNet___ret;
         }
 
