@@ -274,9 +274,9 @@ namespace Net {
                 // Returns the cached wrapper so callers see one object per native element.
                 if (WrapObjs.ContainsKey(__ret))
                     return (MbLoop) WrapObjs[__ret];
-                // A new wrapper is created with owner true and no link, then cached for later
-                // reads.
-                var __result0 = MbLoop.CreateByNative(__ret, null, true);
+                // A new wrapper is created with owner false and linked to this array, then cached
+                // for later reads.
+                var __result0 = MbLoop.CreateByNative(__ret, this, false);
                 WrapObjs.Add(__ret, __result0);
                 return __result0;
             }
