@@ -316,7 +316,7 @@ namespace Net
         {
             if (insert((ulong)index, item))
             {
-                WrapObjs.Add(item, item);
+                WrapObjs.TryAdd(item, item);
             }
         }
 
@@ -359,7 +359,7 @@ namespace Net
 
         public bool Contains(MbAnnCurves item)
         {
-            return FindIt(item) != 0xFFFFFFFF;
+            return FindIt(item) < size();
         }
 
         public void CopyTo(MbAnnCurves[] array, int arrayIndex)
