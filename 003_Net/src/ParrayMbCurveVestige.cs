@@ -25,9 +25,9 @@ namespace Net
         {
             get
             {
-                // Only the upper bound is checked here. The index is then cast to ulong for the
+                // Both bounds are checked here. The index is then cast to ulong for the
                 // native call.
-                if (index >= Count)
+                if (index < 0 || index >= Count)
                 {
                     throw new IndexOutOfRangeException();
                 }
@@ -57,10 +57,10 @@ namespace Net
             if (insert((ulong)index, item))
             {
                 // The cache key is the item's own native pointer, the same key the indexer looks
-                // up, so reading that slot later returns the caller's object. Dictionary.Add
-                // throws if that pointer is already cached. The item is cached only when the
+                // up, so reading that slot later returns the caller's object. An existing entry
+                // for that pointer is replaced. The item is cached only when the
                 // native insert reports success.
-                WrapObjs.Add((IntPtr)(NetBase)item, item);
+                WrapObjs[(IntPtr)(NetBase)item] = item;
             }
         }
 
