@@ -210,9 +210,9 @@ namespace Net
                 }
                 else
                 {
-                    // Unlike GetElement, the indexer creates its wrapper with owner set to true
-                    // and no link to this array.
-                    var nn = MbTempCircle.CreateByNative(n, null, true);
+                    // Like GetElement, the indexer creates its wrapper with owner set to false
+                    // and linked to this array.
+                    var nn = MbTempCircle.CreateByNative(n, this, false);
                     WrapObjs.Add(n, nn);
                     return nn;
                 }                
