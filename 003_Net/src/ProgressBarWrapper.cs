@@ -378,9 +378,9 @@ namespace Net
         {
             // No check is made for a zero pointer before the wrapper is built.
             var __ret = NStruct.ProgressBarWrapperGetParent(NPtr);
-            // Marked as owning, so disposing the returned parent wrapper also calls the native
-            // destroy on the parent handle.
-            var ____result = Net.ProgressBarWrapper.CreateByNative(__ret, this, true);
+            // Marked as non-owning, so disposing the returned parent wrapper leaves the native
+            // parent handle alone.
+            var ____result = Net.ProgressBarWrapper.CreateByNative(__ret, this, false);
             return ____result;
         }
 
@@ -397,9 +397,9 @@ namespace Net
         public Net.IprogressIndicator GetCommonProgress()
         {
             var __ret = NStruct.ProgressBarWrapperGetCommonProgress(NPtr);
-            // Marked as owning and linked to this wrapper, so disposing the result destroys the
-            // top-level native indicator.
-            var ____result = Net.IprogressIndicator.CreateByNative(__ret, this, true);
+            // Marked as non-owning and linked to this wrapper, so disposing the result leaves the
+            // top-level native indicator alone.
+            var ____result = Net.IprogressIndicator.CreateByNative(__ret, this, false);
             return ____result;
         }
         
