@@ -141,9 +141,9 @@ namespace Net
         {
             get
             {
-                // Only the upper bound is checked before the native call. The int index is then
-                // widened to ulong for the kernel.
-                if (index >= this.Count)
+                // Both bounds are checked before the native call. The int index is then widened to
+                // ulong for the kernel.
+                if (index < 0 || index >= this.Count)
                     throw new IndexOutOfRangeException();
                 System.IntPtr ptr0 = NStruct.RparrayMbFaceGetElem(NPtr, (ulong)index);
                 if (WrapObjs.ContainsKey(ptr0))
@@ -167,14 +167,13 @@ namespace Net
             WrapObjs = new System.Collections.Generic.Dictionary<System.IntPtr, Net.MbFace>();
  
         /// <summary>
-        /// The item is cached only when the kernel reports a successful insert. Inserting an item
-        /// whose pointer is already cached throws from Dictionary.Add after the native insert has
-        /// already happened.
+        /// The item is cached only when the kernel reports a successful insert. An item whose
+        /// pointer is already cached replaces the cached wrapper.
         /// </summary>
         public void Insert(int index, Net.MbFace item)
         {
             if (insert((ulong) index, item))
-                WrapObjs.Add((System.IntPtr)item, item);
+                WrapObjs[(System.IntPtr)item] = item;
         }     
         /// <summary>
         /// Appends by inserting at the current size. For example, with 3 elements the new item goes
