@@ -167,12 +167,12 @@ namespace Net
             WrapObjs = new System.Collections.Generic.Dictionary<System.IntPtr, Net.MbFunction>();
  
         /// <summary>
-        /// The item is cached only if the kernel reports the insert succeeded. An item already
-        /// cached makes Dictionary.Add throw, but only after the native insert has been done.
+        /// The item is cached only if the kernel reports the insert succeeded. A pointer already
+        /// cached keeps its existing wrapper.
         /// </summary>
         public void Insert(int index, Net.MbFunction item)
         {
-            if (insert((ulong) index, item))
+            if (insert((ulong) index, item) && !WrapObjs.ContainsKey((System.IntPtr)item))
                 WrapObjs.Add((System.IntPtr)item, item);
         }     
         /// <summary>
