@@ -49,9 +49,9 @@ namespace Net
                 {
                     return WrapObjs[__ret];
                 }
-                // A new wrapper has no link to this array. It is created as owner, and it is
+                // A new wrapper is linked to this array and does not own the element. It is
                 // disposed by Clear together with the rest of the cache.
-                MbLoop __result0 = global::Net.MbLoop.CreateByNative(__ret, null, true);
+                MbLoop __result0 = global::Net.MbLoop.CreateByNative(__ret, this, false);
                 WrapObjs.Add(__ret, __result0);
                 return __result0;
             }
@@ -261,11 +261,11 @@ namespace Net
         {
             // The wrapper is cached only when the native insert reports success. After that, the
             // indexer returns this same item object for its slot.
-            if (this.insert(((ulong)(index)), item))
+            if (this.insert(((ulong)(index)), item) && !ReferenceEquals(item, null))
             {
-                // The key is the item's native pointer. Dictionary.Add throws if that pointer is
-                // already cached.
-                WrapObjs.Add((nint)(NetBase)item, item);
+                // The key is the item's native pointer. An entry already cached for that pointer
+                // is replaced by this item.
+                WrapObjs[(nint)(NetBase)item] = item;
             }
         }
         
