@@ -49,9 +49,9 @@ namespace Net
                 {
                     return WrapObjs[__ret];
                 }
-                // A new wrapper has no link to this array. It is created as owner, and it is
+                // A new wrapper has no link to this array. It is created as non-owner, and it is
                 // disposed by Clear together with the rest of the cache.
-                MbLump __result0 = global::Net.MbLump.CreateByNative(__ret, null, true);
+                MbLump __result0 = global::Net.MbLump.CreateByNative(__ret, null, false);
                 WrapObjs.Add(__ret, __result0);
                 return __result0;
             }
@@ -263,9 +263,9 @@ namespace Net
             // indexer returns this same item object for its slot.
             if (this.insert(((ulong)(index)), item))
             {
-                // The key is the item's native pointer. Dictionary.Add throws if that pointer is
-                // already cached.
-                WrapObjs.Add((nint)(NetBase)item, item);
+                // The key is the item's native pointer. An entry already cached for that pointer
+                // is replaced.
+                WrapObjs[(nint)(NetBase)item] = item;
             }
         }
         
