@@ -38,7 +38,7 @@ namespace Net
         public void Insert(int index, Gen.MbPolygon item) {
             if (insert((ulong)(index), item))
             {
-                WrapObjs.Add((IntPtr)(NetBase)item, item);
+                WrapObjs[(IntPtr)(NetBase)item] = item;
             }
         }
 
