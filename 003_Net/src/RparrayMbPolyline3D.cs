@@ -103,7 +103,7 @@ namespace Net
         }
         public bool Contains(MbPolyline3D item)
         {
-            return FindIt(item) != 0xffffffff;
+            return FindIt(item) < size();
         }
         public void CopyTo(MbPolyline3D[] array, int arrayIndex)
         {
