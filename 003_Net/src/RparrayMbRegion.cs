@@ -101,7 +101,7 @@ namespace Net
         }
         public bool Contains(MbRegion item)
         {
-            return FindIt(item) != 0xffffffff;
+            return FindIt(item) < size();
         }
         public void CopyTo(MbRegion[] array, int arrayIndex)
         {
