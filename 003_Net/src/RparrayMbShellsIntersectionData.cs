@@ -46,9 +46,9 @@ namespace Net
                     }
                     else
                     {
-                        // The wrapper is created with no link and with the owner flag set. It is
+                        // The wrapper is linked to this array and does not own the element. It is
                         // cached before being returned, so later reads of this element reuse it.
-                        var wrObj = MbShellsIntersectionData.CreateByNative(ptr, null, true);
+                        var wrObj = MbShellsIntersectionData.CreateByNative(ptr, this, false);
                         WrapObjs.Add(ptr, wrObj);
                         return wrObj;
                     }
