@@ -60,15 +60,15 @@ public class RparrayMbTempCircle : NetBase, System.Collections.Generic.ICollecti
 
     /// <summary>
     /// The wrapper is cached only when the native insert reports success, so a rejected item never
-    /// enters WrapObjs. Adding an item whose pointer is already cached makes Dictionary.Add throw
-    /// after the native insert has gone through.
+    /// enters WrapObjs. An item whose pointer is already cached keeps a single cache entry for
+    /// that pointer.
     /// </summary>
     public void Insert(int index, MbTempCircle item)
     {
         bool __result0 = insert((ulong) index, item);
         if (__result0)
         {
-            WrapObjs.Add((IntPtr)(NetBase)item, item);
+            WrapObjs[(IntPtr)(NetBase)item] = item;
         }
     }
     
