@@ -144,25 +144,25 @@ namespace Net
 
         public Net.MbAnyBend begin()
         {
-            var __ret = Net.MbAnyBend.CreateByNative(NStruct.SarrayMbAnyBendBegin(NPtr), this, true);
+            var __ret = Net.MbAnyBend.CreateByNative(NStruct.SarrayMbAnyBendBegin(NPtr), this, false);
             return __ret;
         }
 
         public Net.MbAnyBend cbegin()
         {
-            var __ret = Net.MbAnyBend.CreateByNative(NStruct.SarrayMbAnyBendCbegin(NPtr), this, true);
+            var __ret = Net.MbAnyBend.CreateByNative(NStruct.SarrayMbAnyBendCbegin(NPtr), this, false);
             return __ret;
         }
 
         public Net.MbAnyBend end()
         {
-            var __ret = Net.MbAnyBend.CreateByNative(NStruct.SarrayMbAnyBendEnd(NPtr), this, true);
+            var __ret = Net.MbAnyBend.CreateByNative(NStruct.SarrayMbAnyBendEnd(NPtr), this, false);
             return __ret;
         }
 
         public Net.MbAnyBend cend()
         {
-            var __ret = Net.MbAnyBend.CreateByNative(NStruct.SarrayMbAnyBendCend(NPtr), this, true);
+            var __ret = Net.MbAnyBend.CreateByNative(NStruct.SarrayMbAnyBendCend(NPtr), this, false);
             return __ret;
         }
 
