@@ -144,25 +144,25 @@ namespace Net
 
         public Net.MbCartPoint begin()
         {
-            var __ret = Net.MbCartPoint.CreateByNative(NStruct.SarrayMbCartPointBegin(NPtr), this, true);
+            var __ret = Net.MbCartPoint.CreateByNative(NStruct.SarrayMbCartPointBegin(NPtr), this, false);
             return __ret;
         }
 
         public Net.MbCartPoint cbegin()
         {
-            var __ret = Net.MbCartPoint.CreateByNative(NStruct.SarrayMbCartPointCbegin(NPtr), this, true);
+            var __ret = Net.MbCartPoint.CreateByNative(NStruct.SarrayMbCartPointCbegin(NPtr), this, false);
             return __ret;
         }
 
         public Net.MbCartPoint end()
         {
-            var __ret = Net.MbCartPoint.CreateByNative(NStruct.SarrayMbCartPointEnd(NPtr), this, true);
+            var __ret = Net.MbCartPoint.CreateByNative(NStruct.SarrayMbCartPointEnd(NPtr), this, false);
             return __ret;
         }
 
         public Net.MbCartPoint cend()
         {
-            var __ret = Net.MbCartPoint.CreateByNative(NStruct.SarrayMbCartPointCend(NPtr), this, true);
+            var __ret = Net.MbCartPoint.CreateByNative(NStruct.SarrayMbCartPointCend(NPtr), this, false);
             return __ret;
         }
 
