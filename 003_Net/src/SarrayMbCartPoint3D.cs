@@ -268,31 +268,31 @@ namespace Net {
         }
     
         /// <summary>
-        /// Iterator wrappers are created with owner true, so each returned object frees its own
-        /// native iterator while staying linked to this array. It becomes invalid once the array is
+        /// Iterator wrappers are created with owner false, so each returned object points into this
+        /// array's storage and never frees it, while staying linked to this array. It becomes invalid once the array is
         /// changed or destroyed.
         /// </summary>
         public MbCartPoint3D begin() {
             var __ret = NStruct.SarrayMbCartPoint3DBegin(NPtr);
-            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
     
         public MbCartPoint3D cbegin() {
             var __ret = NStruct.SarrayMbCartPoint3DCbegin(NPtr);
-            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
     
         public MbCartPoint3D end() {
             var __ret = NStruct.SarrayMbCartPoint3DEnd(NPtr);
-            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
     
         public MbCartPoint3D cend() {
             var __ret = NStruct.SarrayMbCartPoint3DCend(NPtr);
-            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, true);
+            var __result0 = MbCartPoint3D.CreateByNative(__ret, this, false);
             return __result0;
         }
     }
