@@ -242,30 +242,30 @@ namespace Net {
         }
     
         /// <summary>
-        /// Returned iterators are owned (owner true) and linked to this array. They go stale after
+        /// Returned iterators are not owned (owner false) and linked to this array. They go stale after
         /// the array is modified.
         /// </summary>
         public MbCrossPoint begin() {
             var __ret = NStruct.SarrayMbCrossPointBegin(NPtr);
-            var __result0 = MbCrossPoint.CreateByNative(__ret, this, true);
+            var __result0 = MbCrossPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
     
         public MbCrossPoint cbegin() {
             var __ret = NStruct.SarrayMbCrossPointCbegin(NPtr);
-            var __result0 = MbCrossPoint.CreateByNative(__ret, this, true);
+            var __result0 = MbCrossPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
     
         public MbCrossPoint end() {
             var __ret = NStruct.SarrayMbCrossPointEnd(NPtr);
-            var __result0 = MbCrossPoint.CreateByNative(__ret, this, true);
+            var __result0 = MbCrossPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
     
         public MbCrossPoint cend() {
             var __ret = NStruct.SarrayMbCrossPointCend(NPtr);
-            var __result0 = MbCrossPoint.CreateByNative(__ret, this, true);
+            var __result0 = MbCrossPoint.CreateByNative(__ret, this, false);
             return __result0;
         }
     }
