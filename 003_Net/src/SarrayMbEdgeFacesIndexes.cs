@@ -231,21 +231,21 @@ namespace Net
         #region Properties
 
         /// <summary>
-        /// Unlike GetElement, these four wrappers are created with owner true. Disposing or
-        /// finalizing one sends its pointer to the element type's release routine even though the
+        /// Like GetElement, these four wrappers are created with owner false. Disposing or
+        /// finalizing one never sends its pointer to the element type's release routine, since the
         /// pointer lies inside this array.
         /// </summary>
         public MbEdgeFacesIndexes begin()
         {
             var __ret = NStruct.SarrayMbEdgeFacesIndexesBegin(NPtr);
-            var ____ret = MbEdgeFacesIndexes.CreateByNative(__ret, this, true);
+            var ____ret = MbEdgeFacesIndexes.CreateByNative(__ret, this, false);
             return ____ret;
         }
 
         public MbEdgeFacesIndexes cbegin()
         {
             var __ret = NStruct.SarrayMbEdgeFacesIndexesCbegin(NPtr);
-            var ____ret = MbEdgeFacesIndexes.CreateByNative(__ret, this, true);
+            var ____ret = MbEdgeFacesIndexes.CreateByNative(__ret, this, false);
             return ____ret;
         }
 
@@ -256,14 +256,14 @@ namespace Net
         public MbEdgeFacesIndexes end()
         {
             var __ret = NStruct.SarrayMbEdgeFacesIndexesEnd(NPtr);
-            var ____ret = MbEdgeFacesIndexes.CreateByNative(__ret, this, true);
+            var ____ret = MbEdgeFacesIndexes.CreateByNative(__ret, this, false);
             return ____ret;
         }
 
         public MbEdgeFacesIndexes cend()
         {
             var __ret = NStruct.SarrayMbEdgeFacesIndexesCend(NPtr);
-            var ____ret = MbEdgeFacesIndexes.CreateByNative(__ret, this, true);
+            var ____ret = MbEdgeFacesIndexes.CreateByNative(__ret, this, false);
             return ____ret;
         }
 
