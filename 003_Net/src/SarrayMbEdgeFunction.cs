@@ -215,20 +215,20 @@ namespace Net
         #region Properties
 
         /// <summary>
-        /// Created with owner true, unlike GetElement. Disposing the returned wrapper hands an
-        /// interior pointer of this array to the element's release routine.
+        /// Created with owner false, like GetElement. Disposing the returned wrapper leaves
+        /// this array's storage untouched.
         /// </summary>
         public MbEdgeFunction begin()
         {
             var __ret = NStruct.SarrayMbEdgeFunctionBegin(NPtr);
-            var ____ret = MbEdgeFunction.CreateByNative(__ret, this, true);
+            var ____ret = MbEdgeFunction.CreateByNative(__ret, this, false);
             return ____ret;
         }
 
         public MbEdgeFunction cbegin()
         {
             var __ret = NStruct.SarrayMbEdgeFunctionCbegin(NPtr);
-            var ____ret = MbEdgeFunction.CreateByNative(__ret, this, true);
+            var ____ret = MbEdgeFunction.CreateByNative(__ret, this, false);
             return ____ret;
         }
 
@@ -238,14 +238,14 @@ namespace Net
         public MbEdgeFunction end()
         {
             var __ret = NStruct.SarrayMbEdgeFunctionEnd(NPtr);
-            var ____ret = MbEdgeFunction.CreateByNative(__ret, this, true);
+            var ____ret = MbEdgeFunction.CreateByNative(__ret, this, false);
             return ____ret;
         }
 
         public MbEdgeFunction cend()
         {
             var __ret = NStruct.SarrayMbEdgeFunctionCend(NPtr);
-            var ____ret = MbEdgeFunction.CreateByNative(__ret, this, true);
+            var ____ret = MbEdgeFunction.CreateByNative(__ret, this, false);
             return ____ret;
         }
 
