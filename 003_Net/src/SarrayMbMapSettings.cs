@@ -198,34 +198,34 @@ namespace Net
         }
 
         /// <summary>
-        /// The begin, cbegin, end and cend wrappers are created as owners and linked to this array.
+        /// The begin, cbegin, end and cend wrappers do not own their elements and are linked to this array.
         /// Each call makes a new wrapper.
         /// </summary>
         public MbMapSettings begin()
         {
             var __ret = NStruct.SarrayMbMapSettingsBegin(NPtr);
-            var __result0 = MbMapSettings.CreateByNative(__ret, this, true);
+            var __result0 = MbMapSettings.CreateByNative(__ret, this, false);
             return __result0;
         }
 
         public MbMapSettings cbegin()
         {
             var __ret = NStruct.SarrayMbMapSettingsCbegin(NPtr);
-            var __result0 = MbMapSettings.CreateByNative(__ret, this, true);
+            var __result0 = MbMapSettings.CreateByNative(__ret, this, false);
             return __result0;
         }
 
         public MbMapSettings end()
         {
             var __ret = NStruct.SarrayMbMapSettingsEnd(NPtr);
-            var __result0 = MbMapSettings.CreateByNative(__ret, this, true);
+            var __result0 = MbMapSettings.CreateByNative(__ret, this, false);
             return __result0;
         }
 
         public MbMapSettings cend()
         {
             var __ret = NStruct.SarrayMbMapSettingsCend(NPtr);
-            var __result0 = MbMapSettings.CreateByNative(__ret, this, true);
+            var __result0 = MbMapSettings.CreateByNative(__ret, this, false);
             return __result0;
         }
 
