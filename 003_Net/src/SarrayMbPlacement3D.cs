@@ -369,14 +369,14 @@ namespace Net
     
 
         /// <summary>
-        /// begin, cbegin, end and cend wrap the returned pointer with owner true. Disposing or
-        /// finalizing that wrapper therefore runs the element type's own destroy logic on a pointer
-        /// that points into this array.
+        /// begin, cbegin, end and cend wrap the returned pointer with owner false. Disposing or
+        /// finalizing that wrapper therefore never runs the element type's own destroy logic on a
+        /// pointer that points into this array.
         /// </summary>
         public global::Net.MbPlacement3D begin()
         {
             var __ret = NStruct.SarrayMbPlacement3DBegin(this.NPtr);
-            var __result0 = global::Net.MbPlacement3D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbPlacement3D.CreateByNative(__ret, this, false);
             return __result0;
         }
     
@@ -384,7 +384,7 @@ namespace Net
         public global::Net.MbPlacement3D cbegin()
         {
             var __ret = NStruct.SarrayMbPlacement3DCbegin(this.NPtr);
-            var __result0 = global::Net.MbPlacement3D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbPlacement3D.CreateByNative(__ret, this, false);
             return __result0;
         }
     
@@ -392,7 +392,7 @@ namespace Net
         public global::Net.MbPlacement3D end()
         {
             var __ret = NStruct.SarrayMbPlacement3DEnd(this.NPtr);
-            var __result0 = global::Net.MbPlacement3D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbPlacement3D.CreateByNative(__ret, this, false);
             return __result0;
         }
     
@@ -400,7 +400,7 @@ namespace Net
         public global::Net.MbPlacement3D cend()
         {
             var __ret = NStruct.SarrayMbPlacement3DCend(this.NPtr);
-            var __result0 = global::Net.MbPlacement3D.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbPlacement3D.CreateByNative(__ret, this, false);
             return __result0;
         }
 
