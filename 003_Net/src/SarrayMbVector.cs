@@ -355,14 +355,14 @@ namespace Net
     
 
         /// <summary>
-        /// Iterator results from begin, cbegin, end and cend are wrapped with owner true even
-        /// though they point into this array's storage. They should not be treated like independent
+        /// Iterator results from begin, cbegin, end and cend are wrapped with owner false because
+        /// they point into this array's storage. They should not be treated like independent
         /// objects.
         /// </summary>
         public global::Net.MbVector begin()
         {
             var __ret = NStruct.SarrayMbVectorBegin(this.NPtr);
-            var __result0 = global::Net.MbVector.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbVector.CreateByNative(__ret, this, false);
             return __result0;
         }
     
@@ -370,7 +370,7 @@ namespace Net
         public global::Net.MbVector cbegin()
         {
             var __ret = NStruct.SarrayMbVectorCbegin(this.NPtr);
-            var __result0 = global::Net.MbVector.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbVector.CreateByNative(__ret, this, false);
             return __result0;
         }
     
@@ -378,7 +378,7 @@ namespace Net
         public global::Net.MbVector end()
         {
             var __ret = NStruct.SarrayMbVectorEnd(this.NPtr);
-            var __result0 = global::Net.MbVector.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbVector.CreateByNative(__ret, this, false);
             return __result0;
         }
     
@@ -386,7 +386,7 @@ namespace Net
         public global::Net.MbVector cend()
         {
             var __ret = NStruct.SarrayMbVectorCend(this.NPtr);
-            var __result0 = global::Net.MbVector.CreateByNative(__ret, this, true);
+            var __result0 = global::Net.MbVector.CreateByNative(__ret, this, false);
             return __result0;
         }
 
