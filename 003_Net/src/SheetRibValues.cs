@@ -154,7 +154,7 @@ namespace Net
         /// </param>
         public SheetRibValues(double t1, double t2, double a1, double a2, int s, double rFilletRib, double rFilletSide)
             : base(NStruct.SheetRibValuesCreatePrmsDoubleDoubleDoubleDoubleIntDoubleDouble(t1, t2, a1, a2, s,
-                rFilletRib, &rFilletSide), null, true)
+                rFilletRib, rFilletSide), null, true)
         {
         }
 
@@ -279,15 +279,15 @@ namespace Net
             public static extern IntPtr SheetRibValuesCreate();
 
             /// <summary>
-            /// The last parameter is declared as a pointer to double rather than a double. The
-            /// managed constructor passes an address to match this declaration.
+            /// The last parameter is declared as a double passed by value. The managed constructor
+            /// passes the value to match this declaration.
             /// </summary>
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "sheet_rib_values__create_prms_double_double_double_double_int_double_double")]
             [SuppressUnmanagedCodeSecurity]
             public static extern IntPtr SheetRibValuesCreatePrmsDoubleDoubleDoubleDoubleIntDoubleDouble(double t1,
                 double t2, double a1, double a2, int s, double rFilletRib,
-                double* rFilletSide);
+                double rFilletSide);
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "sheet_rib_values__create_prms_sheet_rib_values")]
