@@ -319,15 +319,15 @@ namespace Net
         }
 
         /// <summary>
-        /// Wraps the native pointer as an owning MbVector3D linked to this object, so this settings
+        /// Wraps the native pointer as a non-owning MbVector3D linked to this object, so this settings
         /// object outlives the returned vector.
         /// </summary>
         public MbVector3D SetBegVector()
         {
             var __ret = NStruct.SmoothValuesSetBegVector((NPtr));
-            // The owner flag is true, so the returned wrapper will run the vector's destroy on
-            // that pointer when it is released.
-            return MbVector3D.CreateByNative(__ret, this, true);
+            // The owner flag is false, since the pointer belongs to this settings object and must
+            // not be destroyed by the returned wrapper.
+            return MbVector3D.CreateByNative(__ret, this, false);
         }
 
         public void SetEndVector(MbVector3D vect)
@@ -339,12 +339,12 @@ namespace Net
         }
 
         /// <summary>
-        /// Same ownership as SetBegVector: the result is owned and linked to this object.
+        /// Same ownership as SetBegVector: the result is not owned and is linked to this object.
         /// </summary>
         public MbVector3D SetEndVector()
         {
             var __ret = NStruct.SmoothValuesSetEndVector((NPtr));
-            return MbVector3D.CreateByNative(__ret, this, true);
+            return MbVector3D.CreateByNative(__ret, this, false);
         }
 
         /// <summary>
