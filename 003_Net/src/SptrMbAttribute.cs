@@ -126,12 +126,13 @@ namespace Net
         }
 
         /// <summary>
-        /// Replaces the held object with elem; no link to elem is recorded here.
+        /// Replaces the held object with elem; a link to elem is recorded here.
         /// </summary>
         public void assign(global::Net.MbAttribute elem)
         {
             var __arg0 = elem == null ? global::System.IntPtr.Zero : ((global::System.IntPtr) elem);
             Net.SptrMbAttribute.NStruct.SptrMbAttributeAssignMbAttribute(NPtr, __arg0);
+            AddLink(elem);
             global::System.GC.KeepAlive(elem);
         }
 
