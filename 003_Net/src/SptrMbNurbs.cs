@@ -69,13 +69,14 @@ namespace Net
         }
         
         /// <summary>
-        /// A null elem passes a zero pointer, which leaves this handle empty; unlike the
-        /// constructor, no link to elem is added.
+        /// A null elem passes a zero pointer, which leaves this handle empty; as in the
+        /// constructor, elem is linked to this wrapper.
         /// </summary>
         public void assign(Net.MbNurbs elem)
         {
             var __arg0 = elem == null ? global::System.IntPtr.Zero : (global::System.IntPtr) (global::Net.NetBase) elem;
             NStruct.SptrMbNurbsAssignMbNurbs(NPtr, __arg0);
+            AddLink(elem);
             global::System.GC.KeepAlive(elem);
         }
         
