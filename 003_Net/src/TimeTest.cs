@@ -70,14 +70,13 @@ namespace Net
         }
         
         /// <summary>
-        /// The returned wrapper is created with owner true and a link to this instance, so it will
-        /// also destroy the pointer it receives; if native code returns a shared instance, more
-        /// than one owner may exist.
+        /// The returned wrapper is created with owner false and a link to this instance, so it
+        /// borrows the pointer it receives and never destroys it.
         /// </summary>
         public TimeTest GetTimeTest()
         {
             var __ret = NStruct.TimeTestGetTimeTest(NPtr);
-            var __result0 = Net.TimeTest.CreateByNative(__ret, this, true);
+            var __result0 = Net.TimeTest.CreateByNative(__ret, this, false);
             return __result0;
         }
         
