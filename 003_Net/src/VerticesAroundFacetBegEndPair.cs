@@ -68,7 +68,7 @@ namespace Net
     public MbHalfedge GetTopo()
     {
       var __ret = NStruct.VerticesAroundFacetBegEndPairGetTopo(NPtr);
-      return MbHalfedge.CreateByNative(__ret, this, true);
+      return MbHalfedge.CreateByNative(__ret, this, false);
     }
 
     public ulong GetFacet()
