@@ -26,7 +26,7 @@ namespace Net
         {
             var __ret = NStruct.GetTopo(NPtr);
             // The returned topology wrapper keeps this pair reachable through its parent link.
-            return MbHalfedge.CreateByNative(__ret, this, true);
+            return MbHalfedge.CreateByNative(__ret, this, false);
         }
         
         public ulong GetVertex()
