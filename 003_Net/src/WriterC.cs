@@ -144,11 +144,11 @@ namespace Net
         /// <unmanaged>C3DImodelTree * WriterC::GetModelTree()</unmanaged>
         public C3DImodelTree GetModelTree()
         {
-            // Wrapper is created as owner of the tree, so disposing it destroys the native tree
-            // linked to this writer.
+            // Borrowed view of the writer's own tree; disposing it does not destroy the native
+            // tree, which stays owned by this writer.
             var __ret = NStruct.WriterCGetModelTree(NPtr);
             C3DImodelTree ___ret_link;
-            ___ret_link = C3DImodelTree.CreateByNative(__ret, this, true);
+            ___ret_link = C3DImodelTree.CreateByNative(__ret, this, false);
             return ___ret_link;
         }
 
