@@ -84,10 +84,10 @@ namespace Net
         /// <unmanaged>C3DImodelTree * WriterEx::GetModelTree()</unmanaged>
         public C3DImodelTree GetModelTree()
         {
-            // The tree wrapper owns its pointer; disposing it destroys the native tree.
+            // The tree wrapper borrows the writer's tree and is linked to this writer; disposing it does not destroy the native tree.
             var __ret = NStruct.WriterExGetModelTree(NPtr);
             C3DImodelTree ___ret_link;
-            ___ret_link = C3DImodelTree.CreateByNative(__ret, this, true);
+            ___ret_link = C3DImodelTree.CreateByNative(__ret, this, false);
             return ___ret_link;
         }
 
