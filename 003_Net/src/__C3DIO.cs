@@ -137,21 +137,21 @@ namespace Net
         public Net.MbHalfedgeEdge Edge(ulong iEd)
         {
             var __ret = NStruct.MbHalfedgeEdgePrmsSizeT(NPtr, iEd);
-            // The result is wrapped with owner true and this mesh as link. Every call makes a new
+            // The result is wrapped with owner false and this mesh as link. Every call makes a new
             // wrapper around the returned pointer.
-            var _r0 = Net.MbHalfedgeEdge.CreateByNative(__ret, this, true);
+            var _r0 = Net.MbHalfedgeEdge.CreateByNative(__ret, this, false);
             return _r0;
         }
 
         /// <summary>
         /// This calls the const native entry point with the same index argument as Edge, and also
-        /// wraps the result with owner true.
+        /// wraps the result with owner false.
         /// </summary>
         public Net.MbHalfedgeEdge Edge1(ulong iEd)
         {
             var __ret = NStruct.MbHalfedgeEdgePrmsSizeTConst(NPtr, iEd);
-            // Same wrapping as Edge: owner true and this mesh as link.
-            var _r0 = Net.MbHalfedgeEdge.CreateByNative(__ret, this, true);
+            // Same wrapping as Edge: owner false and this mesh as link.
+            var _r0 = Net.MbHalfedgeEdge.CreateByNative(__ret, this, false);
             return _r0;
         }
 
@@ -345,19 +345,19 @@ namespace Net
         public Net.MbHalfedgeAttrBase GetHalfedgeAttributeByIndex(ulong ind)
         {
             var __ret = NStruct.MbHalfedgeGetHalfedgeAttributeByIndexPrmsSizeT(NPtr, ind);
-            // The attribute wrapper is created with owner true and this mesh as link.
-            var _r0 = Net.MbHalfedgeAttrBase.CreateByNative(__ret, this, true);
+            // The attribute wrapper is created with owner false and this mesh as link.
+            var _r0 = Net.MbHalfedgeAttrBase.CreateByNative(__ret, this, false);
             return _r0;
         }
 
         /// <summary>
-        /// This uses the const native accessor for attributes and wraps the result with owner true
+        /// This uses the const native accessor for attributes and wraps the result with owner false
         /// and this mesh as link.
         /// </summary>
         public Net.MbHalfedgeAttrBase GetHalfedgeAttributeByIndex4(ulong ind)
         {
             var __ret = NStruct.MbHalfedgeGetHalfedgeAttributeByIndexPrmsSizeTConst(NPtr, ind);
-            var _r0 = Net.MbHalfedgeAttrBase.CreateByNative(__ret, this, true);
+            var _r0 = Net.MbHalfedgeAttrBase.CreateByNative(__ret, this, false);
             return _r0;
         }
 
