@@ -206,11 +206,9 @@ namespace Net
         public static bool EllipsePntPntDist(MbCartPoint p1, double l1, MbCartPoint p2, double l2, MbCartPoint pc, double angle)
         {
             var __p1 = p1 is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase)p1;
-            var __p1__local = stackalloc double [1];
             var __p2 = p2 is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase)p2;
-            var __p2__local = stackalloc double [1];
             var __pc = pc is null ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase)pc;
-            var __ret = NStruct.AlgCurveDistanceEllipsePntPntDist(__p1, __p1__local, __p2, __p2__local, __pc, &angle);
+            var __ret = NStruct.AlgCurveDistanceEllipsePntPntDist(__p1, &l1, __p2, &l2, __pc, &angle);
             GC.KeepAlive(pc);
             GC.KeepAlive(p2);
             GC.KeepAlive(p1);
