@@ -969,15 +969,15 @@ namespace Net
 
         public global::Net.MbVector3D GetVectorList(ulong i) {
             var __ret = MbCubicSpline3D.NStruct.MbCubicSpline3DGetVectorListPrmsSizeTConst(NPtr, i);
-            // The returned vector is owned by its own wrapper and linked to this spline.
-            var ___ret = global::Net.MbVector3D.CreateByNative(__ret, this, true);
+            // The returned vector stays owned by this spline; its wrapper is non-owning and linked to this spline.
+            var ___ret = global::Net.MbVector3D.CreateByNative(__ret, this, false);
             return ___ret;
         }
 
         public global::Net.MbVector3D SetVectorList(ulong i) {
             var __ret = MbCubicSpline3D.NStruct.MbCubicSpline3DSetVectorList(NPtr, i);
-            // The returned vector is owned by its own wrapper and linked to this spline.
-            var ___ret = global::Net.MbVector3D.CreateByNative(__ret, this, true);
+            // The returned vector stays owned by this spline; its wrapper is non-owning and linked to this spline.
+            var ___ret = global::Net.MbVector3D.CreateByNative(__ret, this, false);
             return ___ret;
         }
 
