@@ -197,15 +197,17 @@ namespace Net
         }
         public unsafe bool CreateShell(ref Net.MbFaceShell shell, MbeCopyMode sameShell, Net.RparrayMbSpaceItem items)
         {
-            var __shell = new __IntPtr();
+            var __shellIn = shell is null ? System.IntPtr.Zero : (__IntPtr) shell;
+            var __shell = __shellIn;
             var __arg2 = items is null ? System.IntPtr.Zero : (__IntPtr) items;
-            // The native call writes the created shell pointer into this local; it stays
-            // zero-initialised if nothing is written.
+            // The native call writes the created shell pointer into this local; it keeps
+            // the caller's shell pointer if nothing is written.
             var __ret = NStruct.MbStampSolidCreateShell(NPtr, &__shell, sameShell, __arg2);
             global::System.GC.KeepAlive(items);
+            global::System.GC.KeepAlive(shell);
             // The shell argument is assigned only on success; on false the caller's reference
             // keeps whatever it held before the call.
-            if (__ret) {
+            if (__ret && __shell != __shellIn) {
                 // The new shell wrapper owns its native object and has no link to this creator, so
                 // it outlives this wrapper and is destroyed through its own wrapper.
                 shell = MbFaceShell.CreateByNative(__shell, null, true);
