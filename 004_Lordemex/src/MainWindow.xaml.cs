@@ -336,7 +336,18 @@ namespace Lordemex
 
                     string lasZaObradu = engine.PripremiLasPutanjuZaObradu(sljedecePutanjaLas);
 
-                    sljedeciLasInfo = reader.ProcitajInfo(lasZaObradu);
+                    try
+                    {
+                        sljedeciLasInfo = reader.ProcitajInfo(lasZaObradu);
+                    }
+                    finally
+                    {
+                        // The decompressed copy is only needed for the header.
+                        if (lasZaObradu != sljedecePutanjaLas)
+                        {
+                            File.Delete(lasZaObradu);
+                        }
+                    }
                 }
 
                 // Progress<int> is created on the UI thread, so its callback runs there and may

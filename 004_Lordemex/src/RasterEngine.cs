@@ -116,6 +116,8 @@ public class RasterEngine
         // uncompressed records.
         string lasPutanjaZaObradu = PripremiLasPutanjuZaObradu(putanjaLas);
 
+        try
+        {
         using (FileStream fs = new FileStream(lasPutanjaZaObradu, FileMode.Open, FileAccess.Read, FileShare.Read))
         using (BinaryReader br = new BinaryReader(fs))
         {
@@ -362,6 +364,14 @@ public class RasterEngine
             if (progress != null)
             {
                 progress.Report(70);
+            }
+        }
+        }
+        finally
+        {
+            if (lasPutanjaZaObradu != putanjaLas && File.Exists(lasPutanjaZaObradu))
+            {
+                File.Delete(lasPutanjaZaObradu);
             }
         }
     }
@@ -776,9 +786,11 @@ public class RasterEngine
 
         using (Process proc = Process.Start(psi)!)
         {
-            proc.WaitForExit();
-
+            var stdOutTask = proc.StandardOutput.ReadToEndAsync();
             string stdErr = proc.StandardError.ReadToEnd();
+
+            proc.WaitForExit();
+            stdOutTask.Wait();
 
             // A non-zero exit code puts laszip's error output into the message.
             if (proc.ExitCode != 0)

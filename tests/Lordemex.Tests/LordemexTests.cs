@@ -175,6 +175,35 @@ namespace Lordemex.Tests
                 Assert.StartsWith(greska, Assert.Throws<Exception>(() => engine.PripremiLasPutanjuZaObradu(putanja)).Message);
         }
 
+        // Job 6 with a decompressor in Tools: a shell script copies the file and writes more to
+        // stdout than a pipe holds. The fill must finish and delete its temporary copy.
+        [UnixFact]
+        public void Laz_IsConvertedAndItsTemporaryCopyDeleted()
+        {
+            string tools = Path.Combine(AppContext.BaseDirectory, "Tools");
+            string laszip = Path.Combine(Directory.CreateDirectory(tools).FullName, "laszip.exe");
+            File.WriteAllText(laszip, "#!/bin/sh\nhead -c 1000000 /dev/zero | tr '\\0' x\ncp \"$2\" \"$4\"\n");
+            File.SetUnixFileMode(laszip, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+            try
+            {
+                string ime = Path.GetFileName(_dir);
+                string laz = Las(ime + ".laz", TloIZid());
+                var postavke = new RasterPostavke();
+                var engine = new RasterEngine();
+                LasInfo info = new LasReaderService().ProcitajInfo(laz);
+                RasterRezultat raster = engine.PripremiRaster(info, postavke), izLas = engine.PripremiRaster(info, postavke);
+                engine.PopuniRaster(Las(ime + ".las", TloIZid()), izLas, null, postavke);
+
+                Assert.True(Task.Run(() => engine.PopuniRaster(laz, raster, null, postavke)).Wait(TimeSpan.FromSeconds(30)));
+                Assert.Equal(izLas.Count.Cast<int>(), raster.Count.Cast<int>());
+                Assert.Empty(Directory.GetFiles(Path.GetTempPath(), ime + "_*.las"));
+            }
+            finally
+            {
+                Directory.Delete(tools, true);
+            }
+        }
+
         // Job 1: the licence token rules. Every token that is not signed by the licence key is
         // refused, whatever its payload says, and so are empty and malformed ones.
         public static IEnumerable<object[]> NevaljaniTokeni()
