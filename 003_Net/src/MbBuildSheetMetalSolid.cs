@@ -362,15 +362,14 @@ namespace Net
         {
             // Starts as the caller's shell (or zero) so the native side always receives a valid
             // address to read from and write the result into.
-            MbFaceShell __shellIn = shell;
-            System.IntPtr __shell0 = __shellIn == null ? System.IntPtr.Zero : __shellIn;
-            System.IntPtr __shellPrev = __shell0;
+            System.IntPtr __shellIn = shell == null ? System.IntPtr.Zero : shell;
+            System.IntPtr __shell0 = __shellIn;
             System.IntPtr __items2 = items == null ? System.IntPtr.Zero : items;
             var __ret = NStruct.MbBuildSheetMetalSolidCreateShell(NPtr, &__shell0, sameShell, __items2);
             bool _ret = __ret;
             GC.KeepAlive(items);
-            GC.KeepAlive(__shellIn);
-            if (_ret && __shell0 != __shellPrev)
+            GC.KeepAlive(shell);
+            if (_ret && __shell0 != __shellIn)
             {
                 // The new wrapper owns the shell and has no link, so the shell's lifetime does not
                 // depend on this object.

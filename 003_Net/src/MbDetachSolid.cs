@@ -200,15 +200,14 @@ namespace Net
 
         public new bool CreateShell(ref global::Net.MbFaceShell shell, global::Net.MbeCopyMode sameShell, global::Net.RparrayMbSpaceItem items)
         {
-            var __shell0 = shell;
-            var __arg0 = __shell0 is null ? global::System.IntPtr.Zero : (global::System.IntPtr) (global::Net.NetBase) __shell0;
+            var __arg0 = shell is null ? global::System.IntPtr.Zero : (global::System.IntPtr) (global::Net.NetBase) shell;
             var __in0 = __arg0;
             var __arg2 = items is null ? global::System.IntPtr.Zero : (global::System.IntPtr) (global::Net.NetBase) items;
             // The native call reads the caller's shell from __arg0 and may write a new shell
             // pointer into it, so it must be passed by address.
             var __ret = global::Net.MbDetachSolid.NStruct.MbDetachSolidCreateShell(NPtr, &__arg0, sameShell, __arg2);
             GC.KeepAlive(items);
-            GC.KeepAlive(__shell0);
+            GC.KeepAlive(shell);
             // The caller's shell is replaced only on success with a different native shell; on
             // false the passed reference is left untouched, and the wrapper created here owns the
             // native shell with no parent link.
