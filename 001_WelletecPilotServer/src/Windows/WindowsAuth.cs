@@ -28,14 +28,14 @@ namespace Welletec.Pilot.Server.Windows
                 throw new PilotSecurityAccessDeniedException("login is empty"); if (string.IsNullOrEmpty(password))
                 throw new PilotSecurityAccessDeniedException("password is empty");
 
-            if (!ParseLogin(login, out string domain, out string userDesc))
+            if (!ParseLogin(login, out string domain, out string userName))
                 throw new PilotSecurityAccessDeniedException("login " + login + " is incorrect");
 
             // Credentials are checked first, so the directory lookup only runs for a valid
             // password.
             using (var pc = new PrincipalContext(ContextType.Domain, domain))
             {
-                if (!pc.ValidateCredentials(userDesc, password, ContextOptions.Negotiate))
+                if (!pc.ValidateCredentials(userName, password, ContextOptions.Negotiate))
                 {
                     throw new PilotSecurityAccessDeniedException("Authentication via domain failed",
                         new PilotSecurityAccessDeniedException("The user name or password is incorrect"));
@@ -51,7 +51,7 @@ namespace Welletec.Pilot.Server.Windows
                 string accountName = adAttributesMapping.AccountName;
                 // The account attribute name comes from the mapping and is inserted as is; only
                 // the user value is escaped.
-                searcher.Filter = $"(&(objectClass=user)(objectCategory=person)({accountName}={EscapeLdapFilterValue(userDesc)}))";
+                searcher.Filter = $"(&(objectClass=user)(objectCategory=person)({accountName}={EscapeLdapFilterValue(userName)}))";
                 // One result is enough because FindOne keeps only the first match.
                 searcher.PageSize = 1;
                 searcher.PropertiesToLoad.Add("objectSid");
@@ -60,7 +60,7 @@ namespace Welletec.Pilot.Server.Windows
 
                 if (result == null)
                 {
-                    throw new PilotSecurityAccessDeniedException($"Unable to find user by {accountName}={userDesc}");
+                    throw new PilotSecurityAccessDeniedException($"Unable to find user by {accountName}={userName}");
                 }
 
                 byte[] objectSid = GetPropertyValue<byte[]>(result, "objectSid");
