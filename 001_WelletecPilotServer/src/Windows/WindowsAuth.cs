@@ -25,7 +25,8 @@ namespace Welletec.Pilot.Server.Windows
         public string Auth(string login, string password)
         {
             if (string.IsNullOrEmpty(login))
-                throw new PilotSecurityAccessDeniedException("login is empty"); if (string.IsNullOrEmpty(password))
+                throw new PilotSecurityAccessDeniedException("login is empty");
+            if (string.IsNullOrEmpty(password))
                 throw new PilotSecurityAccessDeniedException("password is empty");
 
             if (!ParseLogin(login, out string domain, out string userName))
