@@ -74,10 +74,10 @@ namespace Welletec.Pilot.Server.Windows
         private static IEnumerable<FileSystemNode> GetInnerFoldersAndFiles(FileSystemNode node,
             string fileExtensionFilter)
         {
-            var foundFolders = new List<FileSystemNode>();
+            var foundNodes = new List<FileSystemNode>();
             var folders = new DirectoryInfo(node.Path).GetDirectories()
                 .Where(x => (x.Attributes & FileAttributes.System) == 0);
-            foundFolders.AddRange(folders.Select(folder =>
+            foundNodes.AddRange(folders.Select(folder =>
             {
                 bool hasWritePermission;
                 try { hasWritePermission = GetHasWritePermissionOnDirectory(folder.FullName); }
@@ -95,14 +95,14 @@ namespace Welletec.Pilot.Server.Windows
             var files = new DirectoryInfo(node.Path).GetFiles()
                 .Where(x => (x.Attributes & FileAttributes.System) == 0
                             && (fileExtensionFilter == null || Path.GetExtension(x.Name) == fileExtensionFilter));
-            foundFolders.AddRange(files.Select(file => new FileSystemNode
+            foundNodes.AddRange(files.Select(file => new FileSystemNode
             {
                 Name = file.Name,
                 Path = file.FullName,
                 Kind = FileSystemNodeKind.File,
                 HasChildren = false
             }));
-            return foundFolders;
+            return foundNodes;
         }
 
         /// <summary>
