@@ -223,7 +223,7 @@ namespace Welletec.Pilot.Server.Windows
                     {
                         // Entries are laid out back to back, so entry N is at the buffer start
                         // plus N times the struct size.
-                        var serverData = (NetApi32.ServerInfo)Marshal.PtrToStructure(new IntPtr((long)(IntPtr)server_Info + (Loop * server_Info_Size)), typeof(NetApi32.ServerInfo));
+                        var serverData = (NetApi32.ServerInfo)Marshal.PtrToStructure(new IntPtr((long)server_Info + (Loop * server_Info_Size)), typeof(NetApi32.ServerInfo));
                         computerNames.Add(serverData.name);
                     }
                 }
