@@ -287,10 +287,10 @@ namespace Welletec.Pilot.Server.Windows
                         }
                         else
                         {
-                            var tshi2 = (NetApi32.ShareInfo2)Marshal.PtrToStructure(ptr, type);
-                            if (tshi2.ShareType == NetApi32.ShareType.DiskTree)
+                            var shi2 = (NetApi32.ShareInfo2)Marshal.PtrToStructure(ptr, type);
+                            if (shi2.ShareType == NetApi32.ShareType.DiskTree)
                             {
-                                yield return (tshi2.NetName);
+                                yield return (shi2.NetName);
                             }
                         }
                         lpItem += offset;
