@@ -164,8 +164,7 @@ namespace Welletec.Pilot.BimServer.pBimAdmin
             }
             else
             {
-                var tmpargs = args.Skip(1);
-                _serviceController.Start(tmpargs.ToArray());
+                _serviceController.Start(args.Skip(1).ToArray());
             }
             // Blocks with no timeout until the service reports Running.
             _serviceController.WaitForStatus(ServiceStatus.Running);
