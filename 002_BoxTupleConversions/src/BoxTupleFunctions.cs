@@ -16,8 +16,8 @@ namespace BoxTupleConversions
         internal sealed class Box3dEntryToTuple<K, V> : FSharpFunc<(K, (Box3d, V)), Tuple<K, Box3d, V>>
         {
             internal Box3dEntryToTuple() { }
-            public override Tuple<K, Box3d, V> Invoke((K, (Box3d, V)) _arg1) =>
-                new Tuple<K, Box3d, V>(_arg1.Item1, _arg1.Item2.Item1, _arg1.Item2.Item2);
+            public override Tuple<K, Box3d, V> Invoke((K, (Box3d, V)) entry) =>
+                new Tuple<K, Box3d, V>(entry.Item1, entry.Item2.Item1, entry.Item2.Item2);
             /// <summary>
             /// One shared instance per K,V pair. Invoke keeps no state, so reusing it is fine and
             /// saves an allocation on every call.
@@ -29,8 +29,8 @@ namespace BoxTupleConversions
         internal sealed class Box2dEntryToTuple<K, V> : FSharpFunc<(K, (Box2d, V)), Tuple<K, Box2d, V>>
         {
             internal Box2dEntryToTuple() { }
-            public override Tuple<K, Box2d, V> Invoke((K, (Box2d, V)) _arg1) =>
-                new Tuple<K, Box2d, V>(_arg1.Item1, _arg1.Item2.Item1, _arg1.Item2.Item2);
+            public override Tuple<K, Box2d, V> Invoke((K, (Box2d, V)) entry) =>
+                new Tuple<K, Box2d, V>(entry.Item1, entry.Item2.Item1, entry.Item2.Item2);
             internal static readonly Box2dEntryToTuple<K, V> Instance = new Box2dEntryToTuple<K, V>();
         }
 
@@ -41,7 +41,7 @@ namespace BoxTupleConversions
         internal sealed class Box2dEntryKeySelector<K, V> : FSharpFunc<(K, (Box2d, V)), K>
         {
             internal Box2dEntryKeySelector() { }
-            public override K Invoke((K, (Box2d, V)) _arg2) => _arg2.Item1;
+            public override K Invoke((K, (Box2d, V)) entry) => entry.Item1;
             internal static readonly Box2dEntryKeySelector<K, V> Instance = new Box2dEntryKeySelector<K, V>();
         }
         #endregion
