@@ -1,4 +1,0 @@
-namespace Net
-{
-    using System.Security;
-}
