@@ -87,7 +87,7 @@ namespace Net
         /// The object is passed as a raw pointer with no KeepAlive. The caller must keep its
         /// managed wrapper alive, and the type must match what the pointer actually refers to.
         /// </summary>
-        public void AddObject(int id, global::Net.MELROZOConvUserObObject type, global::System.IntPtr @object)
+        public void AddObject(int id, global::Net.C3DConvUserObObject type, global::System.IntPtr @object)
         {
             global::Net.C3DConvUserObContainer.NStruct.C3DConvUserObContainerAddObject((NPtr), id, type, @object);
         }
@@ -134,7 +134,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                            EntryPoint="c_3d__conv__user_ob_container_add_object")]
-            internal static extern void C3DConvUserObContainerAddObject(global::System.IntPtr self, int id, global::Net.MELROZOConvUserObObject type, global::System.IntPtr @object);
+            internal static extern void C3DConvUserObContainerAddObject(global::System.IntPtr self, int id, global::Net.C3DConvUserObObject type, global::System.IntPtr @object);
         }
     }
 

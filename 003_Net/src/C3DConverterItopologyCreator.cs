@@ -52,14 +52,14 @@ namespace Net
         /// <param name="prm_0">
         /// <para>Type: size_t</para>
         /// </param>
-        public Net.MELROZOConverterTcFace GetFace(ulong prm_0)
+        public Net.C3DConverterTcFace GetFace(ulong prm_0)
         {
             // The index goes to the native call as is, with no range check here, so it must be
             // valid for the native creator.
             var __ret = NStruct.C3DConverterItopologyCreatorGetFace((System.IntPtr) NPtr, (ulong) prm_0);
             // The face wrapper owns the returned pointer and keeps a link to this creator, so the
             // creator stays alive while the face is reachable.
-            var __result0 = Net.MELROZOConverterTcFace.CreateByNative((System.IntPtr) __ret, this, true);
+            var __result0 = Net.C3DConverterTcFace.CreateByNative((System.IntPtr) __ret, this, true);
             return __result0;
         }
 

@@ -36,7 +36,7 @@ namespace Net
             
             [global::System.Runtime.InteropServices.DllImport("capi" ,CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_se_bspline_with_knots_curve_get_form")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern Net.MELROZOConverterSeBcurveForm C3DConverterSeBsplineWithKnotsCurveGetForm(global::System.IntPtr self);
+            internal static extern Net.C3DConverterSeBcurveForm C3DConverterSeBsplineWithKnotsCurveGetForm(global::System.IntPtr self);
             
             [global::System.Runtime.InteropServices.DllImport("capi" ,CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_se_bspline_with_knots_curve_is_closed")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
@@ -66,7 +66,7 @@ namespace Net
             
             [global::System.Runtime.InteropServices.DllImport("capi" ,CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_se_bspline_with_knots_curve_get_knots_type")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern Net.MELROZOConverterSeBknotsType C3DConverterSeBsplineWithKnotsCurveGetKnotsType(global::System.IntPtr self);
+            internal static extern Net.C3DConverterSeBknotsType C3DConverterSeBsplineWithKnotsCurveGetKnotsType(global::System.IntPtr self);
             
             [global::System.Runtime.InteropServices.DllImport("capi" ,CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_se_bspline_with_knots_curve_are_weights_defined")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
@@ -133,7 +133,7 @@ namespace Net
             return ret;
         }
 
-        public Net.MELROZOConverterSeBcurveForm GetForm()
+        public Net.C3DConverterSeBcurveForm GetForm()
         {
             var ret = NStruct.C3DConverterSeBsplineWithKnotsCurveGetForm(NPtr);
             return ret;
@@ -194,7 +194,7 @@ namespace Net
             return ret;
         }
 
-        public Net.MELROZOConverterSeBknotsType GetKnotsType()
+        public Net.C3DConverterSeBknotsType GetKnotsType()
         {
             var ret = NStruct.C3DConverterSeBsplineWithKnotsCurveGetKnotsType(NPtr);
             return ret;

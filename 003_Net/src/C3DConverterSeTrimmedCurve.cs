@@ -107,7 +107,7 @@ namespace Net
         /// The enum value is returned as the native side gives it. A value outside the declared
         /// C3DConverterSeTrimForm members is not rejected.
         /// </summary>
-        public global::Net.MELROZOConverterSeTrimForm GetMasterRepresentation()
+        public global::Net.C3DConverterSeTrimForm GetMasterRepresentation()
         {
             return C3DConverterSeTrimmedCurve.NStruct.C3DConverterSeTrimmedCurveGetMasterRepresentation(this.NPtr);
         }
@@ -192,7 +192,7 @@ namespace Net
             [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_converter_se_trimmed_curve_get_master_representation")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern global::Net.MELROZOConverterSeTrimForm C3DConverterSeTrimmedCurveGetMasterRepresentation(global::System.IntPtr self);
+            internal static extern global::Net.C3DConverterSeTrimForm C3DConverterSeTrimmedCurveGetMasterRepresentation(global::System.IntPtr self);
 
             [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_converter_se_trimmed_curve_accept_prms_visitor")]

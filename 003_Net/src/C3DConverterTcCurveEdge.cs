@@ -181,7 +181,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_curve_edge_heal_input_data")]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool C3DConverterTcCurveEdgeHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, Net.MELROZOConverterEtcCheckError* err);
+            internal static extern bool C3DConverterTcCurveEdgeHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, Net.C3DConverterEtcCheckError* err);
         }
     }
 }

@@ -85,7 +85,7 @@ namespace Net
         }
 
         /// <unmanaged>void C3DImodelTree::SetNodeToAddFunction(c_3d_imodel_tree_node_to_add_func callback)</unmanaged>
-        public void SetNodeToAddFunction(MelrozoImodelTreeNodeToAddFunc callback)
+        public void SetNodeToAddFunction(C3DImodelTreeNodeToAddFunc callback)
         {
             // Only a function pointer is passed; the delegate is not kept alive here, so the
             // caller must hold a reference for as long as native code may call it.

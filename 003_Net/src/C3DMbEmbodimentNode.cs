@@ -38,22 +38,22 @@ namespace Net
         /// <para>Runtime type inspection.</para>
         /// </summary>
         /// <returns>A pointer to the requested type.</returns>
-        public Net.MELROZOIembodimentNode GetC3DIembodimentNode()
+        public Net.C3DIembodimentNode GetC3DIembodimentNode()
         {
             // The interface pointer is a view of this node, so it is not owned and is linked to
             // this node to keep the node alive while it is used.
             var __ret = NStruct.C3DMbEmbodimentNodeGetC3DIembodimentNode(NPtr);
-            var __result0 = Net.MELROZOIembodimentNode.CreateByNative(__ret, this, false);
+            var __result0 = Net.C3DIembodimentNode.CreateByNative(__ret, this, false);
             return __result0;
         }
         /// <summary>
         /// <para>Explicit conversion using C style cast operator.</para>
         /// </summary>
-        public static explicit operator Net.MELROZOIembodimentNode(Net.C3DMbEmbodimentNode arg)
+        public static explicit operator Net.C3DIembodimentNode(Net.C3DMbEmbodimentNode arg)
         {
             // Borrows from arg like GetC3DIembodimentNode; arg must not be null.
             var __ret = NStruct.C3DMbEmbodimentNodeGetC3DIembodimentNode(arg.NPtr);
-            var __result0 = Net.MELROZOIembodimentNode.CreateByNative(__ret, arg, false);
+            var __result0 = Net.C3DIembodimentNode.CreateByNative(__ret, arg, false);
             return __result0;
         }
         

@@ -69,11 +69,11 @@ namespace Net
         }
         
         // internal namespace 'Net'
-        public Net.MELROZOIembodimentTree GetEmbodimentsTree()
+        public Net.C3DIembodimentTree GetEmbodimentsTree()
         {
             // Wrapped as owned and linked to this tree, so releasing the result destroys that
             // native object.
-            var __ret = Net.MELROZOIembodimentTree.CreateByNative(NStruct.C3DMbModelTreeGetEmbodimentsTree(NPtr), this, true);
+            var __ret = Net.C3DIembodimentTree.CreateByNative(NStruct.C3DMbModelTreeGetEmbodimentsTree(NPtr), this, true);
             return __ret;
         }
         

@@ -1,6 +1,3 @@
-// MELROZOMemoryLeaksVerifiable names the same class as C3DMemoryLeaksVerifiable.
-global using MELROZOMemoryLeaksVerifiable = Net.C3DMemoryLeaksVerifiable;
-
 using System;
 using System.Runtime.InteropServices;
 using System.Security;

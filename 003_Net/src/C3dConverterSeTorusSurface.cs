@@ -84,7 +84,7 @@ namespace Net
         /// The enum is marshalled directly from the native return value, so the two sides must
         /// agree on its size and values.
         /// </summary>
-        public MELROZOConverterSeTorusForm GetTorusForm()
+        public C3DConverterSeTorusForm GetTorusForm()
         {
             var __ret = NStruct.C3DConverterSeTorusSurfaceGetTorusForm(NPtr);
             return __ret;
@@ -140,7 +140,7 @@ namespace Net
             /// </summary>
             [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_se_torus_surface_get_torus_form")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern MELROZOConverterSeTorusForm C3DConverterSeTorusSurfaceGetTorusForm(global::System.IntPtr self);
+            internal static extern C3DConverterSeTorusForm C3DConverterSeTorusSurfaceGetTorusForm(global::System.IntPtr self);
 
             [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_se_torus_surface_accept_prms_visitor")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]

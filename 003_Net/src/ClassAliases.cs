@@ -1,7 +1,4 @@
-// Names under which the wrapper's files refer to classes that stand here under another name
-// (C3D and MELROZO name one and the same thing).
-global using C3DConverterTcObject = global::Net.MELROZOConverterTcObject;
-global using C3DIembodimentTree = global::Net.MELROZOIembodimentTree;
+// Names under which the wrapper's files refer to classes that stand here under another name.
 global using MbSNameMaker = global::Net.MbSnameMaker;
 global using MbRange = global::Net.MbRect1D;
 global using MbPlaneRgn = global::Net.MbRect1D;

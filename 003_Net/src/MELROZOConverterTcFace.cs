@@ -7,7 +7,7 @@ namespace Net
     /// <summary>
     /// <para>Class of a topology face.</para>
     /// </summary>
-    public unsafe class MELROZOConverterTcFace : NetBase
+    public unsafe class C3DConverterTcFace : NetBase
     {
 
         /// <summary>
@@ -48,16 +48,16 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_face_heal_input_data")]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MELROZOConverterTcFaceHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, global::Net.MELROZOConverterEtcCheckError* err);
+            internal static extern bool MELROZOConverterTcFaceHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, global::Net.C3DConverterEtcCheckError* err);
         }
 
-        private MELROZOConverterTcFace(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance) : base(native, _link, __ownsNativeInstance)
+        private C3DConverterTcFace(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance) : base(native, _link, __ownsNativeInstance)
         {
         }
 
-        public new static global::Net.MELROZOConverterTcFace CreateByNative(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance)
+        public new static global::Net.C3DConverterTcFace CreateByNative(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance)
         {
-            return new global::Net.MELROZOConverterTcFace(native, _link, __ownsNativeInstance);
+            return new global::Net.C3DConverterTcFace(native, _link, __ownsNativeInstance);
         }
 
         protected override void RemoveNativePtr(global::System.IntPtr native)
@@ -71,19 +71,19 @@ namespace Net
         /// This is a non-owning base-object view linked to this face, and it must not outlive the
         /// face.
         /// </summary>
-        public Net.MELROZOConverterTcObject GetMELROZOConverterTcObject()
+        public Net.C3DConverterTcObject GetMELROZOConverterTcObject()
         {
             var __ret = NStruct.MELROZOConverterTcFaceGetMELROZOConverterTcObject((NPtr));
-            return global::Net.MELROZOConverterTcObject.CreateByNative(__ret, this, false);
+            return global::Net.C3DConverterTcObject.CreateByNative(__ret, this, false);
         }
 
-        public static explicit operator global::Net.MELROZOConverterTcObject(global::Net.MELROZOConverterTcFace arg) => arg.GetMELROZOConverterTcObject();
+        public static explicit operator global::Net.C3DConverterTcObject(global::Net.C3DConverterTcFace arg) => arg.GetMELROZOConverterTcObject();
 
         /// <summary>
         /// The native face refers to the surface and loops without copying them. AddLink ties their
         /// lifetime to this wrapper so the GC cannot collect them while the face exists.
         /// </summary>
-        public MELROZOConverterTcFace(Net.MbSurface _surface, Net.StdVectorSizeT _loops, bool _faceSense) : 
+        public C3DConverterTcFace(Net.MbSurface _surface, Net.StdVectorSizeT _loops, bool _faceSense) : 
                 this(global::System.IntPtr.Zero, null, true)
         {
             var __arg0 = ReferenceEquals(_surface, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)_surface;
@@ -103,7 +103,7 @@ namespace Net
         /// <para>Loops of the face should be created with the converter object.</para>
         /// <para>This is a virtual constructor. If you are inheriting from the class, remember to implement the constructor.</para>
         /// </summary>
-        public MELROZOConverterTcFace(Net.MELROZOConverterTcFace init) : 
+        public C3DConverterTcFace(Net.C3DConverterTcFace init) : 
                 this(global::System.IntPtr.Zero, null, true)
         {
             // This path adds no link to init, unlike the surface constructor, so init only has to

@@ -7,7 +7,7 @@ namespace Net
     /// <summary>
     /// <para>Topology Kernel object converter library.</para>
     /// </summary>
-    public unsafe class MELROZOConverterTcObject : NetBase
+    public unsafe class C3DConverterTcObject : NetBase
     {
 
         /// <summary>
@@ -45,16 +45,16 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_object_heal_input_data")]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MELROZOConverterTcObjectHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, global::Net.MELROZOConverterEtcCheckError* err);
+            internal static extern bool MELROZOConverterTcObjectHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, global::Net.C3DConverterEtcCheckError* err);
         }
 
-        private MELROZOConverterTcObject(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance) : base(native, _link, __ownsNativeInstance)
+        private C3DConverterTcObject(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance) : base(native, _link, __ownsNativeInstance)
         {
         }
 
-        public new static global::Net.MELROZOConverterTcObject CreateByNative(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance)
+        public new static global::Net.C3DConverterTcObject CreateByNative(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance)
         {
-            return new global::Net.MELROZOConverterTcObject(native, _link, __ownsNativeInstance);
+            return new global::Net.C3DConverterTcObject(native, _link, __ownsNativeInstance);
         }
 
         protected override void RemoveNativePtr(global::System.IntPtr native)
@@ -77,7 +77,7 @@ namespace Net
         /// <summary>
         /// A new native object is created, and this wrapper owns it.
         /// </summary>
-        public MELROZOConverterTcObject() : 
+        public C3DConverterTcObject() : 
                 this(NStruct.MELROZOConverterTcObjectCreate(), null, true)
         {
         }
@@ -87,7 +87,7 @@ namespace Net
         /// native object. The wrapper owns the copy and does not link to init, so init only needs
         /// to live for the duration of this call.
         /// </summary>
-        public MELROZOConverterTcObject(Net.MELROZOConverterTcObject init) : 
+        public C3DConverterTcObject(Net.C3DConverterTcObject init) : 
                 this(global::System.IntPtr.Zero, null, true)
         {
             var __arg0 = ReferenceEquals(init, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)init;

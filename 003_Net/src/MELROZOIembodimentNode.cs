@@ -8,9 +8,9 @@ namespace Net
     /// Managed wrapper over a native embodiment node; native calls take NPtr, and the native object
     /// is released through RemoveNativePtr.
     /// </summary>
-    public unsafe class MELROZOIembodimentNode : Net.NetBase
+    public unsafe class C3DIembodimentNode : Net.NetBase
     {
-        private MELROZOIembodimentNode(global::System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
+        private C3DIembodimentNode(global::System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
         {
         }
 
@@ -18,9 +18,9 @@ namespace Net
         /// The owner flag decides whether this wrapper destroys the native node; _link ties the
         /// lifetime of the wrapper to another managed object.
         /// </summary>
-        public static global::Net.MELROZOIembodimentNode CreateByNative(global::System.IntPtr native, Net.NetBase _link, bool owner)
+        public static global::Net.C3DIembodimentNode CreateByNative(global::System.IntPtr native, Net.NetBase _link, bool owner)
         {
-            return new global::Net.MELROZOIembodimentNode(native, _link, owner);
+            return new global::Net.C3DIembodimentNode(native, _link, owner);
         }
 
         protected override void RemoveNativePtr(global::System.IntPtr n)
@@ -63,7 +63,7 @@ namespace Net
         /// <summary>
         /// A null child is passed to the native side as a zero pointer.
         /// </summary>
-        public void AddChild(Net.MELROZOIembodimentNode child)
+        public void AddChild(Net.C3DIembodimentNode child)
         {
             global::System.IntPtr arg0 = child == null ? global::System.IntPtr.Zero : child;
             NStruct.MELROZOIembodimentNodeAddChild(NPtr, arg0);

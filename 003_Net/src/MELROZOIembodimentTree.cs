@@ -7,15 +7,15 @@ namespace Net
     /// <summary>
     /// Managed wrapper over a native embodiment tree.
     /// </summary>
-    public unsafe class MELROZOIembodimentTree : Net.NetBase
+    public unsafe class C3DIembodimentTree : Net.NetBase
     {
-        private MELROZOIembodimentTree(global::System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
+        private C3DIembodimentTree(global::System.IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner)
         {
         }
 
-        public static global::Net.MELROZOIembodimentTree CreateByNative(global::System.IntPtr native, Net.NetBase _link, bool owner)
+        public static global::Net.C3DIembodimentTree CreateByNative(global::System.IntPtr native, Net.NetBase _link, bool owner)
         {
-            return new global::Net.MELROZOIembodimentTree(native, _link, owner);
+            return new global::Net.C3DIembodimentTree(native, _link, owner);
         }
 
         protected override void RemoveNativePtr(global::System.IntPtr n)
@@ -35,7 +35,7 @@ namespace Net
         /// The parameterless constructor creates a new native tree that this wrapper owns and that
         /// is linked to nothing.
         /// </summary>
-        public MELROZOIembodimentTree() : base(NStruct.MELROZOIembodimentTreeCreate(), null, true)
+        public C3DIembodimentTree() : base(NStruct.MELROZOIembodimentTreeCreate(), null, true)
         {
         }
 

@@ -49,17 +49,17 @@ namespace Net
             return __result0;
         }
         
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.MaAnnotationItemGetMELROZOMemoryLeaksVerifiable((NPtr));
-            var __result0 = MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
         
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MaAnnotationItem arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MaAnnotationItem arg)
         {
             var __ret = NStruct.MaAnnotationItemGetMELROZOMemoryLeaksVerifiable((arg.NPtr));
-            var __result0 = MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
         

@@ -48,9 +48,9 @@ namespace Net
 
         public static explicit operator MbRefItem(MaCompositeText arg) { return MbRefItem.CreateByNative(NStruct.MaCompositeTextGetMbRefItem(arg.NPtr), arg, false); }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MaCompositeTextGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaCompositeTextGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MaCompositeText arg) { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MaCompositeTextGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
+        public static explicit operator C3DMemoryLeaksVerifiable(MaCompositeText arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaCompositeTextGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
 
 
         /// <summary>

@@ -57,10 +57,10 @@ namespace Net
             return __result0;
         }
         
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.MaDecoratedCurveGetMELROZOMemoryLeaksVerifiable((NPtr));
-            var __result0 = MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
         
@@ -68,10 +68,10 @@ namespace Net
         /// Like GetMELROZOMemoryLeaksVerifiable, but called on the argument. It fails with a null
         /// reference if arg is null, because arg.NPtr is read without a check.
         /// </summary>
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MaDecoratedCurve arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MaDecoratedCurve arg)
         {
             var __ret = NStruct.MaDecoratedCurveGetMELROZOMemoryLeaksVerifiable((arg.NPtr));
-            var __result0 = MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
         

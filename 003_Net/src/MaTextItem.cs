@@ -43,9 +43,9 @@ namespace Net
 
         public static explicit operator MbRefItem(MaTextItem arg) { return MbRefItem.CreateByNative(NStruct.MaTextItemGetMbRefItem(arg.NPtr), arg, false); }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MaTextItemGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaTextItemGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MaTextItem arg) { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MaTextItemGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
+        public static explicit operator C3DMemoryLeaksVerifiable(MaTextItem arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaTextItemGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
 
 
         /// <summary>

@@ -49,14 +49,14 @@ namespace Net
             return MbRefItem.CreateByNative(NStruct.MbAnchorAttributeGetMbRefItem(arg.NPtr), arg, false);
         }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbAnchorAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbAnchorAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbAnchorAttribute arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbAnchorAttribute arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbAnchorAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbAnchorAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         public TapeBase GetTapeBase()
@@ -258,7 +258,7 @@ namespace Net
                 EntryPoint="__mb_anchor_attribute__get_mb_ref_item")]
             internal static extern nint MbAnchorAttributeGetMbRefItem(nint self);
 
-            // public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() const NOEXCEPT;
+            // public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() const NOEXCEPT;
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,
                 EntryPoint="__mb_anchor_attribute__get_c_3d_memory_leaks_verifiable")]
             internal static extern nint MbAnchorAttributeGetMELROZOMemoryLeaksVerifiable(nint self);

@@ -65,18 +65,18 @@ namespace Net
         /// <summary>
         /// <para>Get leaks checker.</para>
         /// </summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // Another view into this object, owned by the action and not by the caller.
             var ___ret = NStruct.MbAttributeActionGetMELROZOMemoryLeaksVerifiable(NPtr);
             // owner false keeps the view from freeing the action's memory.
-            var __result0 = MELROZOMemoryLeaksVerifiable.CreateByNative(___ret, this, false);
+            var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(___ret, this, false);
             return __result0;
         }
         /// <summary>
         /// Each cast builds a fresh non-owning wrapper.
         /// </summary>
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbAttributeAction arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbAttributeAction arg)
         {
             return arg.GetMELROZOMemoryLeaksVerifiable();
         }

@@ -56,12 +56,12 @@ namespace Net
         ///<summary>
         ///<span class="subsection">Вспомогательная функция</span></para>
         ///</summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() => MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbBendAnySolidGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() => C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBendAnySolidGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
 
         ///<summary>
         ///<span class="subsection">Вспомогательная функция</span></para>
         ///</summary>
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbBendAnySolid arg) => MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbBendAnySolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+        public static explicit operator C3DMemoryLeaksVerifiable(MbBendAnySolid arg) => C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBendAnySolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
 
         ///<summary>
         ///<span class="subsection">Вспомогательная функция</span></para>

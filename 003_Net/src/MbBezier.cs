@@ -148,21 +148,21 @@ namespace Net
             return global::Net.TapeBase.CreateByNative((global::System.IntPtr) __ret, arg, false);
         }
         /// <summary>
-        /// Creates a reference to MELROZOMemoryLeaksVerifiable.
+        /// Creates a reference to C3DMemoryLeaksVerifiable.
         /// </summary>
         /// <returns>
-        /// A reference to MELROZOMemoryLeaksVerifiable.
+        /// A reference to C3DMemoryLeaksVerifiable.
         /// </returns>
         public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // This returns a non-owning view of the same native object as a
-            // MELROZOMemoryLeaksVerifiable.
+            // C3DMemoryLeaksVerifiable.
             var __ret = global::Net.MbBezier.NStruct.MbBezierGetMELROZOMemoryLeaksVerifiable(this.NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative((global::System.IntPtr) __ret, this, false);
         }
 
         /// <summary>
-        /// Provides an explicit conversion from MbBezier to MELROZOMemoryLeaksVerifiable.
+        /// Provides an explicit conversion from MbBezier to C3DMemoryLeaksVerifiable.
         /// </summary>
         /// <param name="arg">Object for conversion instance of MbBezier.</param>
         public static explicit operator global::Net.C3DMemoryLeaksVerifiable (global::Net.MbBezier arg)

@@ -95,14 +95,14 @@ namespace Net
         /// Non-owning view linked to 'this'. The entry point name differs from the method name, so
         /// keep both as they are when renaming.
         /// </summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            var __ret = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbBoolAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBoolAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
             return __ret;
         }
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbBoolAttribute arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbBoolAttribute arg)
         {
-            var __ret = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbBoolAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBoolAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return __ret;
         }
 

@@ -124,14 +124,14 @@ namespace Net
             return TapeBase.CreateByNative((NStruct.MbChamferSurfaceGetTapeBase(arg.NPtr)), arg);
         }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative((NStruct.MbChamferSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr)), this);
+            return C3DMemoryLeaksVerifiable.CreateByNative((NStruct.MbChamferSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr)), this);
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbChamferSurface arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbChamferSurface arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative((NStruct.MbChamferSurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr)), arg);
+            return C3DMemoryLeaksVerifiable.CreateByNative((NStruct.MbChamferSurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr)), arg);
         }
 
         public MbRefItem GetMbRefItem()

@@ -87,16 +87,16 @@ namespace Net
             return MbRefItem.CreateByNative(__ret, arg, false);
         }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             var __ret = NStruct.MbCuttingSolidGetMELROZOMemoryLeaksVerifiable(NPtr);
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbCuttingSolid arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbCuttingSolid arg)
         {
             var __ret = NStruct.MbCuttingSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         }
 
         public TapeBase GetTapeBase()

@@ -52,7 +52,7 @@ namespace Net
                 System.IntPtr self);
 
             /// <summary>
-            /// <para> <c> Return the interface 'MELROZOMemoryLeaksVerifiable'. </c> </para>
+            /// <para> <c> Return the interface 'C3DMemoryLeaksVerifiable'. </c> </para>
             /// </summary>
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,
                 EntryPoint = "__mb_dimension__get_c_3d_memory_leaks_verifiable")]
@@ -76,7 +76,7 @@ namespace Net
             ///  <para> <c> MbLegend  MELROZO::MbLegend. </c> </para>
             ///  <para> <c> MbSpaceItem  MELROZO::MbSpaceItem. </c> </para>
             ///  <para> <c> TapeBase  MELROZO::TapeBase. </c> </para>
-            ///  <para> <c> MELROZOMemoryLeaksVerifiable  MELROZO::MELROZOMemoryLeaksVerifiable. </c> </para>
+            ///  <para> <c> C3DMemoryLeaksVerifiable  MELROZO::C3DMemoryLeaksVerifiable. </c> </para>
             ///  <para> <c> MbRefItem  MELROZO::MbRefItem. </c> </para>
             /// </summary>
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,

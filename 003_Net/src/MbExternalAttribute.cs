@@ -158,14 +158,14 @@ namespace Net
             return MbRefItem.CreateByNative(NStruct.MbExternalAttributeGetMbRefItem(arg.NPtr), arg, false);
         }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbExternalAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbExternalAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbExternalAttribute arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbExternalAttribute arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbExternalAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbExternalAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

@@ -78,14 +78,14 @@ namespace Net
             return MbRefItem.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetMbRefItem(arg.NPtr), arg, false);
         }
         
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetMELROZOMemoryLeaksVerifiable(this.NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetMELROZOMemoryLeaksVerifiable(this.NPtr), this, false);
         }
         
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbFloatApex3D arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbFloatApex3D arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
         
         public MbNestSyncItem GetMbNestSyncItem()

@@ -8,7 +8,7 @@ namespace Net
     
     #region Dependencies
     
-    using MELROZOMemoryLeaksVerifiable_ = Net.C3DMemoryLeaksVerifiable;
+    using C3DMemoryLeaksVerifiable_ = Net.C3DMemoryLeaksVerifiable;
     using MbAttributeContainer_ = Net.MbAttributeContainer;
     using MbAxis3D_ = Net.MbAxis3D;
     using MbCartPoint_ = Net.MbCartPoint;
@@ -637,19 +637,19 @@ namespace Net
         /// <summary>
         /// Non-owning view, linked to this grid.
         /// </summary>
-        public MELROZOMemoryLeaksVerifiable_ GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable_ GetMELROZOMemoryLeaksVerifiable()
         {
             var ret = NStruct.MbFloatGridGetMELROZOMemoryLeaksVerifiable(NPtr);
-            var retObject = MELROZOMemoryLeaksVerifiable_.CreateByNative(ret, this, false);
+            var retObject = C3DMemoryLeaksVerifiable_.CreateByNative(ret, this, false);
             return retObject;
         }
 
         
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable_(Net.MbFloatGrid arg)
+        public static explicit operator C3DMemoryLeaksVerifiable_(Net.MbFloatGrid arg)
         {
             var ret = NStruct.MbFloatGridGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            var retObject = MELROZOMemoryLeaksVerifiable_.CreateByNative(ret, arg, false);
+            var retObject = C3DMemoryLeaksVerifiable_.CreateByNative(ret, arg, false);
             return retObject;
         }
 

@@ -100,7 +100,7 @@ namespace Net
         // </summary>
         public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            // View as MELROZOMemoryLeaksVerifiable. Not owned, and this is the link object.
+            // View as C3DMemoryLeaksVerifiable. Not owned, and this is the link object.
             var ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
             return ret;
         }

@@ -98,7 +98,7 @@ namespace Net
         }
 
         /// <summary>
-        /// Верни объект типа MELROZOMemoryLeaksVerifiable.
+        /// Верни объект типа C3DMemoryLeaksVerifiable.
         /// </summary>
         public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {

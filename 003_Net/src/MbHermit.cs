@@ -114,14 +114,14 @@ namespace Net
         /// <summary>
         /// Non-owning view of the leak-tracking base, linked to this curve.
         /// </summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(MbHermit.NStruct.MbHermitGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(MbHermit.NStruct.MbHermitGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbHermit arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbHermit arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(MbHermit.NStruct.MbHermitGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(MbHermit.NStruct.MbHermitGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

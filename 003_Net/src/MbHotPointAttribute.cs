@@ -79,14 +79,14 @@ namespace Net
             return MbRefItem.CreateByNative(NStruct.MbHotPointAttributeGetMbRefItem((arg).NPtr), arg, false);
         }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbHotPointAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbHotPointAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbHotPointAttribute arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbHotPointAttribute arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbHotPointAttributeGetMELROZOMemoryLeaksVerifiable((arg).NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbHotPointAttributeGetMELROZOMemoryLeaksVerifiable((arg).NPtr), arg, false);
         }
 
         public TapeBase GetTapeBase()

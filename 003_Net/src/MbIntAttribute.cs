@@ -91,14 +91,14 @@ namespace Net
         /// Non-owning view linked to 'this'. The entry point name is spelled differently from the
         /// method name.
         /// </summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            var __ret = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbIntAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbIntAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
             return __ret;
         }
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbIntAttribute arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbIntAttribute arg)
         {
-            var __ret = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbIntAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbIntAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return __ret;
         }
 

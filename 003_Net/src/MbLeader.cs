@@ -242,14 +242,14 @@ namespace Net
             return TapeBase.CreateByNative(NStruct.MbLeaderGetTapeBase(arg.NPtr), arg, false);
         }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbLeaderGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLeaderGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbLeader arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbLeader arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbLeaderGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLeaderGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         public MbRefItem GetMbRefItem()

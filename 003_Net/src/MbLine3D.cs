@@ -121,7 +121,7 @@ namespace Net
     public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
     {
       global::System.IntPtr tmp;
-      // Pointer to the MELROZOMemoryLeaksVerifiable part of this object, wrapped non-owning and
+      // Pointer to the C3DMemoryLeaksVerifiable part of this object, wrapped non-owning and
       // linked to this line.
       tmp = Net.MbLine3D.NStruct.MbLine3DGetMELROZOMemoryLeaksVerifiable(NPtr);
       Net.C3DMemoryLeaksVerifiable ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(tmp, this, false);

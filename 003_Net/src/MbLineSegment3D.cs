@@ -41,9 +41,9 @@ public class MbLineSegment3D : NetBase, IRefItem {
     public static explicit operator TapeBase(MbLineSegment3D arg) {return TapeBase.CreateByNative(NStruct.MbLineSegment3DGetTapeBase(arg.NPtr), arg); }
 
 
-    public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbLineSegment3DGetMELROZOMemoryLeaksVerifiable(NPtr), this); }
+    public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLineSegment3DGetMELROZOMemoryLeaksVerifiable(NPtr), this); }
 
-    public static explicit operator MELROZOMemoryLeaksVerifiable(MbLineSegment3D arg) {return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbLineSegment3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg); }
+    public static explicit operator C3DMemoryLeaksVerifiable(MbLineSegment3D arg) {return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLineSegment3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg); }
 
 
     public MbRefItem GetMbRefItem() { return MbRefItem.CreateByNative(NStruct.MbLineSegment3DGetMbRefItem(NPtr), this); }

@@ -67,7 +67,7 @@ namespace Net
                 System.IntPtr self);
 
             /// <summary>
-            /// <para> <c> Return the interface 'MELROZOMemoryLeaksVerifiable'. </c> </para>
+            /// <para> <c> Return the interface 'C3DMemoryLeaksVerifiable'. </c> </para>
             /// </summary>
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,
                 EntryPoint = "__mb_linear_dimension__get_c_3d_memory_leaks_verifiable")]

@@ -513,21 +513,21 @@ namespace Net
         }
 
         /// <summary>
-        /// <para>Конвертация наследника. (cs-only). Метод получения базового класса MELROZOMemoryLeaksVerifiable.</para>
+        /// <para>Конвертация наследника. (cs-only). Метод получения базового класса C3DMemoryLeaksVerifiable.</para>
         /// <para>Conversion of descendant (cs-only). Get composition item.</para>
         /// </summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            // Non-owning view of the same native object as MELROZOMemoryLeaksVerifiable.
-            var rr = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbMeshSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            // Non-owning view of the same native object as C3DMemoryLeaksVerifiable.
+            var rr = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMeshSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
             return rr;
         }
         /// <summary>
-        /// Привести к классу MELROZOMemoryLeaksVerifiable.
+        /// Привести к классу C3DMemoryLeaksVerifiable.
         /// </summary>
-        public static unsafe explicit operator MELROZOMemoryLeaksVerifiable(MbMeshSurface arg)
+        public static unsafe explicit operator C3DMemoryLeaksVerifiable(MbMeshSurface arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbMeshSurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMeshSurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

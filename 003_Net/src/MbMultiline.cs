@@ -98,16 +98,16 @@ public class MbMultiline : NetBase, IRefItem {
   ///
   /// <returns> Базовый объект. </returns>
   /// 
-  public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+  public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
   {
     // Non-owning view linked to this, built the same way as the other base accessors.
-    var r = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbMultilineGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+    var r = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMultilineGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
     return r;
   }
-  public static explicit operator MELROZOMemoryLeaksVerifiable(MbMultiline arg)
+  public static explicit operator C3DMemoryLeaksVerifiable(MbMultiline arg)
   {
     // New non-owning wrapper per cast. Its lifetime is tied to arg through the link.
-    var r = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbMultilineGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+    var r = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMultilineGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
     return r;
   }
   public MbRefItem GetMbRefItem()

@@ -66,9 +66,9 @@ public class MbNurbsFunction : NetBase, IRefItem
     public static explicit operator MbRefItem(MbNurbsFunction arg) { return MbRefItem.CreateByNative(NStruct.MbNurbsFunctionGetMbRefItem(arg.NPtr), arg, false); }
 
     /// <summary>приведение типов.</summary>
-    public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbNurbsFunctionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
+    public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbNurbsFunctionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
     /// <summary>явное приведение типов.</summary>
-    public static explicit operator MELROZOMemoryLeaksVerifiable(MbNurbsFunction arg) { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbNurbsFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
+    public static explicit operator C3DMemoryLeaksVerifiable(MbNurbsFunction arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbNurbsFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
 
     /// <summary>приведение типов.</summary>
     public TapeBase GetTapeBase() { return TapeBase.CreateByNative(NStruct.MbNurbsFunctionGetTapeBase(NPtr), this, false); }

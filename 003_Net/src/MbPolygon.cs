@@ -59,7 +59,7 @@ namespace Net
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             internal static extern global::System.IntPtr MbPolygonGetMbRefItem(global::System.IntPtr self);
 
-            /// <returns>Interface <see cref="Net.MELROZOMemoryLeaksVerifiable"/></returns>
+            /// <returns>Interface <see cref="Net.C3DMemoryLeaksVerifiable"/></returns>
             [global::System.Runtime.InteropServices.DllImport("capi",
                 CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_polygon__get_c_3d_memory_leaks_verifiable")]
@@ -558,11 +558,11 @@ namespace Net
 
         /// <returns>Native method invoke</returns>
         /// <see cref="Net.MbPolygon.GetMELROZOMemoryLeaksVerifiable"/>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
             // The interface pointer is obtained from the native object and wrapped without
             // ownership. Its lifetime follows this polygon, not the returned wrapper.
-            var __ret = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetMELROZOMemoryLeaksVerifiable(NPtr), this, /*is_owner_=*/false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetMELROZOMemoryLeaksVerifiable(NPtr), this, /*is_owner_=*/false);
             return __ret;
         }
 
@@ -572,13 +572,13 @@ namespace Net
         /// </summary>
         /// <returns>Native method invoke</returns>
         /// <param name='arg'/>
-        /// <see cref="Net.MELROZOMemoryLeaksVerifiable"/>
+        /// <see cref="Net.C3DMemoryLeaksVerifiable"/>
         /// <see cref="Net.MbPolygon.GetMELROZOMemoryLeaksVerifiable"/>
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbPolygon arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbPolygon arg)
         {
             // A null arg throws NullReferenceException when NPtr is read. The result is a
             // non-owning view, just as from GetMELROZOMemoryLeaksVerifiable.
-            var __ret = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, /*is_owner_=*/false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, /*is_owner_=*/false);
             return __ret;
         }
 

@@ -80,11 +80,11 @@ namespace Net
             return res_;
         }
         /// <summary>Getting the base of the class.</summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() {
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() {
             var ret_ = NStruct.MbRemoveOperationSolidGetMELROZOMemoryLeaksVerifiable(NPtr);
             // Non-owning view linked to this wrapper, so this wrapper stays reachable for as long
             // as the view is held.
-            var res_ = MELROZOMemoryLeaksVerifiable.CreateByNative(ret_, this, false);
+            var res_ = C3DMemoryLeaksVerifiable.CreateByNative(ret_, this, false);
             return res_;
         }
         #region NStruct
@@ -94,10 +94,10 @@ namespace Net
             internal static extern System.IntPtr MbRemoveOperationSolidGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);
         }
         #endregion
-        /// <summary>To convert explicitly to MELROZOMemoryLeaksVerifiable.</summary>
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbRemoveOperationSolid arg) {
+        /// <summary>To convert explicitly to C3DMemoryLeaksVerifiable.</summary>
+        public static explicit operator C3DMemoryLeaksVerifiable(MbRemoveOperationSolid arg) {
             var ret_ = NStruct.MbRemoveOperationSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
-            var res_ = MELROZOMemoryLeaksVerifiable.CreateByNative(ret_, arg, false);
+            var res_ = C3DMemoryLeaksVerifiable.CreateByNative(ret_, arg, false);
             return res_;
         }
         /// <summary>Getting the base of the class.</summary>

@@ -193,14 +193,14 @@ namespace Net
             return TapeBase.CreateByNative(NStruct.MbRoughGetTapeBase(arg.NPtr), arg, false);
         }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbRoughGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRoughGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbRough arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbRough arg)
         {
-            return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbRoughGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRoughGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         public MbRefItem GetMbRefItem()

@@ -133,12 +133,12 @@ namespace Net
             return out_t;
         }
         /// <summary>
-        /// Upcast as <see cref="MELROZOMemoryLeaksVerifiable"/>.
+        /// Upcast as <see cref="C3DMemoryLeaksVerifiable"/>.
         /// </summary>
-        /// <returns><see cref="MELROZOMemoryLeaksVerifiable"/></returns>
+        /// <returns><see cref="C3DMemoryLeaksVerifiable"/></returns>
         public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            // This upcasts to MELROZOMemoryLeaksVerifiable. The base pointer comes from the
+            // This upcasts to C3DMemoryLeaksVerifiable. The base pointer comes from the
             // native side.
             var out_u = NStruct.MbRuledSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr);
             // The wrapper is non-owning and linked to this.
@@ -146,9 +146,9 @@ namespace Net
             return out_v;
         }
         /// <summary>
-        /// Upcast explicit as <see cref="MELROZOMemoryLeaksVerifiable"/>.
+        /// Upcast explicit as <see cref="C3DMemoryLeaksVerifiable"/>.
         /// </summary>
-        /// <returns><see cref="MELROZOMemoryLeaksVerifiable"/></returns>
+        /// <returns><see cref="C3DMemoryLeaksVerifiable"/></returns>
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbRuledSurface arg)
         {
             // The explicit cast form of GetMELROZOMemoryLeaksVerifiable.
@@ -1455,9 +1455,9 @@ namespace Net
             [System.Security.SuppressUnmanagedCodeSecurity]
             internal static extern System.IntPtr MbRuledSurfaceGetTapeBase(System.IntPtr self);
             /// <summary>
-            /// Upcast as <see cref="MELROZOMemoryLeaksVerifiable*"/>.
+            /// Upcast as <see cref="C3DMemoryLeaksVerifiable*"/>.
             /// </summary>
-            /// <returns><see cref="MELROZOMemoryLeaksVerifiable*"/></returns>
+            /// <returns><see cref="C3DMemoryLeaksVerifiable*"/></returns>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_ruled_surface__get_c_3d_memory_leaks_verifiable")]
             [System.Security.SuppressUnmanagedCodeSecurity]
             internal static extern System.IntPtr MbRuledSurfaceGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);

@@ -82,15 +82,15 @@ namespace Net
         /// <para>Для проверки утечек памяти.</para>
         /// <para>For memory leaks verification.</para>
         /// </summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            var result = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbSimplifyFlatSolidGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var result = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSimplifyFlatSolidGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
             return result;
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbSimplifyFlatSolid arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbSimplifyFlatSolid arg)
         {
-            var result = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbSimplifyFlatSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            var result = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSimplifyFlatSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return result;
         }
 

@@ -85,19 +85,19 @@ namespace Net
             return __result0;
         }
 
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
-            MELROZOMemoryLeaksVerifiable __result0;
+            C3DMemoryLeaksVerifiable __result0;
             // Non-owning view of this native object as that base, linked to this wrapper.
-            __result0 = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbSinusFunctionGetMELROZOMemoryLeaksVerifiable(NPtr), this);
+            __result0 = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSinusFunctionGetMELROZOMemoryLeaksVerifiable(NPtr), this);
             return __result0;
         }
 
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MbSinusFunction arg)
+        public static explicit operator C3DMemoryLeaksVerifiable(MbSinusFunction arg)
         {
-            MELROZOMemoryLeaksVerifiable __result0;
+            C3DMemoryLeaksVerifiable __result0;
             // Non-owning view of arg's native object as that base, linked to arg.
-            __result0 = MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MbSinusFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg);
+            __result0 = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSinusFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg);
             return __result0;
         }
 

@@ -72,10 +72,10 @@ namespace Net
         }
 
         // <summary>
-        // <para>Returns the MELROZOMemoryLeaksVerifiable base of the object.</para>
+        // <para>Returns the C3DMemoryLeaksVerifiable base of the object.</para>
         // </summary>
         /// <returns>
-        /// <para><see cref="Net.MELROZOMemoryLeaksVerifiable" /></para>
+        /// <para><see cref="Net.C3DMemoryLeaksVerifiable" /></para>
         ///</returns>
         public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
@@ -87,10 +87,10 @@ namespace Net
         }
 
         // <summary>
-        // <para>Returns the MELROZOMemoryLeaksVerifiable base of the object.</para>
+        // <para>Returns the C3DMemoryLeaksVerifiable base of the object.</para>
         // </summary>
         /// <returns>
-        /// <para><see cref="Net.MELROZOMemoryLeaksVerifiable" /></para>
+        /// <para><see cref="Net.C3DMemoryLeaksVerifiable" /></para>
         ///</returns>
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbTextItem arg)
         {

@@ -97,10 +97,10 @@ namespace Net
         }
 
         // <summary>
-        // <para>Returns the MELROZOMemoryLeaksVerifiable base of the object.</para>
+        // <para>Returns the C3DMemoryLeaksVerifiable base of the object.</para>
         // </summary>
         /// <returns>
-        /// <para><see cref="Net.MELROZOMemoryLeaksVerifiable" /></para>
+        /// <para><see cref="Net.C3DMemoryLeaksVerifiable" /></para>
         ///</returns>
         public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
         {
@@ -111,10 +111,10 @@ namespace Net
         }
 
         // <summary>
-        // <para>Returns the MELROZOMemoryLeaksVerifiable base of the object.</para>
+        // <para>Returns the C3DMemoryLeaksVerifiable base of the object.</para>
         // </summary>
         /// <returns>
-        /// <para><see cref="Net.MELROZOMemoryLeaksVerifiable" /></para>
+        /// <para><see cref="Net.C3DMemoryLeaksVerifiable" /></para>
         ///</returns>
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbTextLiteral arg)
         {

@@ -69,12 +69,12 @@ namespace Net
         /// <summary>
         /// Non-owning view of the leak-tracking base part, linked to this graph for lifetime.
         /// </summary>
-        public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MpGraphGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
+        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MpGraphGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
 
         /// <summary>
         /// Cast form of the leak-tracking view, also non-owning.
         /// </summary>
-        public static explicit operator MELROZOMemoryLeaksVerifiable(MpGraph arg) { return MELROZOMemoryLeaksVerifiable.CreateByNative(NStruct.MpGraphGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
+        public static explicit operator C3DMemoryLeaksVerifiable(MpGraph arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MpGraphGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
 
 
         /// <summary>

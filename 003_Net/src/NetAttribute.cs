@@ -68,18 +68,18 @@ public partial class MbAttribute : NetBase, IRefItem
 
     /// declaration 'get_c_3_d_memory_leaks_verifiable () const'
 
-    public MELROZOMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable ()
+    public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable ()
     {        var __ret = __mb_attribute__get_c_3d_memory_leaks_verifiable (NPtr);
                     // Non-owning view of the same native object; the attribute stays owned by
                     // whoever owns this wrapper.
-                    return MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
+                    return C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
     }
     
     /// declaration 'get_c_3_d_memory_leaks_verifiable () const'
 
-    public static explicit operator MELROZOMemoryLeaksVerifiable(MbAttribute arg)
+    public static explicit operator C3DMemoryLeaksVerifiable(MbAttribute arg)
     {        var __ret = __mb_attribute__get_c_3d_memory_leaks_verifiable (arg.NPtr);
-                    return MELROZOMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
+                    return C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
     }
     
     /// declaration 'get_tape_base () const'

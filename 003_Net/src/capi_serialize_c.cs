@@ -11,7 +11,7 @@ namespace Net
     /// The values are passed to the kernel as raw uint values, so reordering or renumbering members
     /// changes what the kernel receives.
     /// </summary>
-    public enum MELROZOMbeItemDataType : uint
+    public enum C3DMbeItemDataType : uint
     {
         IdtBool = 0,
         IdtInteger = 1,
@@ -250,7 +250,7 @@ namespace Net
         CDM_PARAMETER_NotChanged = 0x2
     }
 
-    public enum MELROZOConvUserObObject : uint
+    public enum C3DConvUserObObject : uint
     {
         ObSegment2D = 0,
         ObPolyline2D = 1,
@@ -403,14 +403,14 @@ namespace Net
         VisitedColor = 6
     }
 
-    public enum MELROZOConverterSeTrimForm : uint
+    public enum C3DConverterSeTrimForm : uint
     {
         Parameter = 0,
         Unspecified = 1,
         Cartesian = 2
     }
 
-    public enum MELROZOConverterSeBcurveForm : uint
+    public enum C3DConverterSeBcurveForm : uint
     {
         EllipticArc = 0,
         PolylineForm = 1,
@@ -420,14 +420,14 @@ namespace Net
         HyperbolicArc = 5
     }
 
-    public enum MELROZOConverterSeTorusForm : uint
+    public enum C3DConverterSeTorusForm : uint
     {
         Donut = 0,
         Apple = 1,
         Lemon = 2
     }
 
-    public enum MELROZOConverterSeBknotsType : uint
+    public enum C3DConverterSeBknotsType : uint
     {
         UniformKnots = 0,
         QuasiUniformKnots = 1,
@@ -441,7 +441,7 @@ namespace Net
     /// <para>-# MELROZOConverterETC_CHECK_FLAG_FACE_PLUSMINUS - The type of error is a sense violation of a face.</para>
     /// <para>-# MELROZOConverterETC_CHECK_FLAG_CURVE_TYPE - The type of error is curve types validity violation.</para>
     /// </summary>
-    public enum MELROZOConverterEtcCheckError : uint
+    public enum C3DConverterEtcCheckError : uint
     {
         /// <summary>
         /// <para>The type of error is a violation of a loop topology.</para>
@@ -528,7 +528,7 @@ namespace Net
     [SuppressUnmanagedCodeSecurity]
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     [return: MarshalAsAttribute(UnmanagedType.I1)]
-    public delegate bool MelrozoImodelTreeNodeToAddFunc(IntPtr mem, IntPtr data);
+    public delegate bool C3DImodelTreeNodeToAddFunc(IntPtr mem, IntPtr data);
 
     /// <summary>
     /// <para>Type tags for nodes in a tree of an expression of boundary conditions.</para>

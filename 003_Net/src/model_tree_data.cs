@@ -61,7 +61,7 @@ namespace Net
             return __ret;
         }
         
-        public Net.MELROZOMbeItemDataType Type()
+        public Net.C3DMbeItemDataType Type()
         {
             // The enum is passed by value, so the native enum must keep the same underlying size
             // and values.
@@ -105,7 +105,7 @@ namespace Net
             GC.KeepAlive(prm_0);
         }
         
-        public static Net.C3DItemDataBase Create(Net.MELROZOMbeItemDataType type)
+        public static Net.C3DItemDataBase Create(Net.C3DMbeItemDataType type)
         {
             // Factory by type; the result is owned and has no link.
             var __ret = Net.C3DItemDataBase.CreateByNative(NStruct.C3DItemDataBaseCreatePrmsC3DMbeItemDataType(type), null, true);
@@ -136,7 +136,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_item_data_base_type")]
-            internal static extern Net.MELROZOMbeItemDataType C3DItemDataBaseType(global::System.IntPtr self);
+            internal static extern Net.C3DMbeItemDataType C3DItemDataBaseType(global::System.IntPtr self);
             
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -167,7 +167,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_item_data_base_create_prms_c_3d_mbe_item_data_type")]
-            internal static extern global::System.IntPtr C3DItemDataBaseCreatePrmsC3DMbeItemDataType(Net.MELROZOMbeItemDataType type);
+            internal static extern global::System.IntPtr C3DItemDataBaseCreatePrmsC3DMbeItemDataType(Net.C3DMbeItemDataType type);
             
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -237,7 +237,7 @@ namespace Net
             GC.KeepAlive(p);
         }
         
-        public static Net.C3DItemDataBase Create2(Net.MELROZOMbeItemDataType type)
+        public static Net.C3DItemDataBase Create2(Net.C3DMbeItemDataType type)
         {
             // Returns the base type, owned and not linked; use GetC3DItemDataBase-style views only
             // on prompt objects, not on this result.
@@ -279,7 +279,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_prompt_attr_base_create_2_prms_c_3d_mbe_item_data_type")]
-            internal static extern global::System.IntPtr C3DPromptAttrBaseCreate2PrmsC3DMbeItemDataType(Net.MELROZOMbeItemDataType type);
+            internal static extern global::System.IntPtr C3DPromptAttrBaseCreate2PrmsC3DMbeItemDataType(Net.C3DMbeItemDataType type);
             
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
