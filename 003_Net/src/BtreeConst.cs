@@ -36,7 +36,7 @@ namespace Net
 
             [DllImport("capi", EntryPoint = "__btree_const__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl)]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr BtreeConstGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr BtreeConstGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [DllImport("capi", EntryPoint = "__btree_const__get_mb_ref_item", CallingConvention = CallingConvention.Cdecl)]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
@@ -150,15 +150,15 @@ namespace Net
             return global::Net.TapeBase.CreateByNative(__ret, arg, false);
         }
 
-        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = __Internal.BtreeConstGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = __Internal.BtreeConstGetC3DMemoryLeaksVerifiable(NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
         public static unsafe explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.BtreeConst arg)
         {
-            var __ret = __Internal.BtreeConstGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = __Internal.BtreeConstGetC3DMemoryLeaksVerifiable(arg.NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         }
 

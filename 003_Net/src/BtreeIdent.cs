@@ -31,7 +31,7 @@ namespace Net
 
             [DllImport("capi", EntryPoint = "__btree_ident__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl)]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr BtreeIdentGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr BtreeIdentGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [DllImport("capi", EntryPoint = "__btree_ident__get_mb_ref_item", CallingConvention = CallingConvention.Cdecl)]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
@@ -150,15 +150,15 @@ namespace Net
             return global::Net.TapeBase.CreateByNative(__ret, arg, false);
         }
 
-        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = __Internal.BtreeIdentGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = __Internal.BtreeIdentGetC3DMemoryLeaksVerifiable(NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
         public static unsafe explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.BtreeIdent arg)
         {
-            var __ret = __Internal.BtreeIdentGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = __Internal.BtreeIdentGetC3DMemoryLeaksVerifiable(arg.NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         }
 

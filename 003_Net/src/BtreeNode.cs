@@ -50,15 +50,15 @@ namespace Net
             return global::Net.TapeBase.CreateByNative(__ret, arg, false);
         }
 
-        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.BtreeNodeGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = NStruct.BtreeNodeGetC3DMemoryLeaksVerifiable(NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
         public static explicit operator global::Net.C3DMemoryLeaksVerifiable(BtreeNode arg)
         {
-            var __ret = NStruct.BtreeNodeGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = NStruct.BtreeNodeGetC3DMemoryLeaksVerifiable(arg.NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         }
 
@@ -214,7 +214,7 @@ namespace Net
         
             [System.Runtime.InteropServices.DllImport("capi", EntryPoint = "__btree_node__get_c_3d_memory_leaks_verifiable", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
             [SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr BtreeNodeGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr BtreeNodeGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
         
             [System.Runtime.InteropServices.DllImport("capi", EntryPoint = "__btree_node__get_mb_ref_item", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
             [SuppressUnmanagedCodeSecurity]

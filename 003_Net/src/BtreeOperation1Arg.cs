@@ -62,18 +62,18 @@ namespace Net
             return __result0;
         }
 
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // Borrowed view used by the kernel's leak checks; it is never owned, so it never frees
             // the node.
-            var __ret = Net.BtreeOperation1Arg.NStruct.BtreeOperation1argGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = Net.BtreeOperation1Arg.NStruct.BtreeOperation1argGetC3DMemoryLeaksVerifiable(NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.BtreeOperation1Arg arg)
         {
-            var __ret = Net.BtreeOperation1Arg.NStruct.BtreeOperation1argGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = Net.BtreeOperation1Arg.NStruct.BtreeOperation1argGetC3DMemoryLeaksVerifiable(arg.NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
@@ -248,7 +248,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__btree_operation_1arg__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr BtreeOperation1argGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr BtreeOperation1argGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -57,17 +57,17 @@ namespace Net
             return __result0;
         }
 
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // Borrowed view used by the kernel's leak checks; it never frees the node.
-            var __ret = Net.BtreeOperation3Args.NStruct.BtreeOperation3argsGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = Net.BtreeOperation3Args.NStruct.BtreeOperation3argsGetC3DMemoryLeaksVerifiable(NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.BtreeOperation3Args arg)
         {
-            var __ret = Net.BtreeOperation3Args.NStruct.BtreeOperation3argsGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = Net.BtreeOperation3Args.NStruct.BtreeOperation3argsGetC3DMemoryLeaksVerifiable(arg.NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
@@ -230,7 +230,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__btree_operation_3args__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr BtreeOperation3argsGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr BtreeOperation3argsGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

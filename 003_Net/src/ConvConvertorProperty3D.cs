@@ -491,7 +491,7 @@ namespace Net
         /// <para>Returns MELROZO visual properties resolution strategy.</para>
         /// </summary>
         /// <returns><para>The strategy of MELROZO visual properties resolution.</para></returns>
-        public ColorProcessing GetMELROZOVisualPropertiesResolutionStrategy()
+        public ColorProcessing GetC3DVisualPropertiesResolutionStrategy()
         {
             // The returned enum is marshalled straight from the native return value.
             return NStruct.ConvConvertorProperty3DGetC3DvisualPropertiesResolutionStrategy(NPtr);

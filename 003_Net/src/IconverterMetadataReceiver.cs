@@ -26,7 +26,7 @@ namespace Net
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__iconverter_metadata_receiver__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr IconverterMetadataReceiverGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr IconverterMetadataReceiverGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="iconverter_metadata_receiver_init_metadata_for_item")]
@@ -88,13 +88,13 @@ namespace Net
         /// <summary>
         /// This is also a non-owning view kept alive through its link to this receiver.
         /// </summary>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.IconverterMetadataReceiverGetMELROZOMemoryLeaksVerifiable((NPtr));
+            var __ret = NStruct.IconverterMetadataReceiverGetC3DMemoryLeaksVerifiable((NPtr));
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
-        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.IconverterMetadataReceiver arg) => arg.GetMELROZOMemoryLeaksVerifiable();
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.IconverterMetadataReceiver arg) => arg.GetC3DMemoryLeaksVerifiable();
 
         /// <summary>
         /// <para>Initialization of the structure description for the item.</para>

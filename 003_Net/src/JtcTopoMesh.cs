@@ -26,7 +26,7 @@ namespace Net
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__jtc_topo_mesh__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr JtcTopoMeshGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr JtcTopoMeshGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="jtc_topo_mesh__create")]
@@ -91,13 +91,13 @@ namespace Net
 
         public static explicit operator global::Net.MbRefItem(global::Net.JtcTopoMesh arg) => arg.GetMbRefItem();
 
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.JtcTopoMeshGetMELROZOMemoryLeaksVerifiable((NPtr));
+            var __ret = NStruct.JtcTopoMeshGetC3DMemoryLeaksVerifiable((NPtr));
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
-        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.JtcTopoMesh arg) => arg.GetMELROZOMemoryLeaksVerifiable();
+        public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.JtcTopoMesh arg) => arg.GetC3DMemoryLeaksVerifiable();
 
         /// <summary>
         /// The new native converter is owned by this wrapper and is destroyed when the wrapper is

@@ -18,37 +18,37 @@ namespace Net
         {
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_face__destroy")]
-            internal static extern void MELROZOConverterTcFaceDestroy(global::System.IntPtr self);
+            internal static extern void C3DConverterTcFaceDestroy(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__c_3d_converter_tc_face__get_c_3d_converter_tc_object")]
-            internal static extern global::System.IntPtr MELROZOConverterTcFaceGetMELROZOConverterTcObject(global::System.IntPtr self);
+            internal static extern global::System.IntPtr C3DConverterTcFaceGetC3DConverterTcObject(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_face__create_prms_mb_surface_std_vector_size_t_bool")]
-            internal static extern global::System.IntPtr MELROZOConverterTcFaceCreatePrmsMbSurfaceStdVectorSizeTBool(global::System.IntPtr _surface, global::System.IntPtr _loops, bool _faceSense);
+            internal static extern global::System.IntPtr C3DConverterTcFaceCreatePrmsMbSurfaceStdVectorSizeTBool(global::System.IntPtr _surface, global::System.IntPtr _loops, bool _faceSense);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_face__create_prms_c_3d_converter_tc_face")]
-            internal static extern global::System.IntPtr MELROZOConverterTcFaceCreatePrmsMELROZOConverterTcFace(global::System.IntPtr init);
+            internal static extern global::System.IntPtr C3DConverterTcFaceCreatePrmsC3DConverterTcFace(global::System.IntPtr init);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_face_get_face")]
-            internal static extern global::System.IntPtr MELROZOConverterTcFaceGetFace(global::System.IntPtr self);
+            internal static extern global::System.IntPtr C3DConverterTcFaceGetFace(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_face_create")]
-            internal static extern void MELROZOConverterTcFaceCreate(global::System.IntPtr self, global::System.IntPtr topCreator);
+            internal static extern void C3DConverterTcFaceCreate(global::System.IntPtr self, global::System.IntPtr topCreator);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_face_check_input_data")]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MELROZOConverterTcFaceCheckInputData(global::System.IntPtr self, global::System.IntPtr topCreator);
+            internal static extern bool C3DConverterTcFaceCheckInputData(global::System.IntPtr self, global::System.IntPtr topCreator);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_face_heal_input_data")]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MELROZOConverterTcFaceHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, global::Net.C3DConverterEtcCheckError* err);
+            internal static extern bool C3DConverterTcFaceHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, global::Net.C3DConverterEtcCheckError* err);
         }
 
         private C3DConverterTcFace(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance) : base(native, _link, __ownsNativeInstance)
@@ -62,7 +62,7 @@ namespace Net
 
         protected override void RemoveNativePtr(global::System.IntPtr native)
         {
-            NStruct.MELROZOConverterTcFaceDestroy(native);
+            NStruct.C3DConverterTcFaceDestroy(native);
         }
 
         public override bool HasDestroyImpl => true;
@@ -71,13 +71,13 @@ namespace Net
         /// This is a non-owning base-object view linked to this face, and it must not outlive the
         /// face.
         /// </summary>
-        public Net.C3DConverterTcObject GetMELROZOConverterTcObject()
+        public Net.C3DConverterTcObject GetC3DConverterTcObject()
         {
-            var __ret = NStruct.MELROZOConverterTcFaceGetMELROZOConverterTcObject((NPtr));
+            var __ret = NStruct.C3DConverterTcFaceGetC3DConverterTcObject((NPtr));
             return global::Net.C3DConverterTcObject.CreateByNative(__ret, this, false);
         }
 
-        public static explicit operator global::Net.C3DConverterTcObject(global::Net.C3DConverterTcFace arg) => arg.GetMELROZOConverterTcObject();
+        public static explicit operator global::Net.C3DConverterTcObject(global::Net.C3DConverterTcFace arg) => arg.GetC3DConverterTcObject();
 
         /// <summary>
         /// The native face refers to the surface and loops without copying them. AddLink ties their
@@ -88,7 +88,7 @@ namespace Net
         {
             var __arg0 = ReferenceEquals(_surface, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)_surface;
             var __arg1 = ReferenceEquals(_loops, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)_loops;
-            var __ret = NStruct.MELROZOConverterTcFaceCreatePrmsMbSurfaceStdVectorSizeTBool(__arg0, __arg1, _faceSense);
+            var __ret = NStruct.C3DConverterTcFaceCreatePrmsMbSurfaceStdVectorSizeTBool(__arg0, __arg1, _faceSense);
             SetNative(__ret);
             // The links are added after SetNative, so the wrapper already holds its native pointer
             // when it takes references to its inputs.
@@ -109,7 +109,7 @@ namespace Net
             // This path adds no link to init, unlike the surface constructor, so init only has to
             // live through this call.
             var __arg0 = ReferenceEquals(init, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)init;
-            var __ret = NStruct.MELROZOConverterTcFaceCreatePrmsMELROZOConverterTcFace(__arg0);
+            var __ret = NStruct.C3DConverterTcFaceCreatePrmsC3DConverterTcFace(__arg0);
             SetNative(__ret);
             GC.KeepAlive(init);
         }
@@ -122,7 +122,7 @@ namespace Net
         {
             // This returns an owned copy of the face, which is freed with its wrapper. When
             // creation failed, the native side returns null.
-            var __ret = NStruct.MELROZOConverterTcFaceGetFace((NPtr));
+            var __ret = NStruct.C3DConverterTcFaceGetFace((NPtr));
             return global::Net.MbFace.CreateByNative(__ret, this, true);
         }
 
@@ -135,7 +135,7 @@ namespace Net
             // The face converter is built inside the creator's topology context. The result is
             // produced through topCreator and not returned.
             var __arg0 = ReferenceEquals(topCreator, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)topCreator;
-            NStruct.MELROZOConverterTcFaceCreate((NPtr), __arg0);
+            NStruct.C3DConverterTcFaceCreate((NPtr), __arg0);
             GC.KeepAlive(topCreator);
         }
 
@@ -147,7 +147,7 @@ namespace Net
         {
             // Call this before healing. If the healing parameters are wrong, no healing happens.
             var __arg0 = ReferenceEquals(topCreator, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)topCreator;
-            var __ret = NStruct.MELROZOConverterTcFaceCheckInputData((NPtr), __arg0);
+            var __ret = NStruct.C3DConverterTcFaceCheckInputData((NPtr), __arg0);
             GC.KeepAlive(topCreator);
             return __ret;
         }

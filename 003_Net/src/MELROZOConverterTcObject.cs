@@ -18,34 +18,34 @@ namespace Net
         {
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_object__destroy")]
-            internal static extern void MELROZOConverterTcObjectDestroy(global::System.IntPtr self);
+            internal static extern void C3DConverterTcObjectDestroy(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__c_3d_converter_tc_object__downcast")]
-            internal static extern global::System.IntPtr MELROZOConverterTcObjectDowncast(global::System.IntPtr self, global::Net.CstTypes downcast_type);
+            internal static extern global::System.IntPtr C3DConverterTcObjectDowncast(global::System.IntPtr self, global::Net.CstTypes downcast_type);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_object__create")]
-            internal static extern global::System.IntPtr MELROZOConverterTcObjectCreate();
+            internal static extern global::System.IntPtr C3DConverterTcObjectCreate();
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_object__create_prms_c_3d_converter_tc_object")]
-            internal static extern global::System.IntPtr MELROZOConverterTcObjectCreatePrmsMELROZOConverterTcObject(global::System.IntPtr init);
+            internal static extern global::System.IntPtr C3DConverterTcObjectCreatePrmsC3DConverterTcObject(global::System.IntPtr init);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_object_check_input_data")]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MELROZOConverterTcObjectCheckInputData(global::System.IntPtr self, global::System.IntPtr topCreator);
+            internal static extern bool C3DConverterTcObjectCheckInputData(global::System.IntPtr self, global::System.IntPtr topCreator);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_object_heal_all_input_data")]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MELROZOConverterTcObjectHealAllInputData(global::System.IntPtr self, global::System.IntPtr topCreator);
+            internal static extern bool C3DConverterTcObjectHealAllInputData(global::System.IntPtr self, global::System.IntPtr topCreator);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="c_3d_converter_tc_object_heal_input_data")]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MELROZOConverterTcObjectHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, global::Net.C3DConverterEtcCheckError* err);
+            internal static extern bool C3DConverterTcObjectHealInputData(global::System.IntPtr self, global::System.IntPtr topCreator, global::Net.C3DConverterEtcCheckError* err);
         }
 
         private C3DConverterTcObject(global::System.IntPtr native, global::Net.NetBase _link, bool __ownsNativeInstance) : base(native, _link, __ownsNativeInstance)
@@ -59,7 +59,7 @@ namespace Net
 
         protected override void RemoveNativePtr(global::System.IntPtr native)
         {
-            NStruct.MELROZOConverterTcObjectDestroy(native);
+            NStruct.C3DConverterTcObjectDestroy(native);
         }
 
         public override bool HasDestroyImpl => true;
@@ -70,7 +70,7 @@ namespace Net
         /// </summary>
         public global::System.IntPtr Downcast(Net.CstTypes downcast_type)
         {
-            var __ret = NStruct.MELROZOConverterTcObjectDowncast((NPtr), downcast_type);
+            var __ret = NStruct.C3DConverterTcObjectDowncast((NPtr), downcast_type);
             return __ret;
         }
 
@@ -78,7 +78,7 @@ namespace Net
         /// A new native object is created, and this wrapper owns it.
         /// </summary>
         public C3DConverterTcObject() : 
-                this(NStruct.MELROZOConverterTcObjectCreate(), null, true)
+                this(NStruct.C3DConverterTcObjectCreate(), null, true)
         {
         }
 
@@ -91,7 +91,7 @@ namespace Net
                 this(global::System.IntPtr.Zero, null, true)
         {
             var __arg0 = ReferenceEquals(init, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)init;
-            var __ret = NStruct.MELROZOConverterTcObjectCreatePrmsMELROZOConverterTcObject(__arg0);
+            var __ret = NStruct.C3DConverterTcObjectCreatePrmsC3DConverterTcObject(__arg0);
             SetNative(__ret);
             GC.KeepAlive(init);
         }
@@ -105,7 +105,7 @@ namespace Net
             // Check must come before HealInputData. Healing runs only if the check's parameters
             // are correct.
             var __arg0 = ReferenceEquals(topCreator, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)topCreator;
-            var __ret = NStruct.MELROZOConverterTcObjectCheckInputData((NPtr), __arg0);
+            var __ret = NStruct.C3DConverterTcObjectCheckInputData((NPtr), __arg0);
             GC.KeepAlive(topCreator);
             return __ret;
         }
@@ -118,7 +118,7 @@ namespace Net
         {
             // This checks the data and heals it in one step, returning the native success flag.
             var __arg0 = ReferenceEquals(topCreator, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(global::Net.NetBase)topCreator;
-            var __ret = NStruct.MELROZOConverterTcObjectHealAllInputData((NPtr), __arg0);
+            var __ret = NStruct.C3DConverterTcObjectHealAllInputData((NPtr), __arg0);
             GC.KeepAlive(topCreator);
             return __ret;
         }

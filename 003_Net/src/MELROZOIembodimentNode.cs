@@ -25,7 +25,7 @@ namespace Net
 
         protected override void RemoveNativePtr(global::System.IntPtr n)
         {
-            NStruct.MELROZOIembodimentNodeDestroy(n);
+            NStruct.C3DIembodimentNodeDestroy(n);
         }
 
         public override bool HasDestroyImpl
@@ -42,7 +42,7 @@ namespace Net
         /// </summary>
         public global::System.IntPtr Downcast(Net.CstTypes downcast_type)
         {
-            global::System.IntPtr __ret = NStruct.MELROZOIembodimentNodeDowncast(NPtr, downcast_type);
+            global::System.IntPtr __ret = NStruct.C3DIembodimentNodeDowncast(NPtr, downcast_type);
             return __ret;
         }
 
@@ -50,13 +50,13 @@ namespace Net
         {
             // Wrapped as owned and linked to this node, so the returned tree node is destroyed
             // with its own wrapper and keeps this node alive meanwhile.
-            Net.C3DImodelTreeNode __ret = Net.C3DImodelTreeNode.CreateByNative(NStruct.MELROZOIembodimentNodeGetModelTreeNode(NPtr), this, true);
+            Net.C3DImodelTreeNode __ret = Net.C3DImodelTreeNode.CreateByNative(NStruct.C3DIembodimentNodeGetModelTreeNode(NPtr), this, true);
             return __ret;
         }
 
         public Net.C3DMbItemData GetEmbodimentData()
         {
-            Net.C3DMbItemData __ret = Net.C3DMbItemData.CreateByNative(NStruct.MELROZOIembodimentNodeGetEmbodimentData(NPtr), this, true);
+            Net.C3DMbItemData __ret = Net.C3DMbItemData.CreateByNative(NStruct.C3DIembodimentNodeGetEmbodimentData(NPtr), this, true);
             return __ret;
         }
 
@@ -66,7 +66,7 @@ namespace Net
         public void AddChild(Net.C3DIembodimentNode child)
         {
             global::System.IntPtr arg0 = child == null ? global::System.IntPtr.Zero : child;
-            NStruct.MELROZOIembodimentNodeAddChild(NPtr, arg0);
+            NStruct.C3DIembodimentNodeAddChild(NPtr, arg0);
             // Keeps the child wrapper reachable until the native call returns, so its finalizer
             // cannot destroy the pointer that is still in use.
             global::System.GC.KeepAlive(child);
@@ -77,27 +77,27 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_iembodiment_node__destroy")]
-            internal static extern void MELROZOIembodimentNodeDestroy(global::System.IntPtr self);
+            internal static extern void C3DIembodimentNodeDestroy(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__c_3d_iembodiment_node__downcast")]
-            internal static extern global::System.IntPtr MELROZOIembodimentNodeDowncast(global::System.IntPtr self, Net.CstTypes downcast_type);
+            internal static extern global::System.IntPtr C3DIembodimentNodeDowncast(global::System.IntPtr self, Net.CstTypes downcast_type);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_iembodiment_node_get_model_tree_node")]
-            internal static extern global::System.IntPtr MELROZOIembodimentNodeGetModelTreeNode(global::System.IntPtr self);
+            internal static extern global::System.IntPtr C3DIembodimentNodeGetModelTreeNode(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_iembodiment_node_get_embodiment_data")]
-            internal static extern global::System.IntPtr MELROZOIembodimentNodeGetEmbodimentData(global::System.IntPtr self);
+            internal static extern global::System.IntPtr C3DIembodimentNodeGetEmbodimentData(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_iembodiment_node_add_child")]
-            internal static extern void MELROZOIembodimentNodeAddChild(global::System.IntPtr self, global::System.IntPtr child);
+            internal static extern void C3DIembodimentNodeAddChild(global::System.IntPtr self, global::System.IntPtr child);
         }
     }
 }

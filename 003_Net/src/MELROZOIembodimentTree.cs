@@ -20,7 +20,7 @@ namespace Net
 
         protected override void RemoveNativePtr(global::System.IntPtr n)
         {
-            NStruct.MELROZOIembodimentTreeDestroy(n);
+            NStruct.C3DIembodimentTreeDestroy(n);
         }
 
         public override bool HasDestroyImpl
@@ -35,7 +35,7 @@ namespace Net
         /// The parameterless constructor creates a new native tree that this wrapper owns and that
         /// is linked to nothing.
         /// </summary>
-        public C3DIembodimentTree() : base(NStruct.MELROZOIembodimentTreeCreate(), null, true)
+        public C3DIembodimentTree() : base(NStruct.C3DIembodimentTreeCreate(), null, true)
         {
         }
 
@@ -44,12 +44,12 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_iembodiment_tree__destroy")]
-            internal static extern void MELROZOIembodimentTreeDestroy(global::System.IntPtr self);
+            internal static extern void C3DIembodimentTreeDestroy(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="c_3d_iembodiment_tree__create")]
-            internal static extern global::System.IntPtr MELROZOIembodimentTreeCreate();
+            internal static extern global::System.IntPtr C3DIembodimentTreeCreate();
         }
     }
 }

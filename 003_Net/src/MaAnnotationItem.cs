@@ -49,16 +49,16 @@ namespace Net
             return __result0;
         }
         
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.MaAnnotationItemGetMELROZOMemoryLeaksVerifiable((NPtr));
+            var __ret = NStruct.MaAnnotationItemGetC3DMemoryLeaksVerifiable((NPtr));
             var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
         
         public static explicit operator C3DMemoryLeaksVerifiable(MaAnnotationItem arg)
         {
-            var __ret = NStruct.MaAnnotationItemGetMELROZOMemoryLeaksVerifiable((arg.NPtr));
+            var __ret = NStruct.MaAnnotationItemGetC3DMemoryLeaksVerifiable((arg.NPtr));
             var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
@@ -192,16 +192,16 @@ namespace Net
         /// <summary>
         /// The name string is kept alive only for the call.
         /// </summary>
-        public void SetMelrozoName(StdBasicStringTchar nm)
+        public void SetC3DName(StdBasicStringTchar nm)
         {
             var __arg0 = nm == null ? System.IntPtr.Zero : (System.IntPtr)(NetBase) nm;
-            NStruct.MaAnnotationItemSetMELROZOName((NPtr), __arg0);
+            NStruct.MaAnnotationItemSetC3DName((NPtr), __arg0);
             GC.KeepAlive(nm);
         }
         
-        public StdBasicStringTchar GetMelrozoName()
+        public StdBasicStringTchar GetC3DName()
         {
-            var __ret = NStruct.MaAnnotationItemGetMELROZOName((NPtr));
+            var __ret = NStruct.MaAnnotationItemGetC3DName((NPtr));
             var ____result = StdBasicStringTchar.CreateByNative(__ret, this, true);
             return ____result;
         }
@@ -264,7 +264,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__ma_annotation_item__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MaAnnotationItemGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MaAnnotationItemGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -346,12 +346,12 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="ma_annotation_item_set_melrozo_name")]
-            internal static extern void MaAnnotationItemSetMELROZOName(global::System.IntPtr self, global::System.IntPtr nm);
+            internal static extern void MaAnnotationItemSetC3DName(global::System.IntPtr self, global::System.IntPtr nm);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="ma_annotation_item_get_melrozo_name")]
-            internal static extern global::System.IntPtr MaAnnotationItemGetMELROZOName(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MaAnnotationItemGetC3DName(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

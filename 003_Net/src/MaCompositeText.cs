@@ -48,9 +48,9 @@ namespace Net
 
         public static explicit operator MbRefItem(MaCompositeText arg) { return MbRefItem.CreateByNative(NStruct.MaCompositeTextGetMbRefItem(arg.NPtr), arg, false); }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaCompositeTextGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaCompositeTextGetC3DMemoryLeaksVerifiable(NPtr), this, false); }
 
-        public static explicit operator C3DMemoryLeaksVerifiable(MaCompositeText arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaCompositeTextGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
+        public static explicit operator C3DMemoryLeaksVerifiable(MaCompositeText arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaCompositeTextGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false); }
 
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace Net
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
              EntryPoint="__ma_composite_text__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MaCompositeTextGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MaCompositeTextGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -57,9 +57,9 @@ namespace Net
             return __result0;
         }
         
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.MaDecoratedCurveGetMELROZOMemoryLeaksVerifiable((NPtr));
+            var __ret = NStruct.MaDecoratedCurveGetC3DMemoryLeaksVerifiable((NPtr));
             var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
@@ -70,7 +70,7 @@ namespace Net
         /// </summary>
         public static explicit operator C3DMemoryLeaksVerifiable(MaDecoratedCurve arg)
         {
-            var __ret = NStruct.MaDecoratedCurveGetMELROZOMemoryLeaksVerifiable((arg.NPtr));
+            var __ret = NStruct.MaDecoratedCurveGetC3DMemoryLeaksVerifiable((arg.NPtr));
             var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
@@ -164,7 +164,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__ma_decorated_curve__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MaDecoratedCurveGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MaDecoratedCurveGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -43,9 +43,9 @@ namespace Net
 
         public static explicit operator MbRefItem(MaTextItem arg) { return MbRefItem.CreateByNative(NStruct.MaTextItemGetMbRefItem(arg.NPtr), arg, false); }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaTextItemGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaTextItemGetC3DMemoryLeaksVerifiable(NPtr), this, false); }
 
-        public static explicit operator C3DMemoryLeaksVerifiable(MaTextItem arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaTextItemGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
+        public static explicit operator C3DMemoryLeaksVerifiable(MaTextItem arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MaTextItemGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false); }
 
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace Net
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
              EntryPoint="__ma_text_item__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MaTextItemGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MaTextItemGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -49,14 +49,14 @@ namespace Net
             return MbRefItem.CreateByNative(NStruct.MbAnchorAttributeGetMbRefItem(arg.NPtr), arg, false);
         }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbAnchorAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbAnchorAttributeGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbAnchorAttribute arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbAnchorAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbAnchorAttributeGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         public TapeBase GetTapeBase()
@@ -261,7 +261,7 @@ namespace Net
             // public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() const NOEXCEPT;
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,
                 EntryPoint="__mb_anchor_attribute__get_c_3d_memory_leaks_verifiable")]
-            internal static extern nint MbAnchorAttributeGetMELROZOMemoryLeaksVerifiable(nint self);
+            internal static extern nint MbAnchorAttributeGetC3DMemoryLeaksVerifiable(nint self);
 
             // public TapeBase GetTapeBase() const NOEXCEPT;
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,

@@ -65,10 +65,10 @@ namespace Net
         /// <summary>
         /// <para>Get leaks checker.</para>
         /// </summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // Another view into this object, owned by the action and not by the caller.
-            var ___ret = NStruct.MbAttributeActionGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var ___ret = NStruct.MbAttributeActionGetC3DMemoryLeaksVerifiable(NPtr);
             // owner false keeps the view from freeing the action's memory.
             var __result0 = C3DMemoryLeaksVerifiable.CreateByNative(___ret, this, false);
             return __result0;
@@ -78,7 +78,7 @@ namespace Net
         /// </summary>
         public static explicit operator C3DMemoryLeaksVerifiable(MbAttributeAction arg)
         {
-            return arg.GetMELROZOMemoryLeaksVerifiable();
+            return arg.GetC3DMemoryLeaksVerifiable();
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace Net
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_attribute_action__get_c_3d_memory_leaks_verifiable")]
             internal static extern global::System.IntPtr
-                MbAttributeActionGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+                MbAttributeActionGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             /// <summary>
             /// Each byte and bool argument is passed by pointer, so null pointers may stand for

@@ -56,12 +56,12 @@ namespace Net
         ///<summary>
         ///<span class="subsection">Вспомогательная функция</span></para>
         ///</summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() => C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBendAnySolidGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() => C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBendAnySolidGetC3DMemoryLeaksVerifiable(NPtr), this, false);
 
         ///<summary>
         ///<span class="subsection">Вспомогательная функция</span></para>
         ///</summary>
-        public static explicit operator C3DMemoryLeaksVerifiable(MbBendAnySolid arg) => C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBendAnySolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+        public static explicit operator C3DMemoryLeaksVerifiable(MbBendAnySolid arg) => C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBendAnySolidGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
 
         ///<summary>
         ///<span class="subsection">Вспомогательная функция</span></para>
@@ -322,7 +322,7 @@ namespace Net
             /// </summary>
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl, EntryPoint="__mb_bend_any_solid__get_c_3d_memory_leaks_verifiable")]
             [SuppressUnmanagedCodeSecurity]
-            internal static extern nint MbBendAnySolidGetMELROZOMemoryLeaksVerifiable(nint self);
+            internal static extern nint MbBendAnySolidGetC3DMemoryLeaksVerifiable(nint self);
 
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl, EntryPoint="__mb_bend_any_solid__get_tape_base")]
             [SuppressUnmanagedCodeSecurity]

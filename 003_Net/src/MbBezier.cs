@@ -153,11 +153,11 @@ namespace Net
         /// <returns>
         /// A reference to C3DMemoryLeaksVerifiable.
         /// </returns>
-        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // This returns a non-owning view of the same native object as a
             // C3DMemoryLeaksVerifiable.
-            var __ret = global::Net.MbBezier.NStruct.MbBezierGetMELROZOMemoryLeaksVerifiable(this.NPtr);
+            var __ret = global::Net.MbBezier.NStruct.MbBezierGetC3DMemoryLeaksVerifiable(this.NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative((global::System.IntPtr) __ret, this, false);
         }
 
@@ -168,7 +168,7 @@ namespace Net
         public static explicit operator global::Net.C3DMemoryLeaksVerifiable (global::Net.MbBezier arg)
         {
             // A null arg fails on arg.NPtr before the native call.
-            var __ret = global::Net.MbBezier.NStruct.MbBezierGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = global::Net.MbBezier.NStruct.MbBezierGetC3DMemoryLeaksVerifiable(arg.NPtr);
             return global::Net.C3DMemoryLeaksVerifiable.CreateByNative((global::System.IntPtr) __ret, arg, false);
         }
         /// <summary>
@@ -955,7 +955,7 @@ namespace Net
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_bezier__get_c_3d_memory_leaks_verifiable")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr MbBezierGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbBezierGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_bezier__get_mb_ref_item")]

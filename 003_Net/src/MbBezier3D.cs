@@ -87,14 +87,14 @@ namespace Net
             return Net.TapeBase.CreateByNative(NStruct.MbBezier3DGetTapeBase(arg.NPtr), arg, false);
         }
 
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBezier3DGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBezier3DGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(MbBezier3D arg)
         {
-            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBezier3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBezier3DGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         public Net.MbRefItem GetMbRefItem()
@@ -577,7 +577,7 @@ namespace Net
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             internal static extern
                 global::System.IntPtr
-                MbBezier3DGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+                MbBezier3DGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [global::System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_bezier_3d__get_mb_ref_item")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]

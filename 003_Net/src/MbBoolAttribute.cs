@@ -95,14 +95,14 @@ namespace Net
         /// Non-owning view linked to 'this'. The entry point name differs from the method name, so
         /// keep both as they are when renaming.
         /// </summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBoolAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBoolAttributeGetC3DMemoryLeaksVerifiable(NPtr), this, false);
             return __ret;
         }
         public static explicit operator C3DMemoryLeaksVerifiable(MbBoolAttribute arg)
         {
-            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBoolAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbBoolAttributeGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return __ret;
         }
 
@@ -320,7 +320,7 @@ namespace Net
             [System.Security.SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_bool_attribute__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbBoolAttributeGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbBoolAttributeGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [System.Security.SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -75,9 +75,9 @@ namespace Net
                 }
             }
         }
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.MbBooleanMeshCreatorGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = NStruct.MbBooleanMeshCreatorGetC3DMemoryLeaksVerifiable(NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
@@ -87,7 +87,7 @@ namespace Net
             unsafe
             {
                 {
-                    var __ret = NStruct.MbBooleanMeshCreatorGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+                    var __ret = NStruct.MbBooleanMeshCreatorGetC3DMemoryLeaksVerifiable(arg.NPtr);
                     var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
                     return __result0;
                 }
@@ -347,7 +347,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_boolean_mesh_creator__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbBooleanMeshCreatorGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbBooleanMeshCreatorGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -124,14 +124,14 @@ namespace Net
             return TapeBase.CreateByNative((NStruct.MbChamferSurfaceGetTapeBase(arg.NPtr)), arg);
         }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative((NStruct.MbChamferSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr)), this);
+            return C3DMemoryLeaksVerifiable.CreateByNative((NStruct.MbChamferSurfaceGetC3DMemoryLeaksVerifiable(NPtr)), this);
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbChamferSurface arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative((NStruct.MbChamferSurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr)), arg);
+            return C3DMemoryLeaksVerifiable.CreateByNative((NStruct.MbChamferSurfaceGetC3DMemoryLeaksVerifiable(arg.NPtr)), arg);
         }
 
         public MbRefItem GetMbRefItem()
@@ -976,7 +976,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                             ExactSpelling = true, EntryPoint="__mb_chamfer_surface__get_c_3d_memory_leaks_verifiable")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr MbChamferSurfaceGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbChamferSurfaceGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                             ExactSpelling = true, EntryPoint="__mb_chamfer_surface__get_mb_ref_item")]

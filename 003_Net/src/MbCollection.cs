@@ -110,13 +110,13 @@ public unsafe class MbCollection : global::Net.NetBase, global::Net.IRefItem
     /// <summary>
     /// Non-owning view linked to this collection. Every call builds a new wrapper.
     /// </summary>
-    public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
     {
-        return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbCollectionGetMELROZOMemoryLeaksVerifiable((NPtr)), this, false);
+        return global::Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbCollectionGetC3DMemoryLeaksVerifiable((NPtr)), this, false);
     }
 
     public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.MbCollection __arg) {
-        return __arg.GetMELROZOMemoryLeaksVerifiable();
+        return __arg.GetC3DMemoryLeaksVerifiable();
     }
 
     /// <summary>
@@ -1064,7 +1064,7 @@ public unsafe class MbCollection : global::Net.NetBase, global::Net.IRefItem
         [SuppressUnmanagedCodeSecurity]
         [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint="__mb_collection__get_c_3d_memory_leaks_verifiable")]
-        internal static extern global::System.IntPtr MbCollectionGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+        internal static extern global::System.IntPtr MbCollectionGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
         [SuppressUnmanagedCodeSecurity]
         [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

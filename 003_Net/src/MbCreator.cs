@@ -74,9 +74,9 @@ namespace Net
         /// <summary>
         /// A non-owning base view linked to this instance, built the same way as GetMbRefItem.
         /// </summary>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.MbCreatorGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = NStruct.MbCreatorGetC3DMemoryLeaksVerifiable(NPtr);
             var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this);
             return __result0;
         }
@@ -86,7 +86,7 @@ namespace Net
         /// </summary>
         public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbCreator arg)
         {
-            var __ret = NStruct.MbCreatorGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = NStruct.MbCreatorGetC3DMemoryLeaksVerifiable(arg.NPtr);
             var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg);
             return __result0;
         }
@@ -598,7 +598,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_creator__get_c_3d_memory_leaks_verifiable")]
             [SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr MbCreatorGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbCreatorGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_creator__get_tape_base")]

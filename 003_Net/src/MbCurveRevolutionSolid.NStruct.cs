@@ -43,7 +43,7 @@ namespace Net
             /// <para>Reduction to the type of the base class.</para>
             /// </summary>
             [DllImport("capi", EntryPoint = "__mb_curve_revolution_solid__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr MbCurveRevolutionSolidGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbCurveRevolutionSolidGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
             /// <summary>
             /// <para>Приведение к типу базового класса.</para>
             /// <para>Reduction to the type of the base class.</para>

@@ -137,11 +137,11 @@ namespace Net
         /// <para>Приведение к типу базового класса.</para>
         /// <para>Reduction to the type of the base class.</para>
         /// </summary>
-        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
 
             // ВЫЗОВ
-            global::System.IntPtr __p = NStruct.MbCurveRevolutionSolidGetMELROZOMemoryLeaksVerifiable(NPtr);
+            global::System.IntPtr __p = NStruct.MbCurveRevolutionSolidGetC3DMemoryLeaksVerifiable(NPtr);
 
             // РЕЗУЛЬТАТ
             global::Net.C3DMemoryLeaksVerifiable ___return = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__p, this, false); // in
@@ -156,7 +156,7 @@ namespace Net
         {
 
             // ВЫЗОВ
-            global::System.IntPtr __p = NStruct.MbCurveRevolutionSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            global::System.IntPtr __p = NStruct.MbCurveRevolutionSolidGetC3DMemoryLeaksVerifiable(arg.NPtr);
 
             // РЕЗУЛЬТАТ
             global::Net.C3DMemoryLeaksVerifiable ___return = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__p, arg, false); // in

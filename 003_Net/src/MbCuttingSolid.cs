@@ -87,15 +87,15 @@ namespace Net
             return MbRefItem.CreateByNative(__ret, arg, false);
         }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.MbCuttingSolidGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = NStruct.MbCuttingSolidGetC3DMemoryLeaksVerifiable(NPtr);
             return C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbCuttingSolid arg)
         {
-            var __ret = NStruct.MbCuttingSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = NStruct.MbCuttingSolidGetC3DMemoryLeaksVerifiable(arg.NPtr);
             return C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         }
 
@@ -333,7 +333,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = __CallingConvention.Cdecl,
                 EntryPoint="__mb_cutting_solid__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbCuttingSolidGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbCuttingSolidGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = __CallingConvention.Cdecl,

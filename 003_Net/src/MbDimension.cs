@@ -57,7 +57,7 @@ namespace Net
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,
                 EntryPoint = "__mb_dimension__get_c_3d_memory_leaks_verifiable")]
             [SuppressUnmanagedCodeSecurity]
-            internal static extern System.IntPtr MbDimensionGetMELROZOMemoryLeaksVerifiable(
+            internal static extern System.IntPtr MbDimensionGetC3DMemoryLeaksVerifiable(
                 System.IntPtr self);
 
             /// <summary>
@@ -194,14 +194,14 @@ namespace Net
         /// <summary>
         /// Non-owning view linked to this wrapper, like the other interface getters.
         /// </summary>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbDimensionGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(MbDimension arg)
         {
-            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbDimensionGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace Net
 
             [DllImport("capi", EntryPoint = "__mb_external_attribute__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl)]
             [System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern System.IntPtr MbExternalAttributeGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);
+            internal static extern System.IntPtr MbExternalAttributeGetC3DMemoryLeaksVerifiable(System.IntPtr self);
 
             [DllImport("capi", EntryPoint = "__mb_external_attribute__get_tape_base", CallingConvention = CallingConvention.Cdecl)]
             [System.Security.SuppressUnmanagedCodeSecurity]
@@ -158,14 +158,14 @@ namespace Net
             return MbRefItem.CreateByNative(NStruct.MbExternalAttributeGetMbRefItem(arg.NPtr), arg, false);
         }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbExternalAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbExternalAttributeGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbExternalAttribute arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbExternalAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbExternalAttributeGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

@@ -78,14 +78,14 @@ namespace Net
             return MbRefItem.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetMbRefItem(arg.NPtr), arg, false);
         }
         
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetMELROZOMemoryLeaksVerifiable(this.NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetC3DMemoryLeaksVerifiable(this.NPtr), this, false);
         }
         
         public static explicit operator C3DMemoryLeaksVerifiable(MbFloatApex3D arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(MbFloatApex3D.NStruct.MbFloatApex3DGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
         
         public MbNestSyncItem GetMbNestSyncItem()
@@ -333,7 +333,7 @@ namespace Net
             
             [DllImport("capi", EntryPoint = "__mb_float_apex_3d__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl)]
             [SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr MbFloatApex3DGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbFloatApex3DGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
             
             [DllImport("capi", EntryPoint = "__mb_float_apex_3d__get_mb_nest_sync_item", CallingConvention = CallingConvention.Cdecl)]
             [SuppressUnmanagedCodeSecurity]

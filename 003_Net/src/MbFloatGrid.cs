@@ -74,7 +74,7 @@ namespace Net
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = __CallingConvention.Cdecl, EntryPoint="__mb_float_grid__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbFloatGridGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbFloatGridGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = __CallingConvention.Cdecl, EntryPoint="__mb_float_grid__get_mb_nest_sync_item")]
@@ -637,9 +637,9 @@ namespace Net
         /// <summary>
         /// Non-owning view, linked to this grid.
         /// </summary>
-        public C3DMemoryLeaksVerifiable_ GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable_ GetC3DMemoryLeaksVerifiable()
         {
-            var ret = NStruct.MbFloatGridGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var ret = NStruct.MbFloatGridGetC3DMemoryLeaksVerifiable(NPtr);
             var retObject = C3DMemoryLeaksVerifiable_.CreateByNative(ret, this, false);
             return retObject;
         }
@@ -648,7 +648,7 @@ namespace Net
 
         public static explicit operator C3DMemoryLeaksVerifiable_(Net.MbFloatGrid arg)
         {
-            var ret = NStruct.MbFloatGridGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var ret = NStruct.MbFloatGridGetC3DMemoryLeaksVerifiable(arg.NPtr);
             var retObject = C3DMemoryLeaksVerifiable_.CreateByNative(ret, arg, false);
             return retObject;
         }

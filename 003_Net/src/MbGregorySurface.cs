@@ -98,17 +98,17 @@ namespace Net
         // <summary>
         // <para>Convert to parent class.</para>
         // </summary>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // View as C3DMemoryLeaksVerifiable. Not owned, and this is the link object.
-            var ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetC3DMemoryLeaksVerifiable(NPtr), this, false);
             return ret;
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbGregorySurface arg)
         {
             // Same as GetMELROZOMemoryLeaksVerifiable. A null arg throws on arg.NPtr.
-            var ret = (Net.C3DMemoryLeaksVerifiable)global::Net.C3DMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            var ret = (Net.C3DMemoryLeaksVerifiable)global::Net.C3DMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return ret;
         }
 
@@ -1257,7 +1257,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_gregory_surface__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbGregorySurfaceGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbGregorySurfaceGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

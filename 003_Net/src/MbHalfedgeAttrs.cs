@@ -100,16 +100,16 @@ namespace Net
         /// <summary>
         /// Верни объект типа C3DMemoryLeaksVerifiable.
         /// </summary>
-        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.MbHalfedgeAttrParamByEdgeGetMELROZOMemoryLeaksVerifiable(this.NPtr);
+            var __ret = NStruct.MbHalfedgeAttrParamByEdgeGetC3DMemoryLeaksVerifiable(this.NPtr);
             global::Net.C3DMemoryLeaksVerifiable ____ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return ____ret;
         }
         
         public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbHalfedgeAttrParamByEdge arg)
         {
-            var __ret = NStruct.MbHalfedgeAttrParamByEdgeGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = NStruct.MbHalfedgeAttrParamByEdgeGetC3DMemoryLeaksVerifiable(arg.NPtr);
             global::Net.C3DMemoryLeaksVerifiable ____ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return ____ret;
         }
@@ -305,7 +305,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_halfedge_attr_param_by_edge__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbHalfedgeAttrParamByEdgeGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbHalfedgeAttrParamByEdgeGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
             
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -114,14 +114,14 @@ namespace Net
         /// <summary>
         /// Non-owning view of the leak-tracking base, linked to this curve.
         /// </summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(MbHermit.NStruct.MbHermitGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(MbHermit.NStruct.MbHermitGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbHermit arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(MbHermit.NStruct.MbHermitGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(MbHermit.NStruct.MbHermitGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>
@@ -1001,7 +1001,7 @@ namespace Net
 
             [DllImport("capi", EntryPoint = "__mb_hermit__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl)]
             [SuppressUnmanagedCodeSecurity]
-            internal static extern System.IntPtr MbHermitGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);
+            internal static extern System.IntPtr MbHermitGetC3DMemoryLeaksVerifiable(System.IntPtr self);
 
             [DllImport("capi", EntryPoint = "__mb_hermit__get_mb_ref_item", CallingConvention = CallingConvention.Cdecl)]
             [SuppressUnmanagedCodeSecurity]

@@ -79,14 +79,14 @@ namespace Net
             return MbRefItem.CreateByNative(NStruct.MbHotPointAttributeGetMbRefItem((arg).NPtr), arg, false);
         }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbHotPointAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbHotPointAttributeGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbHotPointAttribute arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbHotPointAttributeGetMELROZOMemoryLeaksVerifiable((arg).NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbHotPointAttributeGetC3DMemoryLeaksVerifiable((arg).NPtr), arg, false);
         }
 
         public TapeBase GetTapeBase()
@@ -323,7 +323,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_hot_point_attribute__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbHotPointAttributeGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbHotPointAttributeGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

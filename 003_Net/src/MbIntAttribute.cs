@@ -91,14 +91,14 @@ namespace Net
         /// Non-owning view linked to 'this'. The entry point name is spelled differently from the
         /// method name.
         /// </summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbIntAttributeGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbIntAttributeGetC3DMemoryLeaksVerifiable(NPtr), this, false);
             return __ret;
         }
         public static explicit operator C3DMemoryLeaksVerifiable(MbIntAttribute arg)
         {
-            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbIntAttributeGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbIntAttributeGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return __ret;
         }
 
@@ -306,7 +306,7 @@ namespace Net
             [System.Security.SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_int_attribute__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbIntAttributeGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbIntAttributeGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [System.Security.SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

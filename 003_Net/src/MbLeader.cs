@@ -49,7 +49,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_leader__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbLeaderGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbLeaderGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -242,14 +242,14 @@ namespace Net
             return TapeBase.CreateByNative(NStruct.MbLeaderGetTapeBase(arg.NPtr), arg, false);
         }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLeaderGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLeaderGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbLeader arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLeaderGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLeaderGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         public MbRefItem GetMbRefItem()

@@ -62,15 +62,15 @@ namespace Net
             return __ret;
         }
 
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLegendGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLegendGetC3DMemoryLeaksVerifiable(NPtr), this, false);
             return __ret;
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbLegend arg)
         {
-            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLegendGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLegendGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return __ret;
         }
 
@@ -154,7 +154,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_legend__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbLegendGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbLegendGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

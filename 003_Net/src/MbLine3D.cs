@@ -118,12 +118,12 @@ namespace Net
     /// <para>Access to the base class</para>
     /// </summary>
     /// <returns></returns>
-    public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
     {
       global::System.IntPtr tmp;
       // Pointer to the C3DMemoryLeaksVerifiable part of this object, wrapped non-owning and
       // linked to this line.
-      tmp = Net.MbLine3D.NStruct.MbLine3DGetMELROZOMemoryLeaksVerifiable(NPtr);
+      tmp = Net.MbLine3D.NStruct.MbLine3DGetC3DMemoryLeaksVerifiable(NPtr);
       Net.C3DMemoryLeaksVerifiable ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(tmp, this, false);
       return ret;
     }
@@ -131,7 +131,7 @@ namespace Net
     public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbLine3D arg)
     {
       global::System.IntPtr __p1;
-      __p1 = Net.MbLine3D.NStruct.MbLine3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+      __p1 = Net.MbLine3D.NStruct.MbLine3DGetC3DMemoryLeaksVerifiable(arg.NPtr);
       return Net.C3DMemoryLeaksVerifiable.CreateByNative(__p1, arg, false);
     }
     /// <summary>
@@ -1310,7 +1310,7 @@ namespace Net
       [global::System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
           EntryPoint="__mb_line_3d__get_c_3d_memory_leaks_verifiable")]
       [SuppressUnmanagedCodeSecurity]
-      internal static extern global::System.IntPtr MbLine3DGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+      internal static extern global::System.IntPtr MbLine3DGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
       [global::System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
           EntryPoint="__mb_line_3d__get_mb_ref_item")]

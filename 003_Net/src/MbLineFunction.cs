@@ -26,7 +26,7 @@ namespace Net
 
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_line_function__get_c_3d_memory_leaks_verifiable")]
             [System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr MbLineFunctionGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbLineFunctionGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_line_function__get_tape_base")]
             [System.Security.SuppressUnmanagedCodeSecurity]
@@ -298,9 +298,9 @@ namespace Net
         /// <summary>
         /// Non-owning view of the same native object, linked to this wrapper.
         /// </summary>
-        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var __ret = NStruct.MbLineFunctionGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = NStruct.MbLineFunctionGetC3DMemoryLeaksVerifiable(NPtr);
             global::Net.C3DMemoryLeaksVerifiable __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
@@ -311,7 +311,7 @@ namespace Net
         /// </summary>
         public static explicit operator global::Net.C3DMemoryLeaksVerifiable(global::Net.MbLineFunction arg)
         {
-            var __ret = NStruct.MbLineFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = NStruct.MbLineFunctionGetC3DMemoryLeaksVerifiable(arg.NPtr);
             global::Net.C3DMemoryLeaksVerifiable __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }

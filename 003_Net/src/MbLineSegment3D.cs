@@ -41,9 +41,9 @@ public class MbLineSegment3D : NetBase, IRefItem {
     public static explicit operator TapeBase(MbLineSegment3D arg) {return TapeBase.CreateByNative(NStruct.MbLineSegment3DGetTapeBase(arg.NPtr), arg); }
 
 
-    public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLineSegment3DGetMELROZOMemoryLeaksVerifiable(NPtr), this); }
+    public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLineSegment3DGetC3DMemoryLeaksVerifiable(NPtr), this); }
 
-    public static explicit operator C3DMemoryLeaksVerifiable(MbLineSegment3D arg) {return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLineSegment3DGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg); }
+    public static explicit operator C3DMemoryLeaksVerifiable(MbLineSegment3D arg) {return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLineSegment3DGetC3DMemoryLeaksVerifiable(arg.NPtr), arg); }
 
 
     public MbRefItem GetMbRefItem() { return MbRefItem.CreateByNative(NStruct.MbLineSegment3DGetMbRefItem(NPtr), this); }
@@ -341,7 +341,7 @@ public class MbLineSegment3D : NetBase, IRefItem {
 
         [DllImport("capi", CallingConvention = CallingConvention.Cdecl, EntryPoint="__mb_line_segment_3d__get_c_3d_memory_leaks_verifiable")]
         [SuppressUnmanagedCodeSecurity]
-        internal static extern IntPtr MbLineSegment3DGetMELROZOMemoryLeaksVerifiable(IntPtr self);
+        internal static extern IntPtr MbLineSegment3DGetC3DMemoryLeaksVerifiable(IntPtr self);
 
         [DllImport("capi", CallingConvention = CallingConvention.Cdecl, EntryPoint="__mb_line_segment_3d__get_mb_ref_item")]
         [SuppressUnmanagedCodeSecurity]

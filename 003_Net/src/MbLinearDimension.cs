@@ -72,7 +72,7 @@ namespace Net
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,
                 EntryPoint = "__mb_linear_dimension__get_c_3d_memory_leaks_verifiable")]
             [SuppressUnmanagedCodeSecurity]
-            internal static extern System.IntPtr MbLinearDimensionGetMELROZOMemoryLeaksVerifiable(
+            internal static extern System.IntPtr MbLinearDimensionGetC3DMemoryLeaksVerifiable(
                 System.IntPtr self);
 
             /// <summary>
@@ -433,14 +433,14 @@ namespace Net
         /// <summary>
         /// Non-owning view linked to this wrapper.
         /// </summary>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLinearDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLinearDimensionGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(MbLinearDimension arg)
         {
-            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLinearDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbLinearDimensionGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

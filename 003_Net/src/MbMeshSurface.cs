@@ -31,7 +31,7 @@ namespace Net
 
             [DllImport("capi", EntryPoint = "__mb_mesh_surface__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl)]
             [SuppressUnmanagedCodeSecurity]
-            internal static extern System.IntPtr MbMeshSurfaceGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);
+            internal static extern System.IntPtr MbMeshSurfaceGetC3DMemoryLeaksVerifiable(System.IntPtr self);
 
             [DllImport("capi", EntryPoint = "__mb_mesh_surface__get_mb_ref_item", CallingConvention = CallingConvention.Cdecl)]
             [SuppressUnmanagedCodeSecurity]
@@ -516,10 +516,10 @@ namespace Net
         /// <para>Конвертация наследника. (cs-only). Метод получения базового класса C3DMemoryLeaksVerifiable.</para>
         /// <para>Conversion of descendant (cs-only). Get composition item.</para>
         /// </summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // Non-owning view of the same native object as C3DMemoryLeaksVerifiable.
-            var rr = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMeshSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var rr = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMeshSurfaceGetC3DMemoryLeaksVerifiable(NPtr), this, false);
             return rr;
         }
         /// <summary>
@@ -527,7 +527,7 @@ namespace Net
         /// </summary>
         public static unsafe explicit operator C3DMemoryLeaksVerifiable(MbMeshSurface arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMeshSurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMeshSurfaceGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>

@@ -98,16 +98,16 @@ public class MbMultiline : NetBase, IRefItem {
   ///
   /// <returns> Базовый объект. </returns>
   /// 
-  public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+  public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
   {
     // Non-owning view linked to this, built the same way as the other base accessors.
-    var r = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMultilineGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+    var r = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMultilineGetC3DMemoryLeaksVerifiable(NPtr), this, false);
     return r;
   }
   public static explicit operator C3DMemoryLeaksVerifiable(MbMultiline arg)
   {
     // New non-owning wrapper per cast. Its lifetime is tied to arg through the link.
-    var r = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMultilineGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+    var r = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbMultilineGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
     return r;
   }
   public MbRefItem GetMbRefItem()
@@ -1428,7 +1428,7 @@ public class MbMultiline : NetBase, IRefItem {
     internal static extern IntPtr MbMultilineGetTapeBase(IntPtr self);
     [DllImport("capi", EntryPoint = "__mb_multiline__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern IntPtr MbMultilineGetMELROZOMemoryLeaksVerifiable(IntPtr self);
+    internal static extern IntPtr MbMultilineGetC3DMemoryLeaksVerifiable(IntPtr self);
     [DllImport("capi", EntryPoint = "__mb_multiline__get_mb_ref_item", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern IntPtr MbMultilineGetMbRefItem(IntPtr self);

@@ -66,9 +66,9 @@ public class MbNurbsFunction : NetBase, IRefItem
     public static explicit operator MbRefItem(MbNurbsFunction arg) { return MbRefItem.CreateByNative(NStruct.MbNurbsFunctionGetMbRefItem(arg.NPtr), arg, false); }
 
     /// <summary>приведение типов.</summary>
-    public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbNurbsFunctionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
+    public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbNurbsFunctionGetC3DMemoryLeaksVerifiable(NPtr), this, false); }
     /// <summary>явное приведение типов.</summary>
-    public static explicit operator C3DMemoryLeaksVerifiable(MbNurbsFunction arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbNurbsFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
+    public static explicit operator C3DMemoryLeaksVerifiable(MbNurbsFunction arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbNurbsFunctionGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false); }
 
     /// <summary>приведение типов.</summary>
     public TapeBase GetTapeBase() { return TapeBase.CreateByNative(NStruct.MbNurbsFunctionGetTapeBase(NPtr), this, false); }
@@ -517,7 +517,7 @@ public class MbNurbsFunction : NetBase, IRefItem
         /// </summary>
         [DllImport ("capi", CallingConvention = CallingConvention.Cdecl, EntryPoint="__mb_nurbs_function__get_c_3d_memory_leaks_verifiable")]
         [SuppressUnmanagedCodeSecurity]
-        internal static extern nint MbNurbsFunctionGetMELROZOMemoryLeaksVerifiable(nint self);
+        internal static extern nint MbNurbsFunctionGetC3DMemoryLeaksVerifiable(nint self);
 
         /// <summary>
         /// This is a non-owning base-type view, linked to this wrapper like the other casts.

@@ -64,7 +64,7 @@ namespace Net
                 CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_polygon__get_c_3d_memory_leaks_verifiable")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr MbPolygonGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbPolygonGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             /// <summary>
             /// <para>Default constructor.</para>
@@ -558,11 +558,11 @@ namespace Net
 
         /// <returns>Native method invoke</returns>
         /// <see cref="Net.MbPolygon.GetMELROZOMemoryLeaksVerifiable"/>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // The interface pointer is obtained from the native object and wrapped without
             // ownership. Its lifetime follows this polygon, not the returned wrapper.
-            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetMELROZOMemoryLeaksVerifiable(NPtr), this, /*is_owner_=*/false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetC3DMemoryLeaksVerifiable(NPtr), this, /*is_owner_=*/false);
             return __ret;
         }
 
@@ -578,7 +578,7 @@ namespace Net
         {
             // A null arg throws NullReferenceException when NPtr is read. The result is a
             // non-owning view, just as from GetMELROZOMemoryLeaksVerifiable.
-            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, /*is_owner_=*/false);
+            var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, /*is_owner_=*/false);
             return __ret;
         }
 

@@ -105,14 +105,14 @@ namespace Net
         /// <summary>
         /// Borrowed view; disposing it leaves the dimension untouched because owner is false.
         /// </summary>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRadialDimensionGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRadialDimensionGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbRadialDimension arg)
         {
-            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRadialDimensionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return Net.C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRadialDimensionGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_radial_dimension__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbRadialDimensionGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbRadialDimensionGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -80,8 +80,8 @@ namespace Net
             return res_;
         }
         /// <summary>Getting the base of the class.</summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() {
-            var ret_ = NStruct.MbRemoveOperationSolidGetMELROZOMemoryLeaksVerifiable(NPtr);
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() {
+            var ret_ = NStruct.MbRemoveOperationSolidGetC3DMemoryLeaksVerifiable(NPtr);
             // Non-owning view linked to this wrapper, so this wrapper stays reachable for as long
             // as the view is held.
             var res_ = C3DMemoryLeaksVerifiable.CreateByNative(ret_, this, false);
@@ -91,12 +91,12 @@ namespace Net
         private unsafe partial struct NStruct
         {
             [DllImport("capi", EntryPoint = "__mb_remove_operation_solid__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-            internal static extern System.IntPtr MbRemoveOperationSolidGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);
+            internal static extern System.IntPtr MbRemoveOperationSolidGetC3DMemoryLeaksVerifiable(System.IntPtr self);
         }
         #endregion
         /// <summary>To convert explicitly to C3DMemoryLeaksVerifiable.</summary>
         public static explicit operator C3DMemoryLeaksVerifiable(MbRemoveOperationSolid arg) {
-            var ret_ = NStruct.MbRemoveOperationSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var ret_ = NStruct.MbRemoveOperationSolidGetC3DMemoryLeaksVerifiable(arg.NPtr);
             var res_ = C3DMemoryLeaksVerifiable.CreateByNative(ret_, arg, false);
             return res_;
         }

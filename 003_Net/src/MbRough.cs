@@ -56,7 +56,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_rough__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MbRoughGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbRoughGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -193,14 +193,14 @@ namespace Net
             return TapeBase.CreateByNative(NStruct.MbRoughGetTapeBase(arg.NPtr), arg, false);
         }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRoughGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRoughGetC3DMemoryLeaksVerifiable(NPtr), this, false);
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbRough arg)
         {
-            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRoughGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbRoughGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
         }
 
         public MbRefItem GetMbRefItem()

@@ -136,11 +136,11 @@ namespace Net
         /// Upcast as <see cref="C3DMemoryLeaksVerifiable"/>.
         /// </summary>
         /// <returns><see cref="C3DMemoryLeaksVerifiable"/></returns>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // This upcasts to C3DMemoryLeaksVerifiable. The base pointer comes from the
             // native side.
-            var out_u = NStruct.MbRuledSurfaceGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var out_u = NStruct.MbRuledSurfaceGetC3DMemoryLeaksVerifiable(NPtr);
             // The wrapper is non-owning and linked to this.
             Net.C3DMemoryLeaksVerifiable out_v = Net.C3DMemoryLeaksVerifiable.CreateByNative(out_u, this, false);
             return out_v;
@@ -152,7 +152,7 @@ namespace Net
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbRuledSurface arg)
         {
             // The explicit cast form of GetMELROZOMemoryLeaksVerifiable.
-            var out_w = NStruct.MbRuledSurfaceGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var out_w = NStruct.MbRuledSurfaceGetC3DMemoryLeaksVerifiable(arg.NPtr);
             // The wrapper is non-owning and linked to arg.
             Net.C3DMemoryLeaksVerifiable out_x = Net.C3DMemoryLeaksVerifiable.CreateByNative(out_w, arg, false);
             return out_x;
@@ -1460,7 +1460,7 @@ namespace Net
             /// <returns><see cref="C3DMemoryLeaksVerifiable*"/></returns>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_ruled_surface__get_c_3d_memory_leaks_verifiable")]
             [System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern System.IntPtr MbRuledSurfaceGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);
+            internal static extern System.IntPtr MbRuledSurfaceGetC3DMemoryLeaksVerifiable(System.IntPtr self);
             /// <summary>
             /// Upcast as <see cref="MbRefItem*"/>.
             /// </summary>

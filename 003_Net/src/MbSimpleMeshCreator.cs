@@ -85,15 +85,15 @@ namespace Net
         /// <summary>
         /// A non-owning view that shares this creator's native lifetime through the link.
         /// </summary>
-        public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            global::Net.C3DMemoryLeaksVerifiable __ret = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            global::Net.C3DMemoryLeaksVerifiable __ret = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetC3DMemoryLeaksVerifiable(NPtr), this, false);
             return __ret;
         }
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbSimpleMeshCreator arg)
         {
-            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            Net.C3DMemoryLeaksVerifiable __ret = Net.C3DMemoryLeaksVerifiable.CreateByNative(MbSimpleMeshCreator.NStruct.MbSimpleMeshCreatorGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return __ret;
         }
 
@@ -473,7 +473,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_simple_mesh_creator__get_c_3d_memory_leaks_verifiable")]
-            internal static extern IntPtr MbSimpleMeshCreatorGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern IntPtr MbSimpleMeshCreatorGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -82,15 +82,15 @@ namespace Net
         /// <para>Для проверки утечек памяти.</para>
         /// <para>For memory leaks verification.</para>
         /// </summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
-            var result = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSimplifyFlatSolidGetMELROZOMemoryLeaksVerifiable(NPtr), this, false);
+            var result = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSimplifyFlatSolidGetC3DMemoryLeaksVerifiable(NPtr), this, false);
             return result;
         }
 
         public static explicit operator C3DMemoryLeaksVerifiable(MbSimplifyFlatSolid arg)
         {
-            var result = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSimplifyFlatSolidGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false);
+            var result = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSimplifyFlatSolidGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return result;
         }
 
@@ -355,7 +355,7 @@ namespace Net
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_simplify_flat_solid__get_c_3d_memory_leaks_verifiable")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern global::System.IntPtr MbSimplifyFlatSolidGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MbSimplifyFlatSolidGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_simplify_flat_solid__get_tape_base")]

@@ -85,11 +85,11 @@ namespace Net
             return __result0;
         }
 
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             C3DMemoryLeaksVerifiable __result0;
             // Non-owning view of this native object as that base, linked to this wrapper.
-            __result0 = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSinusFunctionGetMELROZOMemoryLeaksVerifiable(NPtr), this);
+            __result0 = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSinusFunctionGetC3DMemoryLeaksVerifiable(NPtr), this);
             return __result0;
         }
 
@@ -97,7 +97,7 @@ namespace Net
         {
             C3DMemoryLeaksVerifiable __result0;
             // Non-owning view of arg's native object as that base, linked to arg.
-            __result0 = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSinusFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg);
+            __result0 = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbSinusFunctionGetC3DMemoryLeaksVerifiable(arg.NPtr), arg);
             return __result0;
         }
 
@@ -748,7 +748,7 @@ namespace Net
             internal static extern nint MbSinusFunctionGetMbRefItem(nint self);
 
             [DllImport(LibName, EntryPoint = "__mb_sinus_function__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-            internal static extern nint MbSinusFunctionGetMELROZOMemoryLeaksVerifiable(nint self);
+            internal static extern nint MbSinusFunctionGetC3DMemoryLeaksVerifiable(nint self);
 
             [DllImport(LibName, EntryPoint = "__mb_sinus_function__get_tape_base", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
             internal static extern nint MbSinusFunctionGetTapeBase(nint self);

@@ -28,7 +28,7 @@ public unsafe class MbStringVar : NetBase, IRefItem
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint="__mb_string_var__get_c_3d_memory_leaks_verifiable")]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern global::System.IntPtr MbStringVarGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+        internal static extern global::System.IntPtr MbStringVarGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint="mb_string_var__create_prms_std_basic__string_tchar")]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -103,16 +103,16 @@ public unsafe class MbStringVar : NetBase, IRefItem
         return __result0;
     }
     
-    public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
     {
-        var __ret = global::Net.MbStringVar.NStruct.MbStringVarGetMELROZOMemoryLeaksVerifiable(this.NPtr);
+        var __ret = global::Net.MbStringVar.NStruct.MbStringVarGetC3DMemoryLeaksVerifiable(this.NPtr);
         var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         return __result0;
     }
     
     public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbStringVar arg)
     {
-        var __ret = global::Net.MbStringVar.NStruct.MbStringVarGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+        var __ret = global::Net.MbStringVar.NStruct.MbStringVarGetC3DMemoryLeaksVerifiable(arg.NPtr);
         var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         return __result0;
     }

@@ -77,11 +77,11 @@ namespace Net
         /// <returns>
         /// <para><see cref="Net.C3DMemoryLeaksVerifiable" /></para>
         ///</returns>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // This is a non-owning view linked to this item. It must not outlive the item's native
             // object.
-            var __ret = NStruct.MbTextItemGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = NStruct.MbTextItemGetC3DMemoryLeaksVerifiable(NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
@@ -95,7 +95,7 @@ namespace Net
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbTextItem arg)
         {
             // The cast uses the same non-owning, linked construction as the getter.
-            var __ret = NStruct.MbTextItemGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = NStruct.MbTextItemGetC3DMemoryLeaksVerifiable(arg.NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
@@ -240,7 +240,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_text_item__get_c_3d_memory_leaks_verifiable")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbTextItemGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);
+            public static extern System.IntPtr MbTextItemGetC3DMemoryLeaksVerifiable(System.IntPtr self);
 
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_text_item__get_mb_ref_item")]

@@ -102,10 +102,10 @@ namespace Net
         /// <returns>
         /// <para><see cref="Net.C3DMemoryLeaksVerifiable" /></para>
         ///</returns>
-        public Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+        public Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // Non-owning, linked to this literal.
-            var __ret = NStruct.MbTextLiteralGetMELROZOMemoryLeaksVerifiable(NPtr);
+            var __ret = NStruct.MbTextLiteralGetC3DMemoryLeaksVerifiable(NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
             return __result0;
         }
@@ -119,7 +119,7 @@ namespace Net
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbTextLiteral arg)
         {
             // Same construction as the getter.
-            var __ret = NStruct.MbTextLiteralGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+            var __ret = NStruct.MbTextLiteralGetC3DMemoryLeaksVerifiable(arg.NPtr);
             var __result0 = Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
             return __result0;
         }
@@ -377,7 +377,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_text_literal__get_c_3d_memory_leaks_verifiable")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbTextLiteralGetMELROZOMemoryLeaksVerifiable(System.IntPtr self);
+            public static extern System.IntPtr MbTextLiteralGetC3DMemoryLeaksVerifiable(System.IntPtr self);
 
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_text_literal__get_mb_ref_item")]

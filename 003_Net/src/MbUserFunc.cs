@@ -32,7 +32,7 @@ public unsafe class MbUserFunc : NetBase, IRefItem
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint="__mb_user_func__get_c_3d_memory_leaks_verifiable")]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern global::System.IntPtr MbUserFuncGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+        internal static extern global::System.IntPtr MbUserFuncGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint="__mb_user_func__get_it_user_func")]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -213,16 +213,16 @@ public unsafe class MbUserFunc : NetBase, IRefItem
         return __result0;
     }
     
-    public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
     {
-        var __ret = global::Net.MbUserFunc.NStruct.MbUserFuncGetMELROZOMemoryLeaksVerifiable(this.NPtr);
+        var __ret = global::Net.MbUserFunc.NStruct.MbUserFuncGetC3DMemoryLeaksVerifiable(this.NPtr);
         var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         return __result0;
     }
     
     public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbUserFunc arg)
     {
-        var __ret = global::Net.MbUserFunc.NStruct.MbUserFuncGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+        var __ret = global::Net.MbUserFunc.NStruct.MbUserFuncGetC3DMemoryLeaksVerifiable(arg.NPtr);
         var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         return __result0;
     }

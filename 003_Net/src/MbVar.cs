@@ -24,7 +24,7 @@ public unsafe class MbVar : NetBase, IRefItem
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint="__mb_var__get_c_3d_memory_leaks_verifiable")]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern global::System.IntPtr MbVarGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+        internal static extern global::System.IntPtr MbVarGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
         /// <summary>
         /// Returns the raw native pointer for the requested type, unwrapped; the caller chooses the
         /// wrapper and ownership.
@@ -94,16 +94,16 @@ public unsafe class MbVar : NetBase, IRefItem
         return __result0;
     }
     
-    public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable()
+    public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
     {
-        var __ret = global::Net.MbVar.NStruct.MbVarGetMELROZOMemoryLeaksVerifiable(this.NPtr);
+        var __ret = global::Net.MbVar.NStruct.MbVarGetC3DMemoryLeaksVerifiable(this.NPtr);
         var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, this, false);
         return __result0;
     }
     
     public static explicit operator global::Net.C3DMemoryLeaksVerifiable(MbVar arg)
     {
-        var __ret = global::Net.MbVar.NStruct.MbVarGetMELROZOMemoryLeaksVerifiable(arg.NPtr);
+        var __ret = global::Net.MbVar.NStruct.MbVarGetC3DMemoryLeaksVerifiable(arg.NPtr);
         var __result0 = global::Net.C3DMemoryLeaksVerifiable.CreateByNative(__ret, arg, false);
         return __result0;
     }

@@ -47,8 +47,8 @@ namespace Net
         public static explicit operator MbFunction(MdAnalyticalFunction arg) { var ref__ = NStruct.MdAnalyticalFunctionGetMbFunction(arg.NPtr); var res__ = MbFunction.CreateByNative(ref__, arg); return res__; }
         public MbRefItem GetMbRefItem() { var ref__ = NStruct.MdAnalyticalFunctionGetMbRefItem(NPtr); var res__ = MbRefItem.CreateByNative(ref__, this); return res__; }
         public static explicit operator MbRefItem(MdAnalyticalFunction arg) { var ref__ = NStruct.MdAnalyticalFunctionGetMbRefItem(arg.NPtr); var res__ = MbRefItem.CreateByNative(ref__, arg); return res__; }
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { var ref__ = NStruct.MdAnalyticalFunctionGetMELROZOMemoryLeaksVerifiable(NPtr); var res__ = C3DMemoryLeaksVerifiable.CreateByNative(ref__, this); return res__; }
-        public static explicit operator C3DMemoryLeaksVerifiable(MdAnalyticalFunction arg) { var ref__ = NStruct.MdAnalyticalFunctionGetMELROZOMemoryLeaksVerifiable(arg.NPtr); var res__ = C3DMemoryLeaksVerifiable.CreateByNative(ref__, arg); return res__; }
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() { var ref__ = NStruct.MdAnalyticalFunctionGetC3DMemoryLeaksVerifiable(NPtr); var res__ = C3DMemoryLeaksVerifiable.CreateByNative(ref__, this); return res__; }
+        public static explicit operator C3DMemoryLeaksVerifiable(MdAnalyticalFunction arg) { var ref__ = NStruct.MdAnalyticalFunctionGetC3DMemoryLeaksVerifiable(arg.NPtr); var res__ = C3DMemoryLeaksVerifiable.CreateByNative(ref__, arg); return res__; }
         public TapeBase GetTapeBase() { var ref__ = NStruct.MdAnalyticalFunctionGetTapeBase(NPtr); var res__ = TapeBase.CreateByNative(ref__, this); return res__; }
         public static explicit operator TapeBase(MdAnalyticalFunction arg) { var ref__ = NStruct.MdAnalyticalFunctionGetTapeBase(arg.NPtr); var res__ = TapeBase.CreateByNative(ref__, arg); return res__; }
 

@@ -34,7 +34,7 @@ namespace Net
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__md_analytical_function__get_c_3d_memory_leaks_verifiable")]
-            internal static extern IntPtr MdAnalyticalFunctionGetMELROZOMemoryLeaksVerifiable(IntPtr self);
+            internal static extern IntPtr MdAnalyticalFunctionGetC3DMemoryLeaksVerifiable(IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__md_analytical_function__get_tape_base")]

@@ -69,12 +69,12 @@ namespace Net
         /// <summary>
         /// Non-owning view of the leak-tracking base part, linked to this graph for lifetime.
         /// </summary>
-        public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MpGraphGetMELROZOMemoryLeaksVerifiable(NPtr), this, false); }
+        public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MpGraphGetC3DMemoryLeaksVerifiable(NPtr), this, false); }
 
         /// <summary>
         /// Cast form of the leak-tracking view, also non-owning.
         /// </summary>
-        public static explicit operator C3DMemoryLeaksVerifiable(MpGraph arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MpGraphGetMELROZOMemoryLeaksVerifiable(arg.NPtr), arg, false); }
+        public static explicit operator C3DMemoryLeaksVerifiable(MpGraph arg) { return C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MpGraphGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false); }
 
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace Net
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
              EntryPoint="__mp_graph__get_c_3d_memory_leaks_verifiable")]
-            internal static extern global::System.IntPtr MpGraphGetMELROZOMemoryLeaksVerifiable(global::System.IntPtr self);
+            internal static extern global::System.IntPtr MpGraphGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
 
 
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -68,7 +68,7 @@ public partial class MbAttribute : NetBase, IRefItem
 
     /// declaration 'get_c_3_d_memory_leaks_verifiable () const'
 
-    public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable ()
+    public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable ()
     {        var __ret = __mb_attribute__get_c_3d_memory_leaks_verifiable (NPtr);
                     // Non-owning view of the same native object; the attribute stays owned by
                     // whoever owns this wrapper.

@@ -117,15 +117,15 @@ namespace Net
 			return global::Net.MbRefItem.CreateByNative (global::Net.MbCubicSplineFunction.NStruct.MbCubicSplineFunctionGetMbRefItem (arg.NPtr), arg, false);
 		}
 
-		public global::Net.C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable ()
+		public global::Net.C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable ()
 		{
 			// Non-owning view onto the same native object, linked to this wrapper for lifetime.
-			return global::Net.C3DMemoryLeaksVerifiable.CreateByNative (global::Net.MbCubicSplineFunction.NStruct.MbCubicSplineFunctionGetMELROZOMemoryLeaksVerifiable (NPtr), this, false);
+			return global::Net.C3DMemoryLeaksVerifiable.CreateByNative (global::Net.MbCubicSplineFunction.NStruct.MbCubicSplineFunctionGetC3DMemoryLeaksVerifiable (NPtr), this, false);
 		}
 
 		public static explicit operator global::Net.C3DMemoryLeaksVerifiable (global::Net.MbCubicSplineFunction? arg)
 		{
-			return global::Net.C3DMemoryLeaksVerifiable.CreateByNative (global::Net.MbCubicSplineFunction.NStruct.MbCubicSplineFunctionGetMELROZOMemoryLeaksVerifiable (arg.NPtr), arg, false);
+			return global::Net.C3DMemoryLeaksVerifiable.CreateByNative (global::Net.MbCubicSplineFunction.NStruct.MbCubicSplineFunctionGetC3DMemoryLeaksVerifiable (arg.NPtr), arg, false);
 		}
 
 		public global::Net.TapeBase GetTapeBase ()

@@ -457,7 +457,7 @@ namespace Net
 
 			[DllImport ("capi", EntryPoint = "__mb_cubic_spline_function__get_c_3d_memory_leaks_verifiable", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			[SuppressUnmanagedCodeSecurity]
-			internal static extern global::System.IntPtr MbCubicSplineFunctionGetMELROZOMemoryLeaksVerifiable (global::System.IntPtr self);
+			internal static extern global::System.IntPtr MbCubicSplineFunctionGetC3DMemoryLeaksVerifiable (global::System.IntPtr self);
 
 			[DllImport ("capi", EntryPoint = "__mb_cubic_spline_function__get_tape_base", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			[SuppressUnmanagedCodeSecurity]

@@ -16,10 +16,10 @@ namespace Net
             return __ret;
         }
         
-        public static Net.GceResult GCE_CheckSatisfaction(global::System.IntPtr gSys, uint melrozoVer)
+        public static Net.GceResult GCE_CheckSatisfaction(global::System.IntPtr gSys, uint c3dVer)
         {
             // Forwards melrozoVer as given.
-            var __ret = NStruct.GcApiGceCheckSatisfaction(gSys, melrozoVer);
+            var __ret = NStruct.GcApiGceCheckSatisfaction(gSys, c3dVer);
             return __ret;
         }
         

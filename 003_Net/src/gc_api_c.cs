@@ -25,7 +25,7 @@ namespace Net
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="gc_api_gce_check_satisfaction")]
-            public static extern Net.GceResult GcApiGceCheckSatisfaction(global::System.IntPtr gSys, uint melrozoVer);
+            public static extern Net.GceResult GcApiGceCheckSatisfaction(global::System.IntPtr gSys, uint c3dVer);
             
             /// <summary>
             /// The one-byte bool return applies here too. The three arrays travel as pointers to

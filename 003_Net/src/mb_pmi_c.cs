@@ -11,12 +11,12 @@ namespace Net
         // <summary>
         // <para>Returns the default filled arrow GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatorfilledarrow()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatorfilledarrow()
         {
             // Each call builds a new wrapper with the owner flag set and no link, so the returned
             // string does not depend on any other managed object. Nothing is cached, so repeated
             // calls give distinct wrappers.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatorfilledarrow();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatorfilledarrow();
             // The null link is correct here because the native call takes no argument that would
             // need to stay alive.
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
@@ -26,11 +26,11 @@ namespace Net
         // <summary>
         // <para>Returns the filled box GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatorfilledbox()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatorfilledbox()
         {
             // Same pattern as the filled arrow getter: one native call, then a new wrapper with
             // the owner flag set and no link.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatorfilledbox();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatorfilledbox();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -38,11 +38,11 @@ namespace Net
         // <summary>
         // <para>Returns the filled circle GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatorfilledcircle()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatorfilledcircle()
         {
             // The native call takes no arguments, so the result depends only on the native
             // library.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatorfilledcircle();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatorfilledcircle();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -50,11 +50,11 @@ namespace Net
         // <summary>
         // <para>Returns the unfilled arrow GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatorunfilledarrow()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatorunfilledarrow()
         {
             // The owner flag is true, so disposal goes through the string wrapper's own release
             // path. Callers should not free this value separately.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatorunfilledarrow();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatorunfilledarrow();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -62,11 +62,11 @@ namespace Net
         // <summary>
         // <para>Returns the unfilled box GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatorunfilledbox()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatorunfilledbox()
         {
             // A new wrapper is made per call, so comparing two results by reference will never
             // match even when their text is equal.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatorunfilledbox();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatorunfilledbox();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -74,10 +74,10 @@ namespace Net
         // <summary>
         // <para>Returns the unfilled circle GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatorunfilledcircle()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatorunfilledcircle()
         {
             // No null check is made on the returned pointer before wrapping.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatorunfilledcircle();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatorunfilledcircle();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -85,11 +85,11 @@ namespace Net
         // <summary>
         // <para>Returns the open arrow GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatoropenarrow()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatoropenarrow()
         {
             // The wrapper is created with the owner flag set and no link, like every other
             // terminator getter in this class.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatoropenarrow();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatoropenarrow();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -97,10 +97,10 @@ namespace Net
         // <summary>
         // <para>Returns the slash GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatorslash()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatorslash()
         {
             // The slash terminator follows the same ownership rule as the other getters.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatorslash();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatorslash();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -108,11 +108,11 @@ namespace Net
         // <summary>
         // <para>Returns the integral GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatorintegral()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatorintegral()
         {
             // The integral terminator is returned as a newly wrapped string and is not shared
             // between calls.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatorintegral();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatorintegral();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -120,10 +120,10 @@ namespace Net
         // <summary>
         // <para>Returns the dimension origin GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatordimensionorigin()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatordimensionorigin()
         {
             // The dimension origin terminator is wrapped with the owner flag set and no link.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatordimensionorigin();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatordimensionorigin();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -131,11 +131,11 @@ namespace Net
         // <summary>
         // <para>Returns the datum filled arrow GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatordatumarrow()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatordatumarrow()
         {
             // The datum arrow entry point is "datumarrow", while the summary calls it the datum
             // filled arrow. The method name follows the entry point.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatordatumarrow();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatordatumarrow();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -143,10 +143,10 @@ namespace Net
         // <summary>
         // <para>Returns the datum unfilled arrow GD&T terminator string</para>
         // </summary>
-        public Net.StdBasicStringTchar MbPmiGetMELROZOTerminatordatumunfilledarrow()
+        public Net.StdBasicStringTchar MbPmiGetC3DTerminatordatumunfilledarrow()
         {
             // The datum unfilled arrow is wrapped the same way as the others.
-            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetMELROZOTerminatordatumunfilledarrow();
+            var __ret = Net.mb_pmi_c.NStruct.MbPmiGetC3DTerminatordatumunfilledarrow();
             var __result0 = Net.StdBasicStringTchar.CreateByNative(__ret, null, true);
             return __result0;
         }
@@ -161,7 +161,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatorfilledarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatorfilledarrow();
+            public static extern System.IntPtr MbPmiGetC3DTerminatorfilledarrow();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -169,7 +169,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatorfilledbox")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatorfilledbox();
+            public static extern System.IntPtr MbPmiGetC3DTerminatorfilledbox();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -177,7 +177,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatorfilledcircle")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatorfilledcircle();
+            public static extern System.IntPtr MbPmiGetC3DTerminatorfilledcircle();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -185,7 +185,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatorunfilledarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatorunfilledarrow();
+            public static extern System.IntPtr MbPmiGetC3DTerminatorunfilledarrow();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -193,7 +193,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatorunfilledbox")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatorunfilledbox();
+            public static extern System.IntPtr MbPmiGetC3DTerminatorunfilledbox();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -201,7 +201,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatorunfilledcircle")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatorunfilledcircle();
+            public static extern System.IntPtr MbPmiGetC3DTerminatorunfilledcircle();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -209,7 +209,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatoropenarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatoropenarrow();
+            public static extern System.IntPtr MbPmiGetC3DTerminatoropenarrow();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -217,7 +217,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatorslash")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatorslash();
+            public static extern System.IntPtr MbPmiGetC3DTerminatorslash();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -225,7 +225,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatorintegral")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatorintegral();
+            public static extern System.IntPtr MbPmiGetC3DTerminatorintegral();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -233,7 +233,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatordimensionorigin")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatordimensionorigin();
+            public static extern System.IntPtr MbPmiGetC3DTerminatordimensionorigin();
 
             /// <summary>
             /// The symbol ends in "datumarrow", with no "filled".
@@ -241,7 +241,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatordatumarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatordatumarrow();
+            public static extern System.IntPtr MbPmiGetC3DTerminatordatumarrow();
 
             /// <summary>
             /// Same Cdecl, no-argument shape as the filled arrow import.
@@ -249,7 +249,7 @@ namespace Net
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_pmi__get_melrozo_terminatordatumunfilledarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
-            public static extern System.IntPtr MbPmiGetMELROZOTerminatordatumunfilledarrow();
+            public static extern System.IntPtr MbPmiGetC3DTerminatordatumunfilledarrow();
         }
     }
 }

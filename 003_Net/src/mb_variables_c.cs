@@ -10,7 +10,7 @@ namespace Net
         /// marshaled as UTF-8, so non-ASCII characters in directory or file names reach the native
         /// code intact.
         /// </summary>
-        public static string MELROZOFileNameOnly(string path)
+        public static string C3DFileNameOnly(string path)
         {
             // The returned pointer is read as UTF-8 text and copied into a managed string; it is
             // never freed here, so the native side keeps ownership of that buffer.
