@@ -345,12 +345,12 @@ namespace Net
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="ma_annotation_item_set_melrozo_name")]
+                EntryPoint="ma_annotation_item_set_c3d_name")]
             internal static extern void MaAnnotationItemSetC3DName(global::System.IntPtr self, global::System.IntPtr nm);
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="ma_annotation_item_get_melrozo_name")]
+                EntryPoint="ma_annotation_item_get_c3d_name")]
             internal static extern global::System.IntPtr MaAnnotationItemGetC3DName(global::System.IntPtr self);
 
             [SuppressUnmanagedCodeSecurity]

@@ -159,7 +159,7 @@ namespace Net
             /// symbol exactly, or the call fails when it is first bound.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatorfilledarrow")]
+                EntryPoint="mb_pmi__get_c3d_terminatorfilledarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatorfilledarrow();
 
@@ -167,7 +167,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatorfilledbox")]
+                EntryPoint="mb_pmi__get_c3d_terminatorfilledbox")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatorfilledbox();
 
@@ -175,7 +175,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatorfilledcircle")]
+                EntryPoint="mb_pmi__get_c3d_terminatorfilledcircle")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatorfilledcircle();
 
@@ -183,7 +183,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatorunfilledarrow")]
+                EntryPoint="mb_pmi__get_c3d_terminatorunfilledarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatorunfilledarrow();
 
@@ -191,7 +191,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatorunfilledbox")]
+                EntryPoint="mb_pmi__get_c3d_terminatorunfilledbox")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatorunfilledbox();
 
@@ -199,7 +199,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatorunfilledcircle")]
+                EntryPoint="mb_pmi__get_c3d_terminatorunfilledcircle")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatorunfilledcircle();
 
@@ -207,7 +207,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatoropenarrow")]
+                EntryPoint="mb_pmi__get_c3d_terminatoropenarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatoropenarrow();
 
@@ -215,7 +215,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatorslash")]
+                EntryPoint="mb_pmi__get_c3d_terminatorslash")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatorslash();
 
@@ -223,7 +223,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatorintegral")]
+                EntryPoint="mb_pmi__get_c3d_terminatorintegral")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatorintegral();
 
@@ -231,7 +231,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatordimensionorigin")]
+                EntryPoint="mb_pmi__get_c3d_terminatordimensionorigin")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatordimensionorigin();
 
@@ -239,7 +239,7 @@ namespace Net
             /// The symbol ends in "datumarrow", with no "filled".
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatordatumarrow")]
+                EntryPoint="mb_pmi__get_c3d_terminatordatumarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatordatumarrow();
 
@@ -247,7 +247,7 @@ namespace Net
             /// Same Cdecl, no-argument shape as the filled arrow import.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
-                EntryPoint="mb_pmi__get_melrozo_terminatordatumunfilledarrow")]
+                EntryPoint="mb_pmi__get_c3d_terminatordatumunfilledarrow")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             public static extern System.IntPtr MbPmiGetC3DTerminatordatumunfilledarrow();
         }
