@@ -6,7 +6,7 @@ namespace Net
 {
     /// <summary>
     /// Wraps the native memory-leak check base that kernel objects expose through their
-    /// GetC3DMemoryLeaksVerifiable (or GetMELROZOMemoryLeaksVerifiable) views.
+    /// GetC3DMemoryLeaksVerifiable views.
     /// </summary>
     public unsafe class C3DMemoryLeaksVerifiable : NetBase
     {

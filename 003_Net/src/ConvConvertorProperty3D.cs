@@ -488,9 +488,9 @@ namespace Net
         }
 
         /// <summary>
-        /// <para>Returns MELROZO visual properties resolution strategy.</para>
+        /// <para>Returns C3D visual properties resolution strategy.</para>
         /// </summary>
-        /// <returns><para>The strategy of MELROZO visual properties resolution.</para></returns>
+        /// <returns><para>The strategy of C3D visual properties resolution.</para></returns>
         public ColorProcessing GetC3DVisualPropertiesResolutionStrategy()
         {
             // The returned enum is marshalled straight from the native return value.

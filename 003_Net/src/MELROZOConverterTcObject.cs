@@ -112,7 +112,7 @@ namespace Net
 
         /// <summary>
         /// <para>Initialize the grid and check its data for healing.</para>
-        /// <para>If the check detects errors in the data, they can be corrected automatically. If healing is enabled for some type, you can pass an empty MELROZO_CONV_COND_FIX_FACETS_TC_ERROR structure as a parameter. Another option is to call the HealInputData(MELROZO_CONVERTER_ETC_CHECK_ERROR&amp; err).</para>
+        /// <para>If the check detects errors in the data, they can be corrected automatically. If healing is enabled for some type, you can pass an empty C3D_CONV_COND_FIX_FACETS_TC_ERROR structure as a parameter. Another option is to call the HealInputData(C3D_CONVERTER_ETC_CHECK_ERROR&amp; err).</para>
         /// </summary>
         public bool HealAllInputData(Net.C3DConverterItopologyCreator topCreator)
         {

@@ -65,7 +65,7 @@ namespace Net
         }
         
         /// <summary>
-        /// Like GetMELROZOMemoryLeaksVerifiable, but called on the argument. It fails with a null
+        /// Like GetC3DMemoryLeaksVerifiable, but called on the argument. It fails with a null
         /// reference if arg is null, because arg.NPtr is read without a check.
         /// </summary>
         public static explicit operator C3DMemoryLeaksVerifiable(MaDecoratedCurve arg)

@@ -258,7 +258,7 @@ namespace Net
                 EntryPoint="__mb_anchor_attribute__get_mb_ref_item")]
             internal static extern nint MbAnchorAttributeGetMbRefItem(nint self);
 
-            // public C3DMemoryLeaksVerifiable GetMELROZOMemoryLeaksVerifiable() const NOEXCEPT;
+            // public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable() const NOEXCEPT;
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,
                 EntryPoint="__mb_anchor_attribute__get_c_3d_memory_leaks_verifiable")]
             internal static extern nint MbAnchorAttributeGetC3DMemoryLeaksVerifiable(nint self);

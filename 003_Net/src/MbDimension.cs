@@ -73,11 +73,11 @@ namespace Net
             /// <summary>
             /// <para> <c> Downcast this object to the requested interface. </c> </para>
             /// <para> <c> Returns one of: </c> </para>
-            ///  <para> <c> MbLegend  MELROZO::MbLegend. </c> </para>
-            ///  <para> <c> MbSpaceItem  MELROZO::MbSpaceItem. </c> </para>
-            ///  <para> <c> TapeBase  MELROZO::TapeBase. </c> </para>
-            ///  <para> <c> C3DMemoryLeaksVerifiable  MELROZO::C3DMemoryLeaksVerifiable. </c> </para>
-            ///  <para> <c> MbRefItem  MELROZO::MbRefItem. </c> </para>
+            ///  <para> <c> MbLegend  C3D::MbLegend. </c> </para>
+            ///  <para> <c> MbSpaceItem  C3D::MbSpaceItem. </c> </para>
+            ///  <para> <c> TapeBase  C3D::TapeBase. </c> </para>
+            ///  <para> <c> C3DMemoryLeaksVerifiable  C3D::C3DMemoryLeaksVerifiable. </c> </para>
+            ///  <para> <c> MbRefItem  C3D::MbRefItem. </c> </para>
             /// </summary>
             [DllImport("capi", CallingConvention = CallingConvention.Cdecl,
                 EntryPoint = "__mb_dimension__downcast")]

@@ -13,7 +13,7 @@ namespace Net
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// <para>Adapter for MELROZO attribute.</para>
+    /// <para>Adapter for C3D attribute.</para>
     /// </summary>
     public class MbExternalAttribute : NetBase, IRefItem
     {

@@ -107,7 +107,7 @@ namespace Net
 
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbGregorySurface arg)
         {
-            // Same as GetMELROZOMemoryLeaksVerifiable. A null arg throws on arg.NPtr.
+            // Same as GetC3DMemoryLeaksVerifiable. A null arg throws on arg.NPtr.
             var ret = (Net.C3DMemoryLeaksVerifiable)global::Net.C3DMemoryLeaksVerifiable.CreateByNative(global::Net.MbGregorySurface.NStruct.MbGregorySurfaceGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, false);
             return ret;
         }

@@ -557,7 +557,7 @@ namespace Net
         }
 
         /// <returns>Native method invoke</returns>
-        /// <see cref="Net.MbPolygon.GetMELROZOMemoryLeaksVerifiable"/>
+        /// <see cref="Net.MbPolygon.GetC3DMemoryLeaksVerifiable"/>
         public C3DMemoryLeaksVerifiable GetC3DMemoryLeaksVerifiable()
         {
             // The interface pointer is obtained from the native object and wrapped without
@@ -573,11 +573,11 @@ namespace Net
         /// <returns>Native method invoke</returns>
         /// <param name='arg'/>
         /// <see cref="Net.C3DMemoryLeaksVerifiable"/>
-        /// <see cref="Net.MbPolygon.GetMELROZOMemoryLeaksVerifiable"/>
+        /// <see cref="Net.MbPolygon.GetC3DMemoryLeaksVerifiable"/>
         public static explicit operator C3DMemoryLeaksVerifiable(MbPolygon arg)
         {
             // A null arg throws NullReferenceException when NPtr is read. The result is a
-            // non-owning view, just as from GetMELROZOMemoryLeaksVerifiable.
+            // non-owning view, just as from GetC3DMemoryLeaksVerifiable.
             var __ret = C3DMemoryLeaksVerifiable.CreateByNative(NStruct.MbPolygonGetC3DMemoryLeaksVerifiable(arg.NPtr), arg, /*is_owner_=*/false);
             return __ret;
         }

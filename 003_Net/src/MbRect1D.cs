@@ -79,7 +79,7 @@ namespace Net
         }
 
 
-        /// <param name="prm_0">constant MELROZO.MbRect1D& reference</param>
+        /// <param name="prm_0">constant C3D.MbRect1D& reference</param>
         public MbRect1D(MbRect1D prm_0)
             : base(IntPtr.Zero, null, true)
         {
@@ -111,7 +111,7 @@ namespace Net
         }
         
         
-        /// <param name="prm_0">constant MELROZO.MbRect1D& reference</param>
+        /// <param name="prm_0">constant C3D.MbRect1D& reference</param>
         public void Init(MbRect1D prm_0)
         {
             // A null argument is sent to native code as a zero handle; no managed check rejects
@@ -226,7 +226,7 @@ namespace Net
                 return __ret;
         }
         
-        /// <param name="prm_0">constant MELROZO.MbRect1D& reference</param>
+        /// <param name="prm_0">constant C3D.MbRect1D& reference</param>
         public bool IsIntersect(MbRect1D prm_0)
         {
             var __arg0 = prm_0 == null ? IntPtr.Zero : prm_0.NativePtr;
@@ -267,7 +267,7 @@ namespace Net
             var __arg0 = prm_0?.NativePtr ?? IntPtr.Zero;
             Net.MbRect1D.NStruct.MbRect1DSetInR((IntPtr)NPtr, (__arg0 != IntPtr.Zero) ? (double*)(__arg0) : null);
         }
-        /// <param name="prm_0">constant MELROZO.MbRect1D& reference</param>
+        /// <param name="prm_0">constant C3D.MbRect1D& reference</param>
         public void SetInRect(MbRect1D prm_0)
         {
             var __arg0 = prm_0 == null ? IntPtr.Zero : prm_0.NativePtr;

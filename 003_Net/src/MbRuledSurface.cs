@@ -151,7 +151,7 @@ namespace Net
         /// <returns><see cref="C3DMemoryLeaksVerifiable"/></returns>
         public static explicit operator Net.C3DMemoryLeaksVerifiable(Net.MbRuledSurface arg)
         {
-            // The explicit cast form of GetMELROZOMemoryLeaksVerifiable.
+            // The explicit cast form of GetC3DMemoryLeaksVerifiable.
             var out_w = NStruct.MbRuledSurfaceGetC3DMemoryLeaksVerifiable(arg.NPtr);
             // The wrapper is non-owning and linked to arg.
             Net.C3DMemoryLeaksVerifiable out_x = Net.C3DMemoryLeaksVerifiable.CreateByNative(out_w, arg, false);

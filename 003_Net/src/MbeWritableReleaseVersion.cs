@@ -2,7 +2,7 @@ namespace Net
 {
     /// <summary>
     /// Several names share one value: WrvFirstRelease equals WrvMATH_17SP1, WrvPrevRelease equals
-    /// WrvMATH_25, WrvLastRelease equals WrvMELROZO_2026.
+    /// WrvMATH_25, WrvLastRelease equals WrvC3D_2026.
     /// </summary>
     public enum MbeWritableReleaseVersion : uint
     {

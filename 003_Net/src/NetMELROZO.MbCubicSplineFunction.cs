@@ -6,7 +6,7 @@ using System.Security;
 namespace Net
 {
 	/// <summary>
-	/// <br/> Module : Melrozo_alg_operd
+	/// <br/> Module : C3D_alg_operd
 	/// <br/> Purpose: 
 	///                <I><B>Class MbCubicSplineFunction definition.</B></I>
 	///                <br/> Содержит: 

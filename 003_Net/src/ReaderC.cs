@@ -284,7 +284,7 @@ namespace Net
             internal static extern bool ReaderCReadBytes(global::System.IntPtr self, global::System.IntPtr bf, ulong len);
 
             /// <returns>
-            /// type: MELROZO_imodel_tree
+            /// type: C3D_imodel_tree
             /// </returns>
             [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="reader_c_get_model_tree")]

@@ -7,8 +7,8 @@ namespace Net
     /// <summary>
     /// <para>Сложные оболочки.</para>
     /// <para>Часто используемые классы и функции:</para>
-    /// <para>melrozo::ShellParams, melrozo::PatchShellParams</para>
-    /// <para>melrozo::PatchShellParams, melrozo::Result</para>
+    /// <para>c3d::ShellParams, c3d::PatchShellParams</para>
+    /// <para>c3d::PatchShellParams, c3d::Result</para>
     /// </summary>
     public unsafe class action_shell_c
     {

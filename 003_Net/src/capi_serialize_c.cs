@@ -373,8 +373,8 @@ namespace Net
 
     /// <summary>
     /// <para>Represents the use of colors.</para>
-    /// <para>-# MELROZO_COLOR only colors (color of ends of curve segments included) are processed</para>
-    /// <para>-# MELROZO_VISUAL (Material id from VisualInfoColourStylePatternWidth) is processed</para>
+    /// <para>-# C3D_COLOR only colors (color of ends of curve segments included) are processed</para>
+    /// <para>-# C3D_VISUAL (Material id from VisualInfoColourStylePatternWidth) is processed</para>
     /// <para>-# Color and visual are processed</para>
     /// </summary>
     public enum ColorProcessing : uint
@@ -437,9 +437,9 @@ namespace Net
 
     /// <summary>
     /// <para>The type of errors.</para>
-    /// <para>-# MELROZOConverterETC_CHECK_FLAG_LOOP_TOPOLOGY - The type of error is a violation of a loop topology.</para>
-    /// <para>-# MELROZOConverterETC_CHECK_FLAG_FACE_PLUSMINUS - The type of error is a sense violation of a face.</para>
-    /// <para>-# MELROZOConverterETC_CHECK_FLAG_CURVE_TYPE - The type of error is curve types validity violation.</para>
+    /// <para>-# C3DConverterETC_CHECK_FLAG_LOOP_TOPOLOGY - The type of error is a violation of a loop topology.</para>
+    /// <para>-# C3DConverterETC_CHECK_FLAG_FACE_PLUSMINUS - The type of error is a sense violation of a face.</para>
+    /// <para>-# C3DConverterETC_CHECK_FLAG_CURVE_TYPE - The type of error is curve types validity violation.</para>
     /// </summary>
     public enum C3DConverterEtcCheckError : uint
     {

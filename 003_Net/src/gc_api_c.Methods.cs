@@ -18,7 +18,7 @@ namespace Net
         
         public static Net.GceResult GCE_CheckSatisfaction(global::System.IntPtr gSys, uint c3dVer)
         {
-            // Forwards melrozoVer as given.
+            // Forwards c3dVer as given.
             var __ret = NStruct.GcApiGceCheckSatisfaction(gSys, c3dVer);
             return __ret;
         }
