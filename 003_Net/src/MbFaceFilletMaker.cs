@@ -1,4 +1,3 @@
-using SylaRel;
 namespace Net
 {
     /// <summary>
