@@ -4,8 +4,6 @@ using System.Security;
 
 namespace Net;
 
-using ___sptr = System.IntPtr;
-using ___OmniPtr = System.IntPtr;
 using size_t = System.UIntPtr;
 using ___wchar_t = System.Char;
 
@@ -16,7 +14,7 @@ using ___wchar_t = System.Char;
 /// </summary>
 public unsafe class MbCalloutCurve : NetBase, IRefItem
 {
-    private MbCalloutCurve(___OmniPtr native, NetBase _link, bool owner)
+    private MbCalloutCurve(IntPtr native, NetBase _link, bool owner)
         : base(native, _link, owner)
     {
     }
@@ -24,7 +22,7 @@ public unsafe class MbCalloutCurve : NetBase, IRefItem
     /// Passing owner true hands destruction of the native pointer to this wrapper. Pass false for
     /// pointers that belong to another object, or the native object will be destroyed twice.
     /// </summary>
-    public static new MbCalloutCurve CreateByNative(___OmniPtr native, NetBase _link, bool owner)
+    public static new MbCalloutCurve CreateByNative(IntPtr native, NetBase _link, bool owner)
     {
         return new MbCalloutCurve(native, _link, owner);
     }
@@ -33,7 +31,7 @@ public unsafe class MbCalloutCurve : NetBase, IRefItem
     /// Runs only for owning wrappers. After this call the handle is dangling, so it must not be
     /// passed to any other NStruct function.
     /// </summary>
-    protected override void RemoveNativePtr(___OmniPtr n)
+    protected override void RemoveNativePtr(IntPtr n)
     {
         NStruct.MbCalloutCurveDestroy(n);
     }
@@ -105,10 +103,10 @@ public unsafe class MbCalloutCurve : NetBase, IRefItem
     {
         // This is an explicit conversion to the raw handle. Only the IntPtr is passed, so nothing
         // else keeps obj reachable during the call.
-        var __objOmniPtr = obj == null ? ___OmniPtr.Zero : (___OmniPtr)obj;
+        var __objPtr = obj == null ? IntPtr.Zero : (IntPtr)obj;
         try
         {
-            NStruct.MbCalloutCurveSetCharacterizedObject(NPtr, __objOmniPtr);
+            NStruct.MbCalloutCurveSetCharacterizedObject(NPtr, __objPtr);
         }
         finally
         {
@@ -128,10 +126,10 @@ public unsafe class MbCalloutCurve : NetBase, IRefItem
     [return: MarshalAs(UnmanagedType.I1)]
     public bool IsSame(MbCalloutCurve to, double accuracy)
     {
-        var __toOmniPtr = to == null ? ___OmniPtr.Zero : (___OmniPtr)to;
+        var __toPtr = to == null ? IntPtr.Zero : (IntPtr)to;
         try
         {
-            return NStruct.MbCalloutCurveIsSame(NPtr, __toOmniPtr, accuracy);
+            return NStruct.MbCalloutCurveIsSame(NPtr, __toPtr, accuracy);
         }
         finally
         {

@@ -4,8 +4,6 @@ using System.Security;
 
 namespace Net;
 
-using ___sptr = System.IntPtr;
-using ___OmniPtr = System.IntPtr;
 using size_t = System.UIntPtr;
 using ___wchar_t = System.Char;
 
@@ -15,7 +13,7 @@ using ___wchar_t = System.Char;
 /// </summary>
 public unsafe class MbNumericalCharacteristic : NetBase, IRefItem
 {
-    private MbNumericalCharacteristic(___OmniPtr native, NetBase _link, bool owner)
+    private MbNumericalCharacteristic(IntPtr native, NetBase _link, bool owner)
         : base(native, _link, owner)
     {
     }
@@ -23,7 +21,7 @@ public unsafe class MbNumericalCharacteristic : NetBase, IRefItem
     /// Passing owner true makes this wrapper destroy the native object. Borrowed pointers need
     /// false plus a link to their owner.
     /// </summary>
-    public static new MbNumericalCharacteristic CreateByNative(___OmniPtr native, NetBase _link, bool owner)
+    public static new MbNumericalCharacteristic CreateByNative(IntPtr native, NetBase _link, bool owner)
     {
         return new MbNumericalCharacteristic(native, _link, owner);
     }
@@ -31,7 +29,7 @@ public unsafe class MbNumericalCharacteristic : NetBase, IRefItem
     /// <summary>
     /// Runs only for owning wrappers. The handle must not be used after this call.
     /// </summary>
-    protected override void RemoveNativePtr(___OmniPtr n)
+    protected override void RemoveNativePtr(IntPtr n)
     {
         NStruct.MbNumericalCharacteristicDestroy(n);
     }
@@ -105,10 +103,10 @@ public unsafe class MbNumericalCharacteristic : NetBase, IRefItem
     [return: MarshalAs(UnmanagedType.I1)]
     public bool IsSame(MbNumericalCharacteristic to, double accuracy)
     {
-        var __toOmniPtr = to == null ? ___OmniPtr.Zero : (___OmniPtr)to;
+        var __toPtr = to == null ? IntPtr.Zero : (IntPtr)to;
         try
         {
-            return NStruct.MbNumericalCharacteristicIsSame(NPtr, __toOmniPtr, accuracy);
+            return NStruct.MbNumericalCharacteristicIsSame(NPtr, __toPtr, accuracy);
         }
         finally
         {
@@ -122,10 +120,10 @@ public unsafe class MbNumericalCharacteristic : NetBase, IRefItem
     /// </summary>
     public void SetPath(MbCurve3D inPath)
     {
-        var __inPathOmniPtr = inPath == null ? ___OmniPtr.Zero : (___OmniPtr)inPath;
+        var __inPathPtr = inPath == null ? IntPtr.Zero : (IntPtr)inPath;
         try
         {
-            NStruct.MbNumericalCharacteristicSetPath(NPtr, __inPathOmniPtr);
+            NStruct.MbNumericalCharacteristicSetPath(NPtr, __inPathPtr);
         }
         finally
         {
