@@ -1,7 +1,6 @@
 namespace Net;
 
 using System;
-using Dev7 = System.IntPtr;
 
 /// <summary>
 /// Кривая границы заплатки.
@@ -21,36 +20,36 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
         /// object while the wrapper still holds its pointer.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve__destroy"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void MbPatchCurveDestroy(Dev7 self);
+        internal static extern void MbPatchCurveDestroy(IntPtr self);
 
         /// <summary>
         /// Returns the MbRefItem view of this same native object, not a separate allocation. That
         /// is why every wrapper built from it is created as non-owning.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_patch_curve__get_mb_ref_item"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveGetMbRefItem(Dev7 self);
+        internal static extern IntPtr MbPatchCurveGetMbRefItem(IntPtr self);
 
         /// <summary>
         /// Same as the MbRefItem accessor: the result points into this object, so wrappers over it
         /// must never destroy it.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_patch_curve__get_c_3d_memory_leaks_verifiable"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveGetC3DMemoryLeaksVerifiable(Dev7 self);
+        internal static extern IntPtr MbPatchCurveGetC3DMemoryLeaksVerifiable(IntPtr self);
 
         /// <summary>
         /// Each create export returns a fresh native object. The calling constructor takes
         /// ownership of it, having passed owner = true to the base.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve__create_prms_mb_curve_3d_mb_matrix_3d"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveCreatePrmsMbCurve3DMbMatrix3D(Dev7 prm_0, Dev7 prm_1);
+        internal static extern IntPtr MbPatchCurveCreatePrmsMbCurve3DMbMatrix3D(IntPtr prm_0, IntPtr prm_1);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve__create_prms_mb_curve_edge_mb_matrix_3d"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveCreatePrmsMbCurveEdgeMbMatrix3D(Dev7 prm_0, Dev7 prm_1);
+        internal static extern IntPtr MbPatchCurveCreatePrmsMbCurveEdgeMbMatrix3D(IntPtr prm_0, IntPtr prm_1);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve__create_prms_mb_edge_mb_matrix_3d"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveCreatePrmsMbEdgeMbMatrix3D(Dev7 prm_0, Dev7 prm_1);
+        internal static extern IntPtr MbPatchCurveCreatePrmsMbEdgeMbMatrix3D(IntPtr prm_0, IntPtr prm_1);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve__create_prms_mb_curve_mate"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveCreatePrmsMbCurveMate(Dev7 curveMate);
+        internal static extern IntPtr MbPatchCurveCreatePrmsMbCurveMate(IntPtr curveMate);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve__create_prms_mb_patch_curve_mb_reg_duplicate"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveCreatePrmsMbPatchCurveMbRegDuplicate(Dev7 prm_0, Dev7 iReg);
+        internal static extern IntPtr MbPatchCurveCreatePrmsMbPatchCurveMbRegDuplicate(IntPtr prm_0, IntPtr iReg);
 
         /// <summary>
         /// The native side returns a one-byte bool. Without I1 the default marshalling reads a
@@ -58,52 +57,52 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_is_surf_one"), System.Security.SuppressUnmanagedCodeSecurity]
         [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-        internal static extern bool MbPatchCurveIsSurfOne(Dev7 self);
+        internal static extern bool MbPatchCurveIsSurfOne(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_is_surf_two"), System.Security.SuppressUnmanagedCodeSecurity]
         [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-        internal static extern bool MbPatchCurveIsSurfTwo(Dev7 self);
+        internal static extern bool MbPatchCurveIsSurfTwo(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_get_beg_tolerance"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern double MbPatchCurveGetBegTolerance(Dev7 self);
+        internal static extern double MbPatchCurveGetBegTolerance(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_get_end_tolerance"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern double MbPatchCurveGetEndTolerance(Dev7 self);
+        internal static extern double MbPatchCurveGetEndTolerance(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_get_curve"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveGetCurve(Dev7 self);
+        internal static extern IntPtr MbPatchCurveGetCurve(IntPtr self);
         /// <summary>
         /// Takes only self and returns a pointer. Unlike the mating setters, it carries no value to
         /// store.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_set_curve"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveSetCurve(Dev7 self);
+        internal static extern IntPtr MbPatchCurveSetCurve(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_is_used"), System.Security.SuppressUnmanagedCodeSecurity]
         [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-        internal static extern bool MbPatchCurveIsUsed(Dev7 self);
+        internal static extern bool MbPatchCurveIsUsed(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_set_used"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void MbPatchCurveSetUsed(Dev7 self, bool b);
+        internal static extern void MbPatchCurveSetUsed(IntPtr self, bool b);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_get_curve_with_mate"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveGetCurveWithMate(Dev7 self);
+        internal static extern IntPtr MbPatchCurveGetCurveWithMate(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_set_curve_with_mate"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveSetCurveWithMate(Dev7 self);
+        internal static extern IntPtr MbPatchCurveSetCurveWithMate(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_get_mating"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveGetMating(Dev7 self);
+        internal static extern IntPtr MbPatchCurveGetMating(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_set_mating"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchCurveSetMating(Dev7 self);
+        internal static extern IntPtr MbPatchCurveSetMating(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_set_mating_prms_mbe_patch_mating_type_mb_surface"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void MbPatchCurveSetMatingPrmsMbePatchMatingTypeMbSurface(Dev7 self, Net.MbePatchMatingType type, Dev7 surface);
+        internal static extern void MbPatchCurveSetMatingPrmsMbePatchMatingTypeMbSurface(IntPtr self, Net.MbePatchMatingType type, IntPtr surface);
         /// <summary>
         /// segInd is marshalled as a 64-bit unsigned integer for the native size_t index.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_set_mating_prms_size_t_mbe_patch_mating_type_mb_surface"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void MbPatchCurveSetMatingPrmsSizeTMbePatchMatingTypeMbSurface(Dev7 self, ulong segInd, Net.MbePatchMatingType type, Dev7 surface);
+        internal static extern void MbPatchCurveSetMatingPrmsSizeTMbePatchMatingTypeMbSurface(IntPtr self, ulong segInd, Net.MbePatchMatingType type, IntPtr surface);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_get_maximum_mating_type"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Net.MbePatchMatingType MbPatchCurveGetMaximumMatingType(Dev7 self, Dev7 prevCurve, Dev7 nextCurve, Dev7 matingSurface);
+        internal static extern Net.MbePatchMatingType MbPatchCurveGetMaximumMatingType(IntPtr self, IntPtr prevCurve, IntPtr nextCurve, IntPtr matingSurface);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_curve_decompose"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void MbPatchCurveDecompose(Dev7 self, Dev7 patchCurves);
+        internal static extern void MbPatchCurveDecompose(IntPtr self, IntPtr patchCurves);
     }
     /// <summary>
     /// The owner flag decides whether disposing this wrapper destroys the native object. _link is
     /// handed to the base together with the pointer.
     /// </summary>
-    private MbPatchCurve(Dev7 native, Net.NetBase _link, bool owner) : base(native, _link, owner) { }
+    private MbPatchCurve(IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner) { }
 	/// <summary>
 	/// \~Russian Создать новый экземпляр на основе переданного указателя.
 	/// \~English Create new instance based on the given pointer.
@@ -111,9 +110,9 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// \~ <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchCurve", "CreateByNative", "MbPatchCurve_MbPatchCurve_Dev.html"); </script>
 	/// </summary>
 	
-    public static MbPatchCurve CreateByNative(Dev7 native, Net.NetBase _link, bool owner)
+    public static MbPatchCurve CreateByNative(IntPtr native, Net.NetBase _link, bool owner)
     {
-        // The pointer is wrapped as given, with no check. Dev7.Zero is accepted, and the first
+        // The pointer is wrapped as given, with no check. IntPtr.Zero is accepted, and the first
         // member call then passes a zero self pointer to native code.
         return new Net.MbPatchCurve(native, _link, owner);
     }
@@ -123,7 +122,7 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
     /// Destroys through the type-specific export, so the pointer handled here must really be an
     /// MbPatchCurve created by this library.
     /// </summary>
-    protected override void RemoveNativePtr(Dev7 n)
+    protected override void RemoveNativePtr(IntPtr n)
     {
         NStruct.MbPatchCurveDestroy(n);
     }
@@ -190,15 +189,15 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// \~English Matrix 3D.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchCurve", "MbPatchCurve", "MbPatchCurve_MbPatchCurve_MbCurve3D-MbMatrix3D.html"); </script>
-	public MbPatchCurve(Net.MbCurve3D prm_0, Net.MbMatrix3D prm_1) : base(Dev7.Zero, null, true)
+	public MbPatchCurve(Net.MbCurve3D prm_0, Net.MbMatrix3D prm_1) : base(IntPtr.Zero, null, true)
 	{
 		// A null argument reaches native code as a zero pointer. The explicit cast is only applied
 		// to non-null wrappers.
-		Dev7 intprm_0 = prm_0 is null ? Dev7.Zero : (Dev7)prm_0;
-		Dev7 intprm_1 = prm_1 is null ? Dev7.Zero :  (Dev7)prm_1;
+		IntPtr intprm_0 = prm_0 is null ? IntPtr.Zero : (IntPtr)prm_0;
+		IntPtr intprm_1 = prm_1 is null ? IntPtr.Zero :  (IntPtr)prm_1;
 		// The native object is created before the base receives any pointer. Until SetNative runs,
-		// this wrapper holds Dev7.Zero.
-		Dev7 ptr = NStruct.MbPatchCurveCreatePrmsMbCurve3DMbMatrix3D(intprm_0, intprm_1);
+		// this wrapper holds IntPtr.Zero.
+		IntPtr ptr = NStruct.MbPatchCurveCreatePrmsMbCurve3DMbMatrix3D(intprm_0, intprm_1);
 		// SetNative comes first so that the links added below attach to a wrapper that already
 		// holds its native pointer.
 		SetNative(ptr);
@@ -222,12 +221,12 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// \~English The matrix obtained by the affine transformation of a non-affine matrix.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchCurve", "MbPatchCurve", "MbPatchCurve_MbPatchCurve_MbCurveEdge-MbMatrix3D.html"); </script>
-	public MbPatchCurve(Net.MbCurveEdge prm_0, Net.MbMatrix3D prm_1) : base(Dev7.Zero, null, true)
+	public MbPatchCurve(Net.MbCurveEdge prm_0, Net.MbMatrix3D prm_1) : base(IntPtr.Zero, null, true)
 	{
 		// Same null handling as the MbCurve3D overload. Only the native create export differs.
-		Dev7 intprm_0 = prm_0 is null ? Dev7.Zero : (Dev7)prm_0;
-		Dev7 intprm_1 = prm_1 is null ? Dev7.Zero :  (Dev7)prm_1;
-		Dev7 ptr = NStruct.MbPatchCurveCreatePrmsMbCurveEdgeMbMatrix3D(intprm_0, intprm_1);
+		IntPtr intprm_0 = prm_0 is null ? IntPtr.Zero : (IntPtr)prm_0;
+		IntPtr intprm_1 = prm_1 is null ? IntPtr.Zero :  (IntPtr)prm_1;
+		IntPtr ptr = NStruct.MbPatchCurveCreatePrmsMbCurveEdgeMbMatrix3D(intprm_0, intprm_1);
 		SetNative(ptr);
 		AddLink(prm_1);
 		GC.KeepAlive(prm_1);
@@ -246,12 +245,12 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// \~English The matrix obtained by the affine transformation of a non-affine matrix.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchCurve", "MbPatchCurve", "MbPatchCurve_MbPatchCurve_MbEdge-MbMatrix3D.html"); </script>
-	public MbPatchCurve(Net.MbEdge prm_0, Net.MbMatrix3D prm_1) : base(Dev7.Zero, null, true)
+	public MbPatchCurve(Net.MbEdge prm_0, Net.MbMatrix3D prm_1) : base(IntPtr.Zero, null, true)
 	{
 		// Same null handling as the other overloads. Here the source is a plain edge.
-		Dev7 intprm_0 = prm_0 is null ? Dev7.Zero : (Dev7)prm_0;
-		Dev7 intprm_1 = prm_1 is null ? Dev7.Zero :  (Dev7)prm_1;
-		Dev7 ptr = NStruct.MbPatchCurveCreatePrmsMbEdgeMbMatrix3D(intprm_0, intprm_1);
+		IntPtr intprm_0 = prm_0 is null ? IntPtr.Zero : (IntPtr)prm_0;
+		IntPtr intprm_1 = prm_1 is null ? IntPtr.Zero :  (IntPtr)prm_1;
+		IntPtr ptr = NStruct.MbPatchCurveCreatePrmsMbEdgeMbMatrix3D(intprm_0, intprm_1);
 		SetNative(ptr);
 		AddLink(prm_1);
 		GC.KeepAlive(prm_1);
@@ -266,10 +265,10 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// \~English Curve with mate.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchCurve", "MbPatchCurve", "MbPatchCurve_MbPatchCurve_MbCurveMate.html"); </script>
-	public MbPatchCurve(Net.MbCurveMate curveMate) : base(Dev7.Zero, null, true)
+	public MbPatchCurve(Net.MbCurveMate curveMate) : base(IntPtr.Zero, null, true)
 	{
 		// The null check sits inline because only one argument is passed.
-		Dev7 ptr = NStruct.MbPatchCurveCreatePrmsMbCurveMate(curveMate is null ? Dev7.Zero : (Dev7)curveMate);
+		IntPtr ptr = NStruct.MbPatchCurveCreatePrmsMbCurveMate(curveMate is null ? IntPtr.Zero : (IntPtr)curveMate);
 		SetNative(ptr);
 		AddLink(curveMate);
 		// Keeps curveMate reachable until the native create call has returned.
@@ -287,12 +286,12 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// \~English Duplication registrar.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchCurve", "MbPatchCurve", "MbPatchCurve_MbPatchCurve_MbPatchCurve.html"); </script>
-	public MbPatchCurve(Net.MbPatchCurve prm_0, Net.MbRegDuplicate iReg) : base(Dev7.Zero, null, true)
+	public MbPatchCurve(Net.MbPatchCurve prm_0, Net.MbRegDuplicate iReg) : base(IntPtr.Zero, null, true)
 	{
 		// A null source or registrar reaches the native copy as a zero pointer.
-		Dev7 intprm_0 = prm_0 is null ? Dev7.Zero : (Dev7)prm_0;
-		Dev7 intiReg = iReg is null ? Dev7.Zero :  (Dev7)iReg;
-		Dev7 ptr = NStruct.MbPatchCurveCreatePrmsMbPatchCurveMbRegDuplicate(intprm_0, intiReg);
+		IntPtr intprm_0 = prm_0 is null ? IntPtr.Zero : (IntPtr)prm_0;
+		IntPtr intiReg = iReg is null ? IntPtr.Zero :  (IntPtr)iReg;
+		IntPtr ptr = NStruct.MbPatchCurveCreatePrmsMbPatchCurveMbRegDuplicate(intprm_0, intiReg);
 		SetNative(ptr);
 		// Only iReg is passed to AddLink. The source curve prm_0 gets no link and is held just by
 		// the GC.KeepAlive below, until the native copy returns.
@@ -443,7 +442,7 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	public void SetMating(Net.MbePatchMatingType type, Net.MbSurface surface)
 	{
 		// A null surface is passed as a zero pointer, and the mating type is still applied.
-		Dev7 intsurface = surface is null ? Dev7.Zero :  (Dev7)surface;
+		IntPtr intsurface = surface is null ? IntPtr.Zero :  (IntPtr)surface;
 		NStruct.MbPatchCurveSetMatingPrmsMbePatchMatingTypeMbSurface(NPtr, type, intsurface);
 		GC.KeepAlive(surface);
 	}
@@ -464,7 +463,7 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchCurve", "SetMating", "MbPatchCurve_MbPatchCurve_SetMating_size_t-MbePatchMatingType-MbSurface.html"); </script>
 	public void SetMating(System.UInt64 segInd, Net.MbePatchMatingType type, Net.MbSurface surface)
 	{
-		Dev7 intsurface = surface is null ? Dev7.Zero :  (Dev7)surface;
+		IntPtr intsurface = surface is null ? IntPtr.Zero :  (IntPtr)surface;
 		// segInd is not range-checked here. The native code receives whatever index is given.
 		NStruct.MbPatchCurveSetMatingPrmsSizeTMbePatchMatingTypeMbSurface(NPtr, segInd, type, intsurface);
 		// Keeps the surface wrapper alive until the native setter has returned.
@@ -492,9 +491,9 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchCurve", "GetMaximumMatingType", "MbPatchCurve_MbPatchCurve_GetMaximumMatingType_MbPatchCurve-MbPatchCurve-MbSurface.html"); </script>
 	public Net.MbePatchMatingType GetMaximumMatingType(Net.MbPatchCurve prevCurve, Net.MbPatchCurve nextCurve, Net.MbSurface matingSurface)
 	{
-		Dev7 intprevCurve = prevCurve is null ? Dev7.Zero : (Dev7)prevCurve;
-		Dev7 intnextCurve = nextCurve is null ? Dev7.Zero : (Dev7)nextCurve;
-		Dev7 intmatingSurface = matingSurface is null ? Dev7.Zero :  (Dev7)matingSurface;
+		IntPtr intprevCurve = prevCurve is null ? IntPtr.Zero : (IntPtr)prevCurve;
+		IntPtr intnextCurve = nextCurve is null ? IntPtr.Zero : (IntPtr)nextCurve;
+		IntPtr intmatingSurface = matingSurface is null ? IntPtr.Zero :  (IntPtr)matingSurface;
 		// Null neighbours or surface reach native code as zero pointers. The result comes back as
 		// the enum value, without validation.
 		Net.MbePatchMatingType result = NStruct.MbPatchCurveGetMaximumMatingType(NPtr, intprevCurve, intnextCurve, intmatingSurface);
@@ -512,7 +511,7 @@ public unsafe class MbPatchCurve : Net.NetBase, Net.IRefItem
 	/// </summary>
 	public void Decompose(Net.StdVectorSptrMbPatchCurve patchCurves)
 	{
-		Dev7 intpatchCurves = patchCurves is null ? Dev7.Zero :  (Dev7)patchCurves;
+		IntPtr intpatchCurves = patchCurves is null ? IntPtr.Zero :  (IntPtr)patchCurves;
 		// The vector is handed over by pointer, so native code works on the caller's own
 		// container. A null becomes a zero pointer.
 		NStruct.MbPatchCurveDecompose(NPtr, intpatchCurves);

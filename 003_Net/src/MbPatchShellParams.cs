@@ -1,7 +1,6 @@
 namespace Net;
 
 using System;
-using Dev7 = System.IntPtr;
 
 /// <summary>
 /// Параметры построения оболочки заплатки по набору кривых.
@@ -16,47 +15,47 @@ public unsafe class MbPatchShellParams : Net.NetBase
     private struct NStruct
     {
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_shell_params__destroy"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void MbPatchShellParamsDestroy(Dev7 self);
+        internal static extern void MbPatchShellParamsDestroy(IntPtr self);
 
         /// <summary>
         /// Returns the MbPrecision view of this same native object. Wrappers built from it are
         /// therefore non-owning.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_patch_shell_params__get_mb_precision"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchShellParamsGetMbPrecision(Dev7 self);
+        internal static extern IntPtr MbPatchShellParamsGetMbPrecision(IntPtr self);
 
         /// <summary>
         /// Three create exports differ only in the curve container type: a vector of MbPatchCurve
         /// shared pointers, an rparray of MbPatchCurve, or an rparray of MbCurve3D.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_shell_params__create_prms_std_vector_sptr_mb_patch_curve_patch_values_mb_sname_maker"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchShellParamsCreatePrmsStdVectorSptrMbPatchCurvePatchValuesMbSnameMaker(Dev7 initCurves, Dev7 patchValues, Dev7 names);
+        internal static extern IntPtr MbPatchShellParamsCreatePrmsStdVectorSptrMbPatchCurvePatchValuesMbSnameMaker(IntPtr initCurves, IntPtr patchValues, IntPtr names);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_shell_params__create_prms_rparray_mb_patch_curve_patch_values_mb_sname_maker"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchShellParamsCreatePrmsRparrayMbPatchCurvePatchValuesMbSnameMaker(Dev7 initCurves, Dev7 patchValues, Dev7 names);
+        internal static extern IntPtr MbPatchShellParamsCreatePrmsRparrayMbPatchCurvePatchValuesMbSnameMaker(IntPtr initCurves, IntPtr patchValues, IntPtr names);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_shell_params__create_prms_rparray_mb_curve_3d_patch_values_mb_sname_maker"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchShellParamsCreatePrmsRparrayMbCurve3DPatchValuesMbSnameMaker(Dev7 initCurves, Dev7 patchValues, Dev7 names);
+        internal static extern IntPtr MbPatchShellParamsCreatePrmsRparrayMbCurve3DPatchValuesMbSnameMaker(IntPtr initCurves, IntPtr patchValues, IntPtr names);
         /// <summary>
         /// Native copy of another parameter object. It returns a new object that the copy
         /// constructor owns.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_shell_params__create_prms_mb_patch_shell_params"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchShellParamsCreatePrmsMbPatchShellParams(Dev7 other);
+        internal static extern IntPtr MbPatchShellParamsCreatePrmsMbPatchShellParams(IntPtr other);
 
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_shell_params_get_name_maker"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchShellParamsGetNameMaker(Dev7 self);
+        internal static extern IntPtr MbPatchShellParamsGetNameMaker(IntPtr self);
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_shell_params_get_values"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchShellParamsGetValues(Dev7 self);
+        internal static extern IntPtr MbPatchShellParamsGetValues(IntPtr self);
         /// <summary>
         /// Takes only self. The returned pointer refers to the values held inside this object.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_patch_shell_params_set_values"), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern Dev7 MbPatchShellParamsSetValues(Dev7 self);
+        internal static extern IntPtr MbPatchShellParamsSetValues(IntPtr self);
     }
     /// <summary>
     /// The owner flag decides whether disposal destroys the native parameters. _link goes to the
     /// base with the pointer.
     /// </summary>
-    private MbPatchShellParams(Dev7 native, Net.NetBase _link, bool owner) : base(native, _link, owner) { }
+    private MbPatchShellParams(IntPtr native, Net.NetBase _link, bool owner) : base(native, _link, owner) { }
 	/// <summary>
 	/// \~Russian Создать новый экземпляр на основе переданного указателя.
 	/// \~English Create new instance based on the given pointer.
@@ -64,7 +63,7 @@ public unsafe class MbPatchShellParams : Net.NetBase
 	/// \~ <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchShellParams", "CreateByNative", "MbPatchShellParams_MbPatchShellParams_Dev.html"); </script>
 	/// </summary>
 	
-    public static MbPatchShellParams CreateByNative(Dev7 native, Net.NetBase _link, bool owner)
+    public static MbPatchShellParams CreateByNative(IntPtr native, Net.NetBase _link, bool owner)
     {
         // Wraps the pointer unchecked. A zero pointer is accepted and only fails once a member is
         // called.
@@ -76,7 +75,7 @@ public unsafe class MbPatchShellParams : Net.NetBase
     /// Type-specific destroy export, so the pointer must be an MbPatchShellParams from this
     /// library.
     /// </summary>
-    protected override void RemoveNativePtr(Dev7 n)
+    protected override void RemoveNativePtr(IntPtr n)
     {
         NStruct.MbPatchShellParamsDestroy(n);
     }
@@ -126,13 +125,13 @@ public unsafe class MbPatchShellParams : Net.NetBase
 	/// \~English An object defining the names.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchShellParams", "MbPatchShellParams", "MbPatchShellParams_MbPatchShellParams_std_vector_sptr_MbPatchCurve-PatchValues-MbSnameMaker.html"); </script>
-	public MbPatchShellParams(Net.StdVectorSptrMbPatchCurve initCurves, Net.PatchValues patchValues, Net.MbSnameMaker names) : base(Dev7.Zero, null, true)
+	public MbPatchShellParams(Net.StdVectorSptrMbPatchCurve initCurves, Net.PatchValues patchValues, Net.MbSnameMaker names) : base(IntPtr.Zero, null, true)
 	{
 		// Each null argument becomes a zero pointer for the native constructor.
-		Dev7 intinitCurves = initCurves is null ? Dev7.Zero :  (Dev7)initCurves;
-		Dev7 intpatchValues = patchValues is null ? Dev7.Zero :  (Dev7)patchValues;
-		Dev7 intnames = names is null ? Dev7.Zero :  (Dev7)names;
-		Dev7 ptr = NStruct.MbPatchShellParamsCreatePrmsStdVectorSptrMbPatchCurvePatchValuesMbSnameMaker(intinitCurves, intpatchValues, intnames);
+		IntPtr intinitCurves = initCurves is null ? IntPtr.Zero :  (IntPtr)initCurves;
+		IntPtr intpatchValues = patchValues is null ? IntPtr.Zero :  (IntPtr)patchValues;
+		IntPtr intnames = names is null ? IntPtr.Zero :  (IntPtr)names;
+		IntPtr ptr = NStruct.MbPatchShellParamsCreatePrmsStdVectorSptrMbPatchCurvePatchValuesMbSnameMaker(intinitCurves, intpatchValues, intnames);
 		// The pointer is installed before the links are added, so they attach to a live wrapper.
 		SetNative(ptr);
 		AddLink(names);
@@ -160,13 +159,13 @@ public unsafe class MbPatchShellParams : Net.NetBase
 	/// \~English An object defining the names.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchShellParams", "MbPatchShellParams", "MbPatchShellParams_MbPatchShellParams_rparray_MbPatchCurve-PatchValues-MbSnameMaker.html"); </script>
-	public MbPatchShellParams(Net.RparrayMbPatchCurve initCurves, Net.PatchValues patchValues, Net.MbSnameMaker names) : base(Dev7.Zero, null, true)
+	public MbPatchShellParams(Net.RparrayMbPatchCurve initCurves, Net.PatchValues patchValues, Net.MbSnameMaker names) : base(IntPtr.Zero, null, true)
 	{
-		Dev7 intinitCurves = initCurves is null ? Dev7.Zero :  (Dev7)initCurves;
-		Dev7 intpatchValues = patchValues is null ? Dev7.Zero :  (Dev7)patchValues;
-		Dev7 intnames = names is null ? Dev7.Zero :  (Dev7)names;
+		IntPtr intinitCurves = initCurves is null ? IntPtr.Zero :  (IntPtr)initCurves;
+		IntPtr intpatchValues = patchValues is null ? IntPtr.Zero :  (IntPtr)patchValues;
+		IntPtr intnames = names is null ? IntPtr.Zero :  (IntPtr)names;
 		// Same sequence as the vector overload. Only the container type and export differ.
-		Dev7 ptr = NStruct.MbPatchShellParamsCreatePrmsRparrayMbPatchCurvePatchValuesMbSnameMaker(intinitCurves, intpatchValues, intnames);
+		IntPtr ptr = NStruct.MbPatchShellParamsCreatePrmsRparrayMbPatchCurvePatchValuesMbSnameMaker(intinitCurves, intpatchValues, intnames);
 		SetNative(ptr);
 		AddLink(names);
 		GC.KeepAlive(names);
@@ -191,14 +190,14 @@ public unsafe class MbPatchShellParams : Net.NetBase
 	/// \~English An object defining the names.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchShellParams", "MbPatchShellParams", "MbPatchShellParams_MbPatchShellParams_rparray_MbCurve3D-PatchValues-MbSnameMaker.html"); </script>
-	public MbPatchShellParams(Net.RparrayMbCurve3D initCurves, Net.PatchValues patchValues, Net.MbSnameMaker names) : base(Dev7.Zero, null, true)
+	public MbPatchShellParams(Net.RparrayMbCurve3D initCurves, Net.PatchValues patchValues, Net.MbSnameMaker names) : base(IntPtr.Zero, null, true)
 	{
-		Dev7 intinitCurves = initCurves is null ? Dev7.Zero :  (Dev7)initCurves;
-		Dev7 intpatchValues = patchValues is null ? Dev7.Zero :  (Dev7)patchValues;
-		Dev7 intnames = names is null ? Dev7.Zero :  (Dev7)names;
+		IntPtr intinitCurves = initCurves is null ? IntPtr.Zero :  (IntPtr)initCurves;
+		IntPtr intpatchValues = patchValues is null ? IntPtr.Zero :  (IntPtr)patchValues;
+		IntPtr intnames = names is null ? IntPtr.Zero :  (IntPtr)names;
 		// Curves here are plain MbCurve3D rather than MbPatchCurve; the rest matches the other
 		// overloads.
-		Dev7 ptr = NStruct.MbPatchShellParamsCreatePrmsRparrayMbCurve3DPatchValuesMbSnameMaker(intinitCurves, intpatchValues, intnames);
+		IntPtr ptr = NStruct.MbPatchShellParamsCreatePrmsRparrayMbCurve3DPatchValuesMbSnameMaker(intinitCurves, intpatchValues, intnames);
 		SetNative(ptr);
 		AddLink(names);
 		GC.KeepAlive(names);
@@ -215,10 +214,10 @@ public unsafe class MbPatchShellParams : Net.NetBase
 	/// \~English Copied object.
 	/// </param>
 	/// <script src="doc_loader.js" type="text/javascript"> render_docs("MbPatchShellParams", "MbPatchShellParams", "MbPatchShellParams_MbPatchShellParams_MbPatchShellParams.html"); </script>
-	public MbPatchShellParams(Net.MbPatchShellParams other) : base(Dev7.Zero, null, true)
+	public MbPatchShellParams(Net.MbPatchShellParams other) : base(IntPtr.Zero, null, true)
 	{
 		// A null source becomes a zero pointer for the native copy.
-		Dev7 ptr = NStruct.MbPatchShellParamsCreatePrmsMbPatchShellParams(other is null ? Dev7.Zero : (Dev7)other);
+		IntPtr ptr = NStruct.MbPatchShellParamsCreatePrmsMbPatchShellParams(other is null ? IntPtr.Zero : (IntPtr)other);
 		SetNative(ptr);
 		// No AddLink is made for other. Only KeepAlive holds it, until the native copy has
 		// returned.
