@@ -3,7 +3,6 @@ namespace Net {
     using System.Security;
     using __IntPtr = System.IntPtr;
     using size_t = System.UInt64;
-    using __CMinor = System.Char;
     using __CDouble = System.Double;
     using __CFloat = System.Single;
     using __CInt = System.Int32;

@@ -1,6 +1,6 @@
 namespace Net
 {
-    using __Include = System.IntPtr;
+    using System;
     using char16_t = System.UInt16;
     using size_t = System.UIntPtr;
 
@@ -11,12 +11,12 @@ namespace Net
     {
         #region Internal
 
-        private MbCoverSurface(__Include native, global::Net.NetBase _link = null, bool owner = false)
+        private MbCoverSurface(IntPtr native, global::Net.NetBase _link = null, bool owner = false)
             : base(native, _link, owner)
         {
         }
 
-        public static MbCoverSurface CreateByNative(__Include native, global::Net.NetBase _link = null, bool owner = false)
+        public static MbCoverSurface CreateByNative(IntPtr native, global::Net.NetBase _link = null, bool owner = false)
         {
             return new MbCoverSurface(native, _link, owner);
         }
@@ -30,475 +30,475 @@ namespace Net
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__destroy")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDestroy(__Include self);
+            MbCoverSurfaceDestroy(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "__mb_cover_surface__get_mb_surface")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetMbSurface(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetMbSurface(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "__mb_cover_surface__get_mb_space_item")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetMbSpaceItem(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetMbSpaceItem(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "__mb_cover_surface__get_tape_base")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetTapeBase(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetTapeBase(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "__mb_cover_surface__get_c_3d_memory_leaks_verifiable")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetC3DMemoryLeaksVerifiable(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetC3DMemoryLeaksVerifiable(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "__mb_cover_surface__get_mb_ref_item")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetMbRefItem(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetMbRefItem(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "__mb_cover_surface__get_mb_nest_sync_item")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetMbNestSyncItem(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetMbNestSyncItem(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__create_prms_mb_curve_3d_mb_curve_3d_mb_curve_3d_mb_curve_3d")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceCreatePrmsMbCurve3DMbCurve3DMbCurve3DMbCurve3D(__Include initCurve0, __Include initCurve1, __Include initCurve2, __Include initCurve3);
+            internal static extern IntPtr
+            MbCoverSurfaceCreatePrmsMbCurve3DMbCurve3DMbCurve3DMbCurve3D(IntPtr initCurve0, IntPtr initCurve1, IntPtr initCurve2, IntPtr initCurve3);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_accept")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceAccept(__Include self, __Include visitor);
+            MbCoverSurfaceAccept(IntPtr self, IntPtr visitor);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_init_prms_mb_cover_surface")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceInitPrmsMbCoverSurface(__Include self, __Include prm_0);
+            MbCoverSurfaceInitPrmsMbCoverSurface(IntPtr self, IntPtr prm_0);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_is_a")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern global::Net.MbeSpaceType
-            MbCoverSurfaceIsA(__Include self);
+            MbCoverSurfaceIsA(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_duplicate")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceDuplicate(__Include self, __Include prm_0);
+            internal static extern IntPtr
+            MbCoverSurfaceDuplicate(IntPtr self, IntPtr prm_0);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_is_same")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceIsSame(__Include self, __Include other, double accuracy);
+            MbCoverSurfaceIsSame(IntPtr self, IntPtr other, double accuracy);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_set_equal")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceSetEqual(__Include self, __Include init);
+            MbCoverSurfaceSetEqual(IntPtr self, IntPtr init);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_is_similar")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceIsSimilar(__Include self, __Include init);
+            MbCoverSurfaceIsSimilar(IntPtr self, IntPtr init);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_transform")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceTransform(__Include self, __Include matr, __Include prm_1);
+            MbCoverSurfaceTransform(IntPtr self, IntPtr matr, IntPtr prm_1);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_move")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceMove(__Include self, __Include to, __Include prm_1);
+            MbCoverSurfaceMove(IntPtr self, IntPtr to, IntPtr prm_1);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_rotate")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceRotate(__Include self, __Include axis, double angle, __Include prm_2);
+            MbCoverSurfaceRotate(IntPtr self, IntPtr axis, double angle, IntPtr prm_2);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_properties")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceGetProperties(__Include self, __Include properties);
+            MbCoverSurfaceGetProperties(IntPtr self, IntPtr properties);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_set_properties")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceSetProperties(__Include self, __Include properties);
+            MbCoverSurfaceSetProperties(IntPtr self, IntPtr properties);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_basis_items")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceGetBasisItems(__Include self, __Include prm_0);
+            MbCoverSurfaceGetBasisItems(IntPtr self, IntPtr prm_0);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_basis_points")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceGetBasisPoints(__Include self, __Include prm_0);
+            MbCoverSurfaceGetBasisPoints(IntPtr self, IntPtr prm_0);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_set_basis_points")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceSetBasisPoints(__Include self, __Include prm_0);
+            MbCoverSurfaceSetBasisPoints(IntPtr self, IntPtr prm_0);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_umin")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetUmin(__Include self);
+            MbCoverSurfaceGetUmin(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_vmin")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetVmin(__Include self);
+            MbCoverSurfaceGetVmin(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_umax")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetUmax(__Include self);
+            MbCoverSurfaceGetUmax(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_vmax")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetVmax(__Include self);
+            MbCoverSurfaceGetVmax(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_is_uclosed")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceIsUclosed(__Include self);
+            MbCoverSurfaceIsUclosed(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_is_vclosed")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceIsVclosed(__Include self);
+            MbCoverSurfaceIsVclosed(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_pole_umin")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceGetPoleUmin(__Include self);
+            MbCoverSurfaceGetPoleUmin(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_pole_umax")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceGetPoleUmax(__Include self);
+            MbCoverSurfaceGetPoleUmax(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_pole_vmin")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceGetPoleVmin(__Include self);
+            MbCoverSurfaceGetPoleVmin(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_pole_vmax")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceGetPoleVmax(__Include self);
+            MbCoverSurfaceGetPoleVmax(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_is_pole")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceIsPole(__Include self, double u, double v, double paramPrecision);
+            MbCoverSurfaceIsPole(IntPtr self, double u, double v, double paramPrecision);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_point_on")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfacePointOn(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfacePointOn(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_u")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveU(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveU(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_v")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveV(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveV(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_uu")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUu(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveUu(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_vv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveVv(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveVv(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_uv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUv(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveUv(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_uuu")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUuu(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveUuu(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_uuv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUuv(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveUuv(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_uvv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUvv(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveUvv(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_derive_vvv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveVvv(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceDeriveVvv(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_normal")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceNormal(__Include self, double* u, double* v, __Include p);
+            MbCoverSurfaceNormal(IntPtr self, double* u, double* v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__point_on")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfacePointOn_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfacePointOn_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_u")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveU_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveU_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_v")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveV_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveV_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_uu")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUu_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveUu_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_vv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveVv_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveVv_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_uv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUv_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveUv_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_uuu")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUuu_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveUuu_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_uuv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUuv_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveUuv_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_uvv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveUvv_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveUvv_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__derive_vvv")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceDeriveVvv_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceDeriveVvv_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface__normal")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceNormal_1(__Include self, double u, double v, __Include p);
+            MbCoverSurfaceNormal_1(IntPtr self, double u, double v, IntPtr p);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_explore")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceExplore(__Include self, double* u, double* v, bool ext, __Include pnt, __Include uDer, __Include vDer, __Include uuDer, __Include vvDer, __Include uvDer, __Include nor);
+            MbCoverSurfaceExplore(IntPtr self, double* u, double* v, bool ext, IntPtr pnt, IntPtr uDer, IntPtr vDer, IntPtr uuDer, IntPtr vvDer, IntPtr uvDer, IntPtr nor);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_step_u")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceStepU(__Include self, double u, double v, double sag);
+            MbCoverSurfaceStepU(IntPtr self, double u, double v, double sag);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_step_v")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceStepV(__Include self, double u, double v, double sag);
+            MbCoverSurfaceStepV(IntPtr self, double u, double v, double sag);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_deviation_step_u")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceDeviationStepU(__Include self, double u, double v, double ang);
+            MbCoverSurfaceDeviationStepU(IntPtr self, double u, double v, double ang);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_deviation_step_v")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceDeviationStepV(__Include self, double u, double v, double ang);
+            MbCoverSurfaceDeviationStepV(IntPtr self, double u, double v, double ang);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_ucount")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern ulong
-            MbCoverSurfaceGetUcount(__Include self);
+            MbCoverSurfaceGetUcount(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_vcount")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern ulong
-            MbCoverSurfaceGetVcount(__Include self);
+            MbCoverSurfaceGetVcount(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_curve_u")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceCurveU(__Include self, double v, __Include pRgn, bool doApprox);
+            internal static extern IntPtr
+            MbCoverSurfaceCurveU(IntPtr self, double v, IntPtr pRgn, bool doApprox);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_curve_v")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceCurveV(__Include self, double u, __Include pRgn, bool doApprox);
+            internal static extern IntPtr
+            MbCoverSurfaceCurveV(IntPtr self, double u, IntPtr pRgn, bool doApprox);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_change_carrier")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceChangeCarrier(__Include self, __Include item, __Include init);
+            MbCoverSurfaceChangeCarrier(IntPtr self, IntPtr item, IntPtr init);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_is_similar_to_surface")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceIsSimilarToSurface(__Include self, __Include surf, uint version, double precision);
+            MbCoverSurfaceIsSimilarToSurface(IntPtr self, IntPtr surf, uint version, double precision);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_matrix_to_surface")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceGetMatrixToSurface(__Include self, __Include surf, __Include matr, uint version, double precision);
+            MbCoverSurfaceGetMatrixToSurface(IntPtr self, IntPtr surf, IntPtr matr, uint version, double precision);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_is_special_similar_to_surface")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool
-            MbCoverSurfaceIsSpecialSimilarToSurface(__Include self, __Include surf, uint version, double precision);
+            MbCoverSurfaceIsSpecialSimilarToSurface(IntPtr self, IntPtr surf, uint version, double precision);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_umesh_count")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern ulong
-            MbCoverSurfaceGetUmeshCount(__Include self);
+            MbCoverSurfaceGetUmeshCount(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_vmesh_count")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern ulong
-            MbCoverSurfaceGetVmeshCount(__Include self);
+            MbCoverSurfaceGetVmeshCount(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_curve_0")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetCurve0(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetCurve0(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_curve_1")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetCurve1(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetCurve1(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_curve_2")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetCurve2(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetCurve2(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_curve_3")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetCurve3(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetCurve3(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_curve")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetCurve(__Include self, ulong ind);
+            internal static extern IntPtr
+            MbCoverSurfaceGetCurve(IntPtr self, ulong ind);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_curve_2d")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetCurve2D(__Include self, ulong ind);
+            internal static extern IntPtr
+            MbCoverSurfaceGetCurve2D(IntPtr self, ulong ind);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_curves_count")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern ulong
-            MbCoverSurfaceGetCurvesCount(__Include self);
+            MbCoverSurfaceGetCurvesCount(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_vertex")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetVertex(__Include self);
+            internal static extern IntPtr
+            MbCoverSurfaceGetVertex(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_t0min")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetT0min(__Include self);
+            MbCoverSurfaceGetT0min(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_t0max")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetT0max(__Include self);
+            MbCoverSurfaceGetT0max(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_t1min")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetT1min(__Include self);
+            MbCoverSurfaceGetT1min(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_t1max")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetT1max(__Include self);
+            MbCoverSurfaceGetT1max(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_t2min")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetT2min(__Include self);
+            MbCoverSurfaceGetT2min(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_t2max")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetT2max(__Include self);
+            MbCoverSurfaceGetT2max(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_t3min")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetT3min(__Include self);
+            MbCoverSurfaceGetT3min(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_t3max")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetT3max(__Include self);
+            MbCoverSurfaceGetT3max(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_tmin")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetTmin(__Include self, ulong ind);
+            MbCoverSurfaceGetTmin(IntPtr self, ulong ind);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_tmax")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern double
-            MbCoverSurfaceGetTmax(__Include self, ulong ind);
+            MbCoverSurfaceGetTmax(IntPtr self, ulong ind);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_get_exact_curve")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-            internal static extern __Include
-            MbCoverSurfaceGetExactCurve(__Include self, ulong k, bool* sense);
+            internal static extern IntPtr
+            MbCoverSurfaceGetExactCurve(IntPtr self, ulong k, bool* sense);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_check_pole")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceCheckPole(__Include self);
+            MbCoverSurfaceCheckPole(IntPtr self);
 
             [System.Runtime.InteropServices.DllImportAttribute("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "mb_cover_surface_check_param")]
             [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
             internal static extern void
-            MbCoverSurfaceCheckParam(__Include self, double* u, double* v);
+            MbCoverSurfaceCheckParam(IntPtr self, double* u, double* v);
         }
         #endregion
 
@@ -509,7 +509,7 @@ namespace Net
         /// created with owner set to false must never reach this.
         /// </summary>
         protected override void
-        RemoveNativePtr(__Include n)
+        RemoveNativePtr(IntPtr n)
         {
             NStruct.MbCoverSurfaceDestroy(n);
         }
@@ -638,12 +638,12 @@ namespace Net
         /// The base is given a zero handle and ownership because the native object does not exist
         /// until the creation call below. The destructor then frees it through RemoveNativePtr.
         /// </summary>
-        public MbCoverSurface(global::Net.MbCurve3D initCurve0, global::Net.MbCurve3D initCurve1, global::Net.MbCurve3D initCurve2, global::Net.MbCurve3D initCurve3) : base(__Include.Zero, null, true)
+        public MbCoverSurface(global::Net.MbCurve3D initCurve0, global::Net.MbCurve3D initCurve1, global::Net.MbCurve3D initCurve2, global::Net.MbCurve3D initCurve3) : base(IntPtr.Zero, null, true)
         {
-            var __arg0 = ReferenceEquals(initCurve0, null) ? __Include.Zero : initCurve0.NativePtr;
-            var __arg1 = ReferenceEquals(initCurve1, null) ? __Include.Zero : initCurve1.NativePtr;
-            var __arg2 = ReferenceEquals(initCurve2, null) ? __Include.Zero : initCurve2.NativePtr;
-            var __arg3 = ReferenceEquals(initCurve3, null) ? __Include.Zero : initCurve3.NativePtr;
+            var __arg0 = ReferenceEquals(initCurve0, null) ? IntPtr.Zero : initCurve0.NativePtr;
+            var __arg1 = ReferenceEquals(initCurve1, null) ? IntPtr.Zero : initCurve1.NativePtr;
+            var __arg2 = ReferenceEquals(initCurve2, null) ? IntPtr.Zero : initCurve2.NativePtr;
+            var __arg3 = ReferenceEquals(initCurve3, null) ? IntPtr.Zero : initCurve3.NativePtr;
             // All four curve handles go to native code in one call. A null curve is passed as a
             // zero handle, and what the native constructor does with that is decided there, not
             // here.
@@ -673,7 +673,7 @@ namespace Net
         /// </summary>
         public void Accept(global::Net.Visitor visitor)
         {
-            var __arg0 = ReferenceEquals(visitor, null) ? __Include.Zero : visitor.NativePtr;
+            var __arg0 = ReferenceEquals(visitor, null) ? IntPtr.Zero : visitor.NativePtr;
             // A null visitor is passed as a zero handle. The call makes no managed-side null
             // check.
             NStruct.MbCoverSurfaceAccept(NPtr, __arg0);
@@ -686,7 +686,7 @@ namespace Net
         /// </summary>
         public void Init(global::Net.MbCoverSurface prm_0)
         {
-            var __arg0 = ReferenceEquals(prm_0, null) ? __Include.Zero : prm_0.NativePtr;
+            var __arg0 = ReferenceEquals(prm_0, null) ? IntPtr.Zero : prm_0.NativePtr;
             // Init copies state from prm_0 into this surface. Passing null sends a zero handle to
             // native code.
             NStruct.MbCoverSurfaceInitPrmsMbCoverSurface(NPtr, __arg0);
@@ -709,7 +709,7 @@ namespace Net
         /// </summary>
         public global::Net.MbSpaceItem Duplicate(global::Net.MbRegDuplicate prm_0)
         {
-            var __arg0 = ReferenceEquals(prm_0, null) ? __Include.Zero : prm_0.NativePtr;
+            var __arg0 = ReferenceEquals(prm_0, null) ? IntPtr.Zero : prm_0.NativePtr;
             var __ret = NStruct.MbCoverSurfaceDuplicate(NPtr, __arg0);
             // The copy is returned as an owned wrapper (owner is true) and linked to this surface.
             // The caller's wrapper therefore frees the duplicate, not the original.
@@ -724,7 +724,7 @@ namespace Net
         /// </summary>
         public bool IsSame(global::Net.MbSpaceItem other, double accuracy)
         {
-            var __arg0 = ReferenceEquals(other, null) ? __Include.Zero : other.NativePtr;
+            var __arg0 = ReferenceEquals(other, null) ? IntPtr.Zero : other.NativePtr;
             // accuracy is passed through unchanged as the comparison tolerance.
             var __ret = NStruct.MbCoverSurfaceIsSame(NPtr, __arg0, accuracy);
             global::System.GC.KeepAlive(other);
@@ -736,7 +736,7 @@ namespace Net
         /// </summary>
         public bool SetEqual(global::Net.MbSpaceItem init)
         {
-            var __arg0 = ReferenceEquals(init, null) ? __Include.Zero : init.NativePtr;
+            var __arg0 = ReferenceEquals(init, null) ? IntPtr.Zero : init.NativePtr;
             // The native result tells whether the copy succeeded. For example, init of a different
             // kind may yield false, and the surface is then left unchanged by this wrapper.
             var __ret = NStruct.MbCoverSurfaceSetEqual(NPtr, __arg0);
@@ -749,7 +749,7 @@ namespace Net
         /// </summary>
         public bool IsSimilar(global::Net.MbSpaceItem init)
         {
-            var __arg0 = ReferenceEquals(init, null) ? __Include.Zero : init.NativePtr;
+            var __arg0 = ReferenceEquals(init, null) ? IntPtr.Zero : init.NativePtr;
             var __ret = NStruct.MbCoverSurfaceIsSimilar(NPtr, __arg0);
             global::System.GC.KeepAlive(init);
             return __ret;
@@ -761,8 +761,8 @@ namespace Net
         /// </summary>
         public void Transform(global::Net.MbMatrix3D matr, global::Net.MbRegTransform prm_1)
         {
-            var __arg0 = ReferenceEquals(matr, null) ? __Include.Zero : matr.NativePtr;
-            var __arg1 = ReferenceEquals(prm_1, null) ? __Include.Zero : prm_1.NativePtr;
+            var __arg0 = ReferenceEquals(matr, null) ? IntPtr.Zero : matr.NativePtr;
+            var __arg1 = ReferenceEquals(prm_1, null) ? IntPtr.Zero : prm_1.NativePtr;
             // The matrix and the registrator are kept alive after the call, so their native data
             // stays valid while the transform runs.
             NStruct.MbCoverSurfaceTransform(NPtr, __arg0, __arg1);
@@ -775,8 +775,8 @@ namespace Net
         /// </summary>
         public void Move(global::Net.MbVector3D to, global::Net.MbRegTransform prm_1)
         {
-            var __arg0 = ReferenceEquals(to, null) ? __Include.Zero : to.NativePtr;
-            var __arg1 = ReferenceEquals(prm_1, null) ? __Include.Zero : prm_1.NativePtr;
+            var __arg0 = ReferenceEquals(to, null) ? IntPtr.Zero : to.NativePtr;
+            var __arg1 = ReferenceEquals(prm_1, null) ? IntPtr.Zero : prm_1.NativePtr;
             NStruct.MbCoverSurfaceMove(NPtr, __arg0, __arg1);
             global::System.GC.KeepAlive(prm_1);
             global::System.GC.KeepAlive(to);
@@ -787,8 +787,8 @@ namespace Net
         /// </summary>
         public void Rotate(global::Net.MbAxis3D axis, double angle, global::Net.MbRegTransform prm_2)
         {
-            var __arg0 = ReferenceEquals(axis, null) ? __Include.Zero : axis.NativePtr;
-            var __arg2 = ReferenceEquals(prm_2, null) ? __Include.Zero : prm_2.NativePtr;
+            var __arg0 = ReferenceEquals(axis, null) ? IntPtr.Zero : axis.NativePtr;
+            var __arg2 = ReferenceEquals(prm_2, null) ? IntPtr.Zero : prm_2.NativePtr;
             // angle is passed as given. The wrapper applies no unit conversion or normalization.
             NStruct.MbCoverSurfaceRotate(NPtr, __arg0, angle, __arg2);
             global::System.GC.KeepAlive(prm_2);
@@ -801,7 +801,7 @@ namespace Net
         /// </summary>
         public void GetProperties(global::Net.MbProperties properties)
         {
-            var __arg0 = ReferenceEquals(properties, null) ? __Include.Zero : properties.NativePtr;
+            var __arg0 = ReferenceEquals(properties, null) ? IntPtr.Zero : properties.NativePtr;
             // The native side fills properties. A null value sends a zero handle to native code.
             NStruct.MbCoverSurfaceGetProperties(NPtr, __arg0);
             global::System.GC.KeepAlive(properties);
@@ -813,7 +813,7 @@ namespace Net
         /// </summary>
         public void SetProperties(global::Net.MbProperties properties)
         {
-            var __arg0 = ReferenceEquals(properties, null) ? __Include.Zero : properties.NativePtr;
+            var __arg0 = ReferenceEquals(properties, null) ? IntPtr.Zero : properties.NativePtr;
             NStruct.MbCoverSurfaceSetProperties(NPtr, __arg0);
             global::System.GC.KeepAlive(properties);
         }
@@ -824,7 +824,7 @@ namespace Net
         /// </summary>
         public void GetBasisItems(global::Net.RparrayMbSpaceItem prm_0)
         {
-            var __arg0 = ReferenceEquals(prm_0, null) ? __Include.Zero : prm_0.NativePtr;
+            var __arg0 = ReferenceEquals(prm_0, null) ? IntPtr.Zero : prm_0.NativePtr;
             // The array is filled in place by native code. The wrapper returns nothing and adds no
             // links.
             NStruct.MbCoverSurfaceGetBasisItems(NPtr, __arg0);
@@ -836,7 +836,7 @@ namespace Net
         /// </summary>
         public void GetBasisPoints(global::Net.MbControlData3D prm_0)
         {
-            var __arg0 = ReferenceEquals(prm_0, null) ? __Include.Zero : prm_0.NativePtr;
+            var __arg0 = ReferenceEquals(prm_0, null) ? IntPtr.Zero : prm_0.NativePtr;
             // prm_0 receives the control points and must already be a valid native container.
             NStruct.MbCoverSurfaceGetBasisPoints(NPtr, __arg0);
             global::System.GC.KeepAlive(prm_0);
@@ -847,7 +847,7 @@ namespace Net
         /// </summary>
         public void SetBasisPoints(global::Net.MbControlData3D prm_0)
         {
-            var __arg0 = ReferenceEquals(prm_0, null) ? __Include.Zero : prm_0.NativePtr;
+            var __arg0 = ReferenceEquals(prm_0, null) ? IntPtr.Zero : prm_0.NativePtr;
             // This rewrites the surface geometry from the given control data in place.
             NStruct.MbCoverSurfaceSetBasisPoints(NPtr, __arg0);
             global::System.GC.KeepAlive(prm_0);
@@ -964,7 +964,7 @@ namespace Net
         /// </summary>
         public void _PointOn(double u, double v, global::Net.MbCartPoint3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfacePointOn_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -974,63 +974,63 @@ namespace Net
         /// </summary>
         public void _DeriveU(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveU_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
 
         public void _DeriveV(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveV_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
 
         public void _DeriveUU(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUu_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
 
         public void _DeriveVV(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveVv_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
 
         public void _DeriveUV(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUv_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
 
         public void _DeriveUUU(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUuu_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
 
         public void _DeriveUUV(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUuv_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
 
         public void _DeriveUVV(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUvv_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
 
         public void _DeriveVVV(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveVvv_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1040,7 +1040,7 @@ namespace Net
         /// </summary>
         public void _Normal(double u, double v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceNormal_1(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1115,7 +1115,7 @@ namespace Net
         /// <param name="doApprox">Строить ли аппроксимацию.</param>
         public global::Net.MbCurve3D CurveU(double v, global::Net.MbRect1D pRgn, bool doApprox)
         {
-            var __arg1 = ReferenceEquals(pRgn, null) ? __Include.Zero : pRgn.NativePtr;
+            var __arg1 = ReferenceEquals(pRgn, null) ? IntPtr.Zero : pRgn.NativePtr;
             var __ret = NStruct.MbCoverSurfaceCurveU(NPtr, v, __arg1, doApprox);
             // The curve returned by CurveU is wrapped as owned. Disposing it releases the new
             // native curve, and the surface keeps its own data.
@@ -1132,7 +1132,7 @@ namespace Net
         /// <param name="doApprox">Строить ли аппроксимацию.</param>
         public global::Net.MbCurve3D CurveV(double u, global::Net.MbRect1D pRgn, bool doApprox)
         {
-            var __arg1 = ReferenceEquals(pRgn, null) ? __Include.Zero : pRgn.NativePtr;
+            var __arg1 = ReferenceEquals(pRgn, null) ? IntPtr.Zero : pRgn.NativePtr;
             var __ret = NStruct.MbCoverSurfaceCurveV(NPtr, u, __arg1, doApprox);
             // This is the same ownership rule as CurveU. The V-direction curve belongs to the
             // returned wrapper.
@@ -1146,8 +1146,8 @@ namespace Net
         /// </summary>
         public void ChangeCarrier(global::Net.MbSpaceItem item, global::Net.MbSpaceItem init)
         {
-            var __arg0 = ReferenceEquals(item, null) ? __Include.Zero : item.NativePtr;
-            var __arg1 = ReferenceEquals(init, null) ? __Include.Zero : init.NativePtr;
+            var __arg0 = ReferenceEquals(item, null) ? IntPtr.Zero : item.NativePtr;
+            var __arg1 = ReferenceEquals(init, null) ? IntPtr.Zero : init.NativePtr;
             // Both items are passed as raw handles. The wrapper keeps no link to them after the
             // call, so it does not retain them.
             NStruct.MbCoverSurfaceChangeCarrier(NPtr, __arg0, __arg1);
@@ -1161,7 +1161,7 @@ namespace Net
         /// </summary>
         public bool IsSimilarToSurface(global::Net.MbSurface surf, uint version, double precision)
         {
-            var __arg0 = ReferenceEquals(surf, null) ? __Include.Zero : surf.NativePtr;
+            var __arg0 = ReferenceEquals(surf, null) ? IntPtr.Zero : surf.NativePtr;
             // version and precision are forwarded unchanged to the native comparison.
             var __ret = NStruct.MbCoverSurfaceIsSimilarToSurface(NPtr, __arg0, version, precision);
             global::System.GC.KeepAlive(surf);
@@ -1174,8 +1174,8 @@ namespace Net
         /// </summary>
         public bool GetMatrixToSurface(global::Net.MbSurface surf, global::Net.MbMatrix matr, uint version, double precision)
         {
-            var __arg0 = ReferenceEquals(surf, null) ? __Include.Zero : surf.NativePtr;
-            var __arg1 = ReferenceEquals(matr, null) ? __Include.Zero : matr.NativePtr;
+            var __arg0 = ReferenceEquals(surf, null) ? IntPtr.Zero : surf.NativePtr;
+            var __arg1 = ReferenceEquals(matr, null) ? IntPtr.Zero : matr.NativePtr;
             // The matrix is an output filled by native code. The return value reports whether a
             // mapping was found.
             var __ret = NStruct.MbCoverSurfaceGetMatrixToSurface(NPtr, __arg0, __arg1, version, precision);
@@ -1190,7 +1190,7 @@ namespace Net
         /// </summary>
         public bool IsSpecialSimilarToSurface(global::Net.MbSurface surf, uint version, double precision)
         {
-            var __arg0 = ReferenceEquals(surf, null) ? __Include.Zero : surf.NativePtr;
+            var __arg0 = ReferenceEquals(surf, null) ? IntPtr.Zero : surf.NativePtr;
             var __ret = NStruct.MbCoverSurfaceIsSpecialSimilarToSurface(NPtr, __arg0, version, precision);
             global::System.GC.KeepAlive(surf);
             return __ret;
@@ -1461,7 +1461,7 @@ namespace Net
         /// </summary>
         public void PointOn(double* u, double* v, global::Net.MbCartPoint3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             // u and v are raw pointers that the native call may read and write. They must stay
             // pinned or stack-allocated for the whole call.
             NStruct.MbCoverSurfacePointOn(NPtr, u, v, __arg3);
@@ -1473,7 +1473,7 @@ namespace Net
         /// </summary>
         public void DeriveU(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveU(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1483,7 +1483,7 @@ namespace Net
         /// </summary>
         public void DeriveV(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveV(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1493,7 +1493,7 @@ namespace Net
         /// </summary>
         public void DeriveUu(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUu(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1503,7 +1503,7 @@ namespace Net
         /// </summary>
         public void DeriveVv(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveVv(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1513,7 +1513,7 @@ namespace Net
         /// </summary>
         public void DeriveUv(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUv(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1523,7 +1523,7 @@ namespace Net
         /// </summary>
         public void DeriveUuu(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUuu(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1533,7 +1533,7 @@ namespace Net
         /// </summary>
         public void DeriveUuv(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUuv(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1543,7 +1543,7 @@ namespace Net
         /// </summary>
         public void DeriveUvv(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveUvv(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1553,7 +1553,7 @@ namespace Net
         /// </summary>
         public void DeriveVvv(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceDeriveVvv(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1563,7 +1563,7 @@ namespace Net
         /// </summary>
         public void Normal(double* u, double* v, global::Net.MbVector3D p)
         {
-            var __arg3 = ReferenceEquals(p, null) ? __Include.Zero : p.NativePtr;
+            var __arg3 = ReferenceEquals(p, null) ? IntPtr.Zero : p.NativePtr;
             NStruct.MbCoverSurfaceNormal(NPtr, u, v, __arg3);
             global::System.GC.KeepAlive(p);
         }
@@ -1573,13 +1573,13 @@ namespace Net
         /// </summary>
         public void Explore(double* u, double* v, bool ext, global::Net.MbCartPoint3D pnt, global::Net.MbVector3D uDer, global::Net.MbVector3D vDer, global::Net.MbVector3D uuDer, global::Net.MbVector3D vvDer, global::Net.MbVector3D uvDer, global::Net.MbVector3D nor)
         {
-            var __arg3 = ReferenceEquals(pnt, null) ? __Include.Zero : pnt.NativePtr;
-            var __arg5 = ReferenceEquals(uDer, null) ? __Include.Zero : uDer.NativePtr;
-            var __arg6 = ReferenceEquals(vDer, null) ? __Include.Zero : vDer.NativePtr;
-            var __arg7 = ReferenceEquals(uuDer, null) ? __Include.Zero : uuDer.NativePtr;
-            var __arg8 = ReferenceEquals(vvDer, null) ? __Include.Zero : vvDer.NativePtr;
-            var __arg9 = ReferenceEquals(uvDer, null) ? __Include.Zero : uvDer.NativePtr;
-            var __arg10 = ReferenceEquals(nor, null) ? __Include.Zero : nor.NativePtr;
+            var __arg3 = ReferenceEquals(pnt, null) ? IntPtr.Zero : pnt.NativePtr;
+            var __arg5 = ReferenceEquals(uDer, null) ? IntPtr.Zero : uDer.NativePtr;
+            var __arg6 = ReferenceEquals(vDer, null) ? IntPtr.Zero : vDer.NativePtr;
+            var __arg7 = ReferenceEquals(uuDer, null) ? IntPtr.Zero : uuDer.NativePtr;
+            var __arg8 = ReferenceEquals(vvDer, null) ? IntPtr.Zero : vvDer.NativePtr;
+            var __arg9 = ReferenceEquals(uvDer, null) ? IntPtr.Zero : uvDer.NativePtr;
+            var __arg10 = ReferenceEquals(nor, null) ? IntPtr.Zero : nor.NativePtr;
             // ext and all seven output objects are passed in a single call. A null output is sent
             // as a zero handle, so the native side decides which results are skipped.
             NStruct.MbCoverSurfaceExplore(NPtr, u, v, ext, __arg3, __arg5, __arg6, __arg7, __arg8, __arg9, __arg10);
