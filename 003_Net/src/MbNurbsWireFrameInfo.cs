@@ -1,9 +1,5 @@
 namespace Net
 {
-    using NN1 = System.IntPtr;
-    using NN2 = System.Runtime.InteropServices;
-    using NN5 = CppSharp.Runtime;
-
     /// <summary>
     /// Managed handle for a native wire-frame info object in the "capi" library. Every public
     /// member reaches the native object through NativeObject or __ref(), so the native pointer has

@@ -1,9 +1,5 @@
 namespace Net
 {
-    using NN1 = System.IntPtr;
-    using NN2 = System.Runtime.InteropServices;
-    using NN5 = CppSharp.Runtime;
-
     /// <summary>
     /// Managed handle for the native params object. Besides the points, direction and flags, it
     /// carries an MbNurbsWireFrameInfo and a name maker, both reachable through getters below.

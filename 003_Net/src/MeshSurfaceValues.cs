@@ -1,7 +1,5 @@
 namespace Net
 {
-    using NpOps = System.Linq.Expressions.Expression;
-
     /// <summary>
     /// Managed handle for one native mesh-surface parameter set. Every member forwards to a "capi"
     /// export through NStruct and passes NPtr as the native self pointer. The wrapper keeps no
