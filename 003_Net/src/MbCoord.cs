@@ -1,7 +1,4 @@
 namespace Net;
-using __2EJVObject = System.IntPtr;
-using __EJVTargetTypeObject = System.IntPtr;
-using __EJVObject = Net.__EJV;
 
 /// <summary>
 /// Owning wrapper over a native coordinate value. It has no reference counting, unlike the variable

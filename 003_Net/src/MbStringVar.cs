@@ -1,7 +1,4 @@
 namespace Net;
-using __EJVObject = Net.__EJV;
-using __2EJVObject = System.IntPtr;
-using __EJVTargetTypeObject = System.IntPtr;
 using __IntPtr = System.IntPtr;
 
 /// <summary>

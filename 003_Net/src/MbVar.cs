@@ -1,8 +1,5 @@
 namespace Net;
 using __IntPtr = System.IntPtr;
-using __2EJVObject = System.IntPtr;
-using __EJVTargetTypeObject = System.IntPtr;
-using __EJVObject = Net.__EJV;
 
 /// <summary>
 /// Managed wrapper over a native numeric variable, with the same ownership rules as the other

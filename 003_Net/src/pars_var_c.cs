@@ -1,8 +1,5 @@
 namespace Net;
-using __EJVTargetTypeObject = System.IntPtr;
-using __EJVObject = Net.__EJV;
 using __IntPtr = System.IntPtr;
-using __2EJVObject = System.IntPtr;
 
 /// <summary>
 /// Empty type with no members or native state.
