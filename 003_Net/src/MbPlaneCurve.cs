@@ -1,5 +1,3 @@
-using g = Net;
-
 namespace Net
 {
   /// <summary>

@@ -4,21 +4,15 @@ namespace Net
     using System.Runtime.InteropServices;
     using System.Security;
 
-    #region Dependencies
-
-    using Gen = Net;
-
-    #endregion
-
     /// <summary>
     /// Class RPArray
     /// </summary>
-    public unsafe class RparrayMbPatchCurve : NetBase, System.Collections.Generic.ICollection<Gen.MbPatchCurve>, System.Collections.Generic.IEnumerable<Gen.MbPatchCurve>
+    public unsafe class RparrayMbPatchCurve : NetBase, System.Collections.Generic.ICollection<Net.MbPatchCurve>, System.Collections.Generic.IEnumerable<Net.MbPatchCurve>
     {
         public int Count => (int)size();
         public bool IsReadOnly => false;
 
-        public Gen.MbPatchCurve this[int index] {
+        public Net.MbPatchCurve this[int index] {
             get {
                 if (index >= Count)
                     throw new IndexOutOfRangeException();
@@ -26,7 +20,7 @@ namespace Net
                 if (WrapObjs.ContainsKey(__native)) {
                     return WrapObjs[__native];
                 }
-                var __result0 = Gen.MbPatchCurve.CreateByNative(__native, null, true);
+                var __result0 = Net.MbPatchCurve.CreateByNative(__native, null, true);
                 WrapObjs.Add(__native, __result0);
                 return __result0;
             }
@@ -35,14 +29,14 @@ namespace Net
             }
         }
 
-        public void Insert(int index, Gen.MbPatchCurve item) {
+        public void Insert(int index, Net.MbPatchCurve item) {
             if (insert((ulong)(index), item))
             {
                 WrapObjs.Add((IntPtr)(NetBase)item, item);
             }
         }
 
-        public void Add(Gen.MbPatchCurve item) {
+        public void Add(Net.MbPatchCurve item) {
             Insert((int)size(), item);
         }
 
@@ -65,15 +59,15 @@ namespace Net
             }
         }
 
-        public bool Contains(Gen.MbPatchCurve item) {
+        public bool Contains(Net.MbPatchCurve item) {
             return FindIt(item) !=  System.UInt32.MaxValue;
         }
 
-        public void CopyTo(Gen.MbPatchCurve[] array, int arrayIndex) {
+        public void CopyTo(Net.MbPatchCurve[] array, int arrayIndex) {
 
         }
 
-        public bool Remove(Gen.MbPatchCurve item) {
+        public bool Remove(Net.MbPatchCurve item) {
             if (!Contains(item))
                 return false;
             var index = FindIt(item);
@@ -81,7 +75,7 @@ namespace Net
             return true;
         }
 
-        public System.Collections.Generic.IEnumerator<Gen.MbPatchCurve> GetEnumerator() {
+        public System.Collections.Generic.IEnumerator<Net.MbPatchCurve> GetEnumerator() {
             return new RparrayMbPatchCurveEnumerator(this);    
         }
 
@@ -89,7 +83,7 @@ namespace Net
             return new RparrayMbPatchCurveEnumerator(this);
         }
 
-        public  class RparrayMbPatchCurveEnumerator : System.Collections.Generic.IEnumerator<Gen.MbPatchCurve>
+        public  class RparrayMbPatchCurveEnumerator : System.Collections.Generic.IEnumerator<Net.MbPatchCurve>
         {
           private RparrayMbPatchCurve m_a;
           private bool m_resetState;
@@ -101,7 +95,7 @@ namespace Net
             Reset();
           }
 
-          public Gen.MbPatchCurve Current => m_a[m_index];
+          public Net.MbPatchCurve Current => m_a[m_index];
 
           object System.Collections.IEnumerator.Current => Current;
 
@@ -131,7 +125,7 @@ namespace Net
           }
         }
 
-        private System.Collections.Generic.Dictionary<IntPtr, Gen.MbPatchCurve > WrapObjs = new System.Collections.Generic.Dictionary<IntPtr, Gen.MbPatchCurve >();
+        private System.Collections.Generic.Dictionary<IntPtr, Net.MbPatchCurve > WrapObjs = new System.Collections.Generic.Dictionary<IntPtr, Net.MbPatchCurve >();
 
         #region Constructors
 
@@ -207,60 +201,60 @@ namespace Net
             NStruct.RparrayMbPatchCurveDetachAll((NPtr));
         }
 
-        private Gen.MbPatchCurve DetachInd(ulong index) {
+        private Net.MbPatchCurve DetachInd(ulong index) {
             var __ret = NStruct.RparrayMbPatchCurveDetachInd((NPtr), index);
-            var __result0 = Gen.MbPatchCurve.CreateByNative(__ret, this, true);
+            var __result0 = Net.MbPatchCurve.CreateByNative(__ret, this, true);
             return __result0;
         }
 
-        private Gen.MbPatchCurve GetElement(ulong loc) {
+        private Net.MbPatchCurve GetElement(ulong loc) {
             var __ret = NStruct.RparrayMbPatchCurveGetElem((NPtr), loc);
-            var __result0 = Gen.MbPatchCurve.CreateByNative(__ret, this, false);
+            var __result0 = Net.MbPatchCurve.CreateByNative(__ret, this, false);
             return __result0;
         }
 
-        private void push_back(Gen.MbPatchCurve e) {
+        private void push_back(Net.MbPatchCurve e) {
             var __arg0 = e is null ? IntPtr.Zero : (IntPtr)(NetBase)e;
             NStruct.RparrayMbPatchCurvePushBack((NPtr), __arg0);
             GC.KeepAlive(e);
         }
 
-        private  bool AddAt(Gen.MbPatchCurve e, ulong index) {
+        private  bool AddAt(Net.MbPatchCurve e, ulong index) {
             var __arg0 = e is null ? IntPtr.Zero : (IntPtr)(NetBase)e;
             var __ret = NStruct.RparrayMbPatchCurveAddAt((NPtr), __arg0, index);
             GC.KeepAlive(e);
             return __ret;
         }
 
-        private bool AddAfter(Gen.MbPatchCurve e, ulong index) {
+        private bool AddAfter(Net.MbPatchCurve e, ulong index) {
             var __arg0 = e is null ? IntPtr.Zero : (IntPtr)(NetBase)e;
             var __ret = NStruct.RparrayMbPatchCurveAddAfter((NPtr), __arg0, index);
             GC.KeepAlive(e);
             return __ret;
         }
 
-        private bool insert(ulong index, Gen.MbPatchCurve elem) {
+        private bool insert(ulong index, Net.MbPatchCurve elem) {
             var __arg1 = elem is null ? IntPtr.Zero : (IntPtr)(NetBase)elem;
             var __ret = NStruct.RparrayMbPatchCurveInsert((NPtr), index, __arg1);
             GC.KeepAlive(elem);
             return __ret;
         }
 
-        private bool AddArray(Gen.RparrayMbPatchCurve other) {
+        private bool AddArray(Net.RparrayMbPatchCurve other) {
             var __arg0 = other is null ? IntPtr.Zero : (IntPtr)(NetBase)other;
             var __ret = NStruct.RparrayMbPatchCurveAddArray((NPtr), __arg0);
             GC.KeepAlive(other);
             return __ret;
         }
 
-        private bool InsertArray(Gen.RparrayMbPatchCurve other, ulong index) {
+        private bool InsertArray(Net.RparrayMbPatchCurve other, ulong index) {
             var __arg0 = other is null ? IntPtr.Zero : (IntPtr)(NetBase)other;
             var __ret = NStruct.RparrayMbPatchCurveInsertArray((NPtr), __arg0, index);
             GC.KeepAlive(other);
             return __ret;
         }
 
-        public ulong FindIt(Gen.MbPatchCurve elem) {
+        public ulong FindIt(Net.MbPatchCurve elem) {
             var __arg1 = elem is null ? IntPtr.Zero : (IntPtr)(NetBase)elem;
             var __ret = NStruct.RparrayMbPatchCurveFindIt((NPtr), __arg1);
             GC.KeepAlive(elem);

@@ -4,21 +4,15 @@ namespace Net
     using System.Runtime.InteropServices;
     using System.Security;
 
-    #region Dependencies
-
-    using Gen = Net;
-
-    #endregion
-
     /// <summary>
     /// Class RPArray
     /// </summary>
-    public unsafe class RparrayMbPolygon : NetBase, System.Collections.Generic.ICollection<Gen.MbPolygon>, System.Collections.Generic.IEnumerable<Gen.MbPolygon>
+    public unsafe class RparrayMbPolygon : NetBase, System.Collections.Generic.ICollection<Net.MbPolygon>, System.Collections.Generic.IEnumerable<Net.MbPolygon>
     {
         public int Count => (int)size();
         public bool IsReadOnly => false;
 
-        public Gen.MbPolygon this[int index] {
+        public Net.MbPolygon this[int index] {
             get {
                 if (index >= Count)
                     throw new IndexOutOfRangeException();
@@ -26,7 +20,7 @@ namespace Net
                 if (WrapObjs.ContainsKey(__native)) {
                     return WrapObjs[__native];
                 }
-                var __result0 = Gen.MbPolygon.CreateByNative(__native, null, true);
+                var __result0 = Net.MbPolygon.CreateByNative(__native, null, true);
                 WrapObjs.Add(__native, __result0);
                 return __result0;
             }
@@ -35,14 +29,14 @@ namespace Net
             }
         }
 
-        public void Insert(int index, Gen.MbPolygon item) {
+        public void Insert(int index, Net.MbPolygon item) {
             if (insert((ulong)(index), item))
             {
                 WrapObjs[(IntPtr)(NetBase)item] = item;
             }
         }
 
-        public void Add(Gen.MbPolygon item) {
+        public void Add(Net.MbPolygon item) {
             Insert((int)size(), item);
         }
 
@@ -65,15 +59,15 @@ namespace Net
             }
         }
 
-        public bool Contains(Gen.MbPolygon item) {
+        public bool Contains(Net.MbPolygon item) {
             return FindIt(item) !=  System.UInt32.MaxValue;
         }
 
-        public void CopyTo(Gen.MbPolygon[] array, int arrayIndex) {
+        public void CopyTo(Net.MbPolygon[] array, int arrayIndex) {
 
         }
 
-        public bool Remove(Gen.MbPolygon item) {
+        public bool Remove(Net.MbPolygon item) {
             if (!Contains(item))
                 return false;
             var index = FindIt(item);
@@ -81,7 +75,7 @@ namespace Net
             return true;
         }
 
-        public System.Collections.Generic.IEnumerator<Gen.MbPolygon> GetEnumerator() {
+        public System.Collections.Generic.IEnumerator<Net.MbPolygon> GetEnumerator() {
             return new RparrayMbPolygonEnumerator(this);    
         }
 
@@ -89,7 +83,7 @@ namespace Net
             return new RparrayMbPolygonEnumerator(this);
         }
 
-        public  class RparrayMbPolygonEnumerator : System.Collections.Generic.IEnumerator<Gen.MbPolygon>
+        public  class RparrayMbPolygonEnumerator : System.Collections.Generic.IEnumerator<Net.MbPolygon>
         {
           private RparrayMbPolygon m_a;
           private bool m_resetState;
@@ -101,7 +95,7 @@ namespace Net
             Reset();
           }
 
-          public Gen.MbPolygon Current => m_a[m_index];
+          public Net.MbPolygon Current => m_a[m_index];
 
           object System.Collections.IEnumerator.Current => Current;
 
@@ -131,7 +125,7 @@ namespace Net
           }
         }
 
-        private System.Collections.Generic.Dictionary<IntPtr, Gen.MbPolygon > WrapObjs = new System.Collections.Generic.Dictionary<IntPtr, Gen.MbPolygon >();
+        private System.Collections.Generic.Dictionary<IntPtr, Net.MbPolygon > WrapObjs = new System.Collections.Generic.Dictionary<IntPtr, Net.MbPolygon >();
 
         #region Constructors
 
@@ -207,60 +201,60 @@ namespace Net
             NStruct.RparrayMbPolygonDetachAll((NPtr));
         }
 
-        private Gen.MbPolygon DetachInd(ulong index) {
+        private Net.MbPolygon DetachInd(ulong index) {
             var __ret = NStruct.RparrayMbPolygonDetachInd((NPtr), index);
-            var __result0 = Gen.MbPolygon.CreateByNative(__ret, this, true);
+            var __result0 = Net.MbPolygon.CreateByNative(__ret, this, true);
             return __result0;
         }
 
-        private Gen.MbPolygon GetElement(ulong loc) {
+        private Net.MbPolygon GetElement(ulong loc) {
             var __ret = NStruct.RparrayMbPolygonGetElem((NPtr), loc);
-            var __result0 = Gen.MbPolygon.CreateByNative(__ret, this, false);
+            var __result0 = Net.MbPolygon.CreateByNative(__ret, this, false);
             return __result0;
         }
 
-        private void push_back(Gen.MbPolygon e) {
+        private void push_back(Net.MbPolygon e) {
             var __arg0 = e is null ? IntPtr.Zero : (IntPtr)(NetBase)e;
             NStruct.RparrayMbPolygonPushBack((NPtr), __arg0);
             GC.KeepAlive(e);
         }
 
-        private  bool AddAt(Gen.MbPolygon e, ulong index) {
+        private  bool AddAt(Net.MbPolygon e, ulong index) {
             var __arg0 = e is null ? IntPtr.Zero : (IntPtr)(NetBase)e;
             var __ret = NStruct.RparrayMbPolygonAddAt((NPtr), __arg0, index);
             GC.KeepAlive(e);
             return __ret;
         }
 
-        private bool AddAfter(Gen.MbPolygon e, ulong index) {
+        private bool AddAfter(Net.MbPolygon e, ulong index) {
             var __arg0 = e is null ? IntPtr.Zero : (IntPtr)(NetBase)e;
             var __ret = NStruct.RparrayMbPolygonAddAfter((NPtr), __arg0, index);
             GC.KeepAlive(e);
             return __ret;
         }
 
-        private bool insert(ulong index, Gen.MbPolygon elem) {
+        private bool insert(ulong index, Net.MbPolygon elem) {
             var __arg1 = elem is null ? IntPtr.Zero : (IntPtr)(NetBase)elem;
             var __ret = NStruct.RparrayMbPolygonInsert((NPtr), index, __arg1);
             GC.KeepAlive(elem);
             return __ret;
         }
 
-        private bool AddArray(Gen.RparrayMbPolygon other) {
+        private bool AddArray(Net.RparrayMbPolygon other) {
             var __arg0 = other is null ? IntPtr.Zero : (IntPtr)(NetBase)other;
             var __ret = NStruct.RparrayMbPolygonAddArray((NPtr), __arg0);
             GC.KeepAlive(other);
             return __ret;
         }
 
-        private bool InsertArray(Gen.RparrayMbPolygon other, ulong index) {
+        private bool InsertArray(Net.RparrayMbPolygon other, ulong index) {
             var __arg0 = other is null ? IntPtr.Zero : (IntPtr)(NetBase)other;
             var __ret = NStruct.RparrayMbPolygonInsertArray((NPtr), __arg0, index);
             GC.KeepAlive(other);
             return __ret;
         }
 
-        public ulong FindIt(Gen.MbPolygon elem) {
+        public ulong FindIt(Net.MbPolygon elem) {
             var __arg1 = elem is null ? IntPtr.Zero : (IntPtr)(NetBase)elem;
             var __ret = NStruct.RparrayMbPolygonFindIt((NPtr), __arg1);
             GC.KeepAlive(elem);
