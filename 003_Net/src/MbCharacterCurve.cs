@@ -1,5 +1,5 @@
 using System;
-using ACT = System.Runtime.InteropServices;
+using System.Runtime.InteropServices;
 namespace Net
 {
     /// <summary>
@@ -642,54 +642,54 @@ namespace Net
             /// attribute skips the per-call stack walk for unmanaged code.
             /// </summary>
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve__destroy")]
             internal static extern void MbCharacterCurveDestroy(global::System.IntPtr self);
             
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_character_curve__get_mb_curve")]
             internal static extern global::System.IntPtr MbCharacterCurveGetMbCurve(global::System.IntPtr self);
             
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_character_curve__get_mb_plane_item")]
             internal static extern global::System.IntPtr MbCharacterCurveGetMbPlaneItem(global::System.IntPtr self);
             
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_character_curve__get_tape_base")]
             internal static extern global::System.IntPtr MbCharacterCurveGetTapeBase(global::System.IntPtr self);
             
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_character_curve__get_c_3d_memory_leaks_verifiable")]
             internal static extern global::System.IntPtr MbCharacterCurveGetC3DMemoryLeaksVerifiable(global::System.IntPtr self);
             
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_character_curve__get_mb_ref_item")]
             internal static extern global::System.IntPtr MbCharacterCurveGetMbRefItem(global::System.IntPtr self);
             
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="__mb_character_curve__get_mb_nest_sync_item")]
             internal static extern global::System.IntPtr MbCharacterCurveGetMbNestSyncItem(global::System.IntPtr self);
             
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve__create_prms_mb_function_mb_function_mbe_local_system_type_mb_placement_double_double")]
             internal static extern global::System.IntPtr MbCharacterCurveCreatePrmsMbFunctionMbFunctionMbeLocalSystemTypeMbPlacementDoubleDouble(global::System.IntPtr x, global::System.IntPtr y, Net.MbeLocalSystemType cs, global::System.IntPtr place, double tmin_, double tmax_);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_accept")]
             internal static extern void MbCharacterCurveAccept(global::System.IntPtr self, global::System.IntPtr visitor);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_is_a")]
             internal static extern Net.MbePlaneType MbCharacterCurveIsA(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_duplicate")]
             internal static extern global::System.IntPtr MbCharacterCurveDuplicate(global::System.IntPtr self, global::System.IntPtr prm_0);
             /// <summary>
@@ -697,107 +697,107 @@ namespace Net
             /// this out would read a four-byte value instead.
             /// </summary>
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_is_same")]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool MbCharacterCurveIsSame(global::System.IntPtr self, global::System.IntPtr other, double accuracy);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_set_equal")]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool MbCharacterCurveSetEqual(global::System.IntPtr self, global::System.IntPtr prm_0);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_transform")]
             internal static extern void MbCharacterCurveTransform(global::System.IntPtr self, global::System.IntPtr prm_0, global::System.IntPtr prm_1, global::System.IntPtr newSurface);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_move")]
             internal static extern void MbCharacterCurveMove(global::System.IntPtr self, global::System.IntPtr prm_0, global::System.IntPtr prm_1, global::System.IntPtr newSurface);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_rotate")]
             internal static extern void MbCharacterCurveRotate(global::System.IntPtr self, global::System.IntPtr pnt, global::System.IntPtr angle, global::System.IntPtr prm_2, global::System.IntPtr newSurface);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_add_your_gabarit_to")]
             internal static extern void MbCharacterCurveAddYourGabaritTo(global::System.IntPtr self, global::System.IntPtr prm_0);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_prepare_integral_data")]
             internal static extern void MbCharacterCurvePrepareIntegralData(global::System.IntPtr self, bool forced);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_tmin")]
             internal static extern double MbCharacterCurveGetTmin(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_tmax")]
             internal static extern double MbCharacterCurveGetTmax(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_is_closed")]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool MbCharacterCurveIsClosed(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_point_on")]
             internal static extern void MbCharacterCurvePointOn(global::System.IntPtr self, double* t, global::System.IntPtr prm_1);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_first_der")]
             internal static extern void MbCharacterCurveFirstDer(global::System.IntPtr self, double* t, global::System.IntPtr prm_1);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_second_der")]
             internal static extern void MbCharacterCurveSecondDer(global::System.IntPtr self, double* t, global::System.IntPtr prm_1);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_third_der")]
             internal static extern void MbCharacterCurveThirdDer(global::System.IntPtr self, double* t, global::System.IntPtr prm_1);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_explore")]
             internal static extern void MbCharacterCurveExplore(global::System.IntPtr self, double* t, bool ext, global::System.IntPtr pnt, global::System.IntPtr fir, global::System.IntPtr sec, global::System.IntPtr thir);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_step")]
             internal static extern double MbCharacterCurveStep(global::System.IntPtr self, double t, double sag);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_deviation_step")]
             internal static extern double MbCharacterCurveDeviationStep(global::System.IntPtr self, double t, double ang);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_has_length")]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
             internal static extern bool MbCharacterCurveHasLength(global::System.IntPtr self, double* length);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_metric_length")]
             internal static extern double MbCharacterCurveGetMetricLength(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_length_evaluation")]
             internal static extern double MbCharacterCurveGetLengthEvaluation(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_calculate_gabarit")]
             internal static extern void MbCharacterCurveCalculateGabarit(global::System.IntPtr self, global::System.IntPtr prm_0);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_inverse")]
             internal static extern void MbCharacterCurveInverse(global::System.IntPtr self, global::System.IntPtr iReg);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_count")]
             internal static extern ulong MbCharacterCurveGetCount(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_nurbs_curve")]
             internal static extern global::System.IntPtr MbCharacterCurveNurbsCurve(global::System.IntPtr self, global::System.IntPtr prm_0);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_trimmed")]
             internal static extern global::System.IntPtr MbCharacterCurveTrimmed(global::System.IntPtr self, double t1, double t2, int sense, global::System.IntPtr xyEps, bool saveParamLenAndLaw, global::System.IntPtr prm_5);
             /// <summary>
@@ -805,59 +805,59 @@ namespace Net
             /// second piece.
             /// </summary>
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_delete_part")]
             internal static extern Net.MbeState MbCharacterCurveDeletePart(global::System.IntPtr self, double t1, double t2, global::System.IntPtr* part2);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_trimm_part")]
             internal static extern Net.MbeState MbCharacterCurveTrimmPart(global::System.IntPtr self, double t1, double t2, global::System.IntPtr* part2);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_basis_points")]
             internal static extern void MbCharacterCurveGetBasisPoints(global::System.IntPtr self, global::System.IntPtr prm_0);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_set_basis_points")]
             internal static extern void MbCharacterCurveSetBasisPoints(global::System.IntPtr self, global::System.IntPtr prm_0);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_properties")]
             internal static extern void MbCharacterCurveGetProperties(global::System.IntPtr self, global::System.IntPtr prm_0);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_set_properties")]
             internal static extern void MbCharacterCurveSetProperties(global::System.IntPtr self, global::System.IntPtr prm_0);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_check_param")]
             internal static extern void MbCharacterCurveCheckParam(global::System.IntPtr self, double* t);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_calculate_param")]
             internal static extern void MbCharacterCurveCalculateParam(global::System.IntPtr self, double t, global::System.IntPtr point, global::System.IntPtr firstDer, global::System.IntPtr secondDer, global::System.IntPtr thirdDer);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_x")]
             internal static extern global::System.IntPtr MbCharacterCurveGetX(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_y")]
             internal static extern global::System.IntPtr MbCharacterCurveGetY(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_matrix")]
             internal static extern global::System.IntPtr MbCharacterCurveGetMatrix(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_placement")]
             internal static extern global::System.IntPtr MbCharacterCurveGetPlacement(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_coordinate_type")]
             internal static extern Net.MbeLocalSystemType MbCharacterCurveGetCoordinateType(global::System.IntPtr self);
             [System.Security.SuppressUnmanagedCodeSecurity]
-            [ACT.DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            [DllImport("capi", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="mb_character_curve_get_special_params")]
             internal static extern void MbCharacterCurveGetSpecialParams(global::System.IntPtr self, global::System.IntPtr @params);
         }

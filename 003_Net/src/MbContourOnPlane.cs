@@ -1,6 +1,3 @@
-using NetRuntimeSystem = System;
-using NetRuntimeSystemCompilerServicesUnsafe = System.Runtime.CompilerServices.Unsafe;
-
 namespace Net
 {
     /// <summary>
@@ -14,7 +11,7 @@ namespace Net
         /// CreateByNative. The owner flag decides whether this wrapper destroys the native object,
         /// and _link keeps another wrapper alive alongside it.
         /// </summary>
-        private MbContourOnPlane(NetRuntimeSystem.IntPtr native, NetBase _link, bool owner) : base(native, _link, owner)
+        private MbContourOnPlane(System.IntPtr native, NetBase _link, bool owner) : base(native, _link, owner)
         {
         }
 
@@ -22,12 +19,12 @@ namespace Net
         /// Wraps a native pointer produced elsewhere. Pass owner true only when nothing else will
         /// destroy that object.
         /// </summary>
-        public static MbContourOnPlane CreateByNative(NetRuntimeSystem.IntPtr native, NetBase _link, bool owner)
+        public static MbContourOnPlane CreateByNative(System.IntPtr native, NetBase _link, bool owner)
         {
             return new MbContourOnPlane(native, _link, owner);
         }
 
-        protected override void RemoveNativePtr(NetRuntimeSystem.IntPtr n)
+        protected override void RemoveNativePtr(System.IntPtr n)
         {
             // Called by the base class when an owning wrapper releases its pointer. Non-owning
             // views created with owner false never reach this call.
@@ -139,12 +136,12 @@ namespace Net
         /// <para><paramref name="prm_0"/> - Plane.</para>
         /// <para><paramref name="prm_1"/> - Contour.</para>
         /// </summary>
-        public MbContourOnPlane(MbPlane prm_0, MbContour prm_1, bool same) : base(NetRuntimeSystem.IntPtr.Zero, null, true)
+        public MbContourOnPlane(MbPlane prm_0, MbContour prm_1, bool same) : base(System.IntPtr.Zero, null, true)
         {
             // A null plane is passed to native code as a zero pointer. Whether the kernel accepts
             // that is decided on the native side.
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
-            var nprm_1 = prm_1 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_1);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_1 = prm_1 == null ? System.IntPtr.Zero : ((NetBase) prm_1);
             var ret = NStruct.MbContourOnPlaneCreatePrmsMbPlaneMbContourBool(nprm_0, nprm_1, same);
             // The native object is attached before the links are added, so the plane and contour
             // wrappers are tied to a wrapper that already holds a valid pointer.
@@ -155,54 +152,54 @@ namespace Net
             // Keeps the contour wrapper alive until the native constructor has returned. Without
             // it the collector could finalize the contour after its pointer was read but before
             // the call finished.
-            NetRuntimeSystem.GC.KeepAlive(prm_1);
+            System.GC.KeepAlive(prm_1);
             // The plane is linked in the same way, so a temporary plane passed by the caller stays
             // alive with this curve.
             AddLink(prm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>cnstr - Build curve located on plane by flat contour with its placement.
         /// <para><paramref name="prm_0"/> - Placement.</para>
         /// <para><paramref name="prm_1"/> - Contour.</para>
         /// </summary>
-        public MbContourOnPlane(MbPlacement3D prm_0, MbContour prm_1, bool same) : base(NetRuntimeSystem.IntPtr.Zero, null, true)
+        public MbContourOnPlane(MbPlacement3D prm_0, MbContour prm_1, bool same) : base(System.IntPtr.Zero, null, true)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
-            var nprm_1 = prm_1 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_1);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_1 = prm_1 == null ? System.IntPtr.Zero : ((NetBase) prm_1);
             var ret = NStruct.MbContourOnPlaneCreatePrmsMbPlacement3DMbContourBool(nprm_0, nprm_1, same);
             SetNative(ret);
             // Same ownership rule as the plane constructor: the contour and the placement are both
             // linked to this curve and kept alive across the native call.
             AddLink(prm_1);
-            NetRuntimeSystem.GC.KeepAlive(prm_1);
+            System.GC.KeepAlive(prm_1);
             AddLink(prm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>cnstr - Build curve located on plane.
         /// <para><paramref name="prm_0"/> - Plane.</para>
         /// </summary>
-        public MbContourOnPlane(MbPlane prm_0, int sense) : base(NetRuntimeSystem.IntPtr.Zero, null, true)
+        public MbContourOnPlane(MbPlane prm_0, int sense) : base(System.IntPtr.Zero, null, true)
         {
-            var ret = NStruct.MbContourOnPlaneCreatePrmsMbPlaneInt(prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0), sense);
+            var ret = NStruct.MbContourOnPlaneCreatePrmsMbPlaneInt(prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0), sense);
             SetNative(ret);
             // Links the plane so its native object outlives this curve, even when the caller drops
             // its own reference.
             AddLink(prm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>It creates a curve that lies in a plane.
         /// <para><paramref name="prm_0"/> - Plane.</para>
         /// </summary>
-        public MbContourOnPlane(MbPlane prm_0) : base(NetRuntimeSystem.IntPtr.Zero, null, true)
+        public MbContourOnPlane(MbPlane prm_0) : base(System.IntPtr.Zero, null, true)
         {
-            var ret = NStruct.MbContourOnPlaneCreatePrmsMbPlane(prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0));
+            var ret = NStruct.MbContourOnPlaneCreatePrmsMbPlane(prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0));
             SetNative(ret);
             // Links the plane for the same reason as the other constructors.
             AddLink(prm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>acceptVisitor
@@ -211,10 +208,10 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::Accept"/>
         public void Accept(Visitor visitor)
         {
-            var nvisitor = visitor == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) visitor);
+            var nvisitor = visitor == null ? System.IntPtr.Zero : ((NetBase) visitor);
             // The visitor is passed by pointer and is kept alive only until the call returns.
             NStruct.MbContourOnPlaneAccept(NPtr, nvisitor);
-            NetRuntimeSystem.GC.KeepAlive(visitor);
+            System.GC.KeepAlive(visitor);
         }
 
         /// <summary>Determine item type.
@@ -232,7 +229,7 @@ namespace Net
         {
             // The register is optional, so the native call gets a zero pointer when none is given.
             // A non-null register becomes a pointer through its implicit conversion.
-            var nprm_0 = (NetRuntimeSystem.IntPtr) 0;
+            var nprm_0 = (System.IntPtr) 0;
             if (prm_0 is not null)
             {
                 nprm_0 = prm_0;
@@ -242,7 +239,7 @@ namespace Net
             // it on destruction. Passing this as the link also keeps the source curve alive while
             // the copy exists.
             var __ret = MbSpaceItem.CreateByNative(NStruct.MbContourOnPlaneDuplicate(NPtr, nprm_0), this, true);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
             return __ret;
         }
 
@@ -262,9 +259,9 @@ namespace Net
         {
             // Comparison is delegated to the kernel within the given accuracy. A null item is sent
             // as a zero pointer.
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             var __ret = NStruct.MbContourOnPlaneIsSame(NPtr, nprm_0, accuracy);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
             return __ret;
         }
 
@@ -273,11 +270,11 @@ namespace Net
         /// </summary>
         public void GetProperties(MbProperties prm_0)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             // The properties object is filled in place and is kept alive until the native call
             // returns.
             NStruct.MbContourOnPlaneGetProperties(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>Set item Properties.
@@ -285,11 +282,11 @@ namespace Net
         /// </summary>
         public void SetProperties(MbProperties prm_0)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             // Properties are read from the given object during the call, and it is kept alive
             // until the call returns.
             NStruct.MbContourOnPlaneSetProperties(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>point calculation
@@ -299,11 +296,11 @@ namespace Net
         /// <pdmref name="::MbCurve3D::PointOn"/>
         public void _PointOn(double t, MbCartPoint3D prm_1)
         {
-            var nprm_1 = prm_1 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_1);
+            var nprm_1 = prm_1 == null ? System.IntPtr.Zero : ((NetBase) prm_1);
             // The point is written into the caller's object, so the caller must supply one and
             // reuse it between calls to avoid allocations.
             NStruct.MbContourOnPlanePointOn_1(NPtr, t, nprm_1);
-            NetRuntimeSystem.GC.KeepAlive(prm_1);
+            System.GC.KeepAlive(prm_1);
         }
 
         /// <summary>evaluation of first derivatives vector
@@ -313,10 +310,10 @@ namespace Net
         /// <pdmref name="::MbCurve3D::FirstDer"/>
         public void _FirstDer(double t, MbVector3D prm_1)
         {
-            var nprm_1 = prm_1 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_1);
+            var nprm_1 = prm_1 == null ? System.IntPtr.Zero : ((NetBase) prm_1);
             // The result is written into the caller's vector object.
             NStruct.MbContourOnPlaneFirstDer_1(NPtr, t, nprm_1);
-            NetRuntimeSystem.GC.KeepAlive(prm_1);
+            System.GC.KeepAlive(prm_1);
         }
 
         /// <summary>evaluation of second derivatives vector
@@ -326,10 +323,10 @@ namespace Net
         /// <pdmref name="::MbCurve3D::SecondDer"/>
         public void _SecondDer(double t, MbVector3D prm_1)
         {
-            var nprm_1 = prm_1 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_1);
+            var nprm_1 = prm_1 == null ? System.IntPtr.Zero : ((NetBase) prm_1);
             // The result is written into the caller's vector object.
             NStruct.MbContourOnPlaneSecondDer_1(NPtr, t, nprm_1);
-            NetRuntimeSystem.GC.KeepAlive(prm_1);
+            System.GC.KeepAlive(prm_1);
         }
 
         /// <summary>evaluation of third derivatives vector
@@ -339,10 +336,10 @@ namespace Net
         /// <pdmref name="::MbCurve3D::ThirdDer"/>
         public void _ThirdDer(double t, MbVector3D prm_1)
         {
-            var nprm_1 = prm_1 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_1);
+            var nprm_1 = prm_1 == null ? System.IntPtr.Zero : ((NetBase) prm_1);
             // The result is written into the caller's vector object.
             NStruct.MbContourOnPlaneThirdDer_1(NPtr, t, nprm_1);
-            NetRuntimeSystem.GC.KeepAlive(prm_1);
+            System.GC.KeepAlive(prm_1);
         }
 
         /// <summary>Curvature calculation.</summary>
@@ -377,9 +374,9 @@ namespace Net
         /// </summary>
         public MbCurve3D Trimmed(double t1, double t2, int sense, MbDimAccuracy xyzEps, bool saveParamLenAndLaw, MbRegDuplicate prm_5)
         {
-            var nxyzEps = xyzEps == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) xyzEps);
+            var nxyzEps = xyzEps == null ? System.IntPtr.Zero : ((NetBase) xyzEps);
             // A zero pointer stands for "no register", so callers may pass null.
-            var nprm_5 = (NetRuntimeSystem.IntPtr) 0;
+            var nprm_5 = (System.IntPtr) 0;
             if (prm_5 is not null)
             {
                 nprm_5 = prm_5;
@@ -390,8 +387,8 @@ namespace Net
             var __ret = MbCurve3D.CreateByNative(NStruct.MbContourOnPlaneTrimmed(NPtr, t1, t2, sense, nxyzEps, saveParamLenAndLaw, nprm_5), this, true);
             // Both arguments are kept alive until the trimming call returns. The result does not
             // link them, so they may be collected afterwards.
-            NetRuntimeSystem.GC.KeepAlive(prm_5);
-            NetRuntimeSystem.GC.KeepAlive(xyzEps);
+            System.GC.KeepAlive(prm_5);
+            System.GC.KeepAlive(xyzEps);
             return __ret;
         }
 
@@ -418,11 +415,11 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::ChangeSurface"/>
         public bool ChangeSurface(MbSurface newsurf)
         {
-            var nnewsurf = newsurf == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) newsurf);
+            var nnewsurf = newsurf == null ? System.IntPtr.Zero : ((NetBase) newsurf);
             // The outcome is reported only through the return value. The wrapper throws nothing on
             // failure.
             var __ret = NStruct.MbContourOnPlaneChangeSurface(NPtr, nnewsurf);
-            NetRuntimeSystem.GC.KeepAlive(newsurf);
+            System.GC.KeepAlive(newsurf);
             return __ret;
         }
 
@@ -433,13 +430,13 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::ChangeCarrier"/>
         public void ChangeCarrier(MbSpaceItem item, MbSpaceItem init)
         {
-            var nitem = item == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) item);
-            var ninit = init == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) init);
+            var nitem = item == null ? System.IntPtr.Zero : ((NetBase) item);
+            var ninit = init == null ? System.IntPtr.Zero : ((NetBase) init);
             // The new carrier and the carrier being replaced are both passed by pointer. Neither
             // is linked to this curve afterwards.
             NStruct.MbContourOnPlaneChangeCarrier(NPtr, nitem, ninit);
-            NetRuntimeSystem.GC.KeepAlive(init);
-            NetRuntimeSystem.GC.KeepAlive(item);
+            System.GC.KeepAlive(init);
+            System.GC.KeepAlive(item);
         }
 
         /// <summary>CheckForPlanarity
@@ -459,14 +456,14 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::GetPlaneCurve"/>
         public unsafe bool GetPlaneCurve(ref MbCurve curve2d, MbPlacement3D place3d, bool saveParams, PlanarCheckParams @params)
         {
-            var ncurve2d = NetRuntimeSystem.IntPtr.Zero;
-            var nplace3d = place3d == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) place3d);
-            var nparams = @params == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) @params);
+            var ncurve2d = System.IntPtr.Zero;
+            var nplace3d = place3d == null ? System.IntPtr.Zero : ((NetBase) place3d);
+            var nparams = @params == null ? System.IntPtr.Zero : ((NetBase) @params);
             // The native side writes the new 2D curve's address into the local pointer slot. That
             // slot starts at zero so a failed call leaves nothing to wrap.
             var __ret = NStruct.MbContourOnPlaneGetPlaneCurve(NPtr, &ncurve2d, nplace3d, saveParams, nparams);
-            NetRuntimeSystem.GC.KeepAlive(@params);
-            NetRuntimeSystem.GC.KeepAlive(place3d);
+            System.GC.KeepAlive(@params);
+            System.GC.KeepAlive(place3d);
             if (__ret)
             {
                 // The out curve is assigned only when the native call reports success, so on
@@ -486,13 +483,13 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::GetPlacement"/>
         public bool GetPlacement(MbPlacement3D place, PlanarCheckParams @params)
         {
-            var nplace = place == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) place);
-            var nparams = @params == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) @params);
+            var nplace = place == null ? System.IntPtr.Zero : ((NetBase) place);
+            var nparams = @params == null ? System.IntPtr.Zero : ((NetBase) @params);
             // The placement is filled in place. Its contents are defined only when the call
             // returns true.
             var __ret = NStruct.MbContourOnPlaneGetPlacementPrmsMbPlacement3DPlanarCheckParamsConst(NPtr, nplace, nparams);
-            NetRuntimeSystem.GC.KeepAlive(@params);
-            NetRuntimeSystem.GC.KeepAlive(place);
+            System.GC.KeepAlive(@params);
+            System.GC.KeepAlive(place);
             return __ret;
         }
 
@@ -511,11 +508,11 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::GetCircleAxis"/>
         public bool GetCircleAxis(MbAxis3D prm_0)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             // The axis is written into the caller's object. Its value is meaningful only when the
             // call returns true.
             var __ret = NStruct.MbContourOnPlaneGetCircleAxis(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
             return __ret;
         }
 
@@ -525,19 +522,19 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::GetCentre"/>
         public void GetCentre(MbCartPoint3D prm_0)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             // The centre is written into the caller's point.
             NStruct.MbContourOnPlaneGetCentre(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <pdmref name="::MbContourOnPlane::GetWeightCentre"/>
         public void GetWeightCentre(MbCartPoint3D prm_0)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             // The weight centre is written into the caller's point.
             NStruct.MbContourOnPlaneGetWeightCentre(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>Get bounding box.
@@ -546,10 +543,10 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::CalculateGabarit"/>
         public void CalculateGabarit(MbCube prm_0)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             // The bounding box is written into the caller's cube object.
             NStruct.MbContourOnPlaneCalculateGabarit(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>Whether the curve is straight.
@@ -567,14 +564,14 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::GetMap"/>
         public unsafe SptrVectorMapSegment GetMap(MbSpaceItem prm_0, MbRect1D pRgn, uint version, bool* coincParams)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
-            var npRgn = pRgn == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) pRgn);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
+            var npRgn = pRgn == null ? System.IntPtr.Zero : ((NetBase) pRgn);
             // The map is owned by the returned wrapper and is not linked to this curve or to the
             // arguments. The flag pointer is passed through unchanged, so it must stay valid and
             // pinned for the duration of the call.
             var __ret = SptrVectorMapSegment.CreateByNative(NStruct.MbContourOnPlaneGetMap(NPtr, nprm_0, npRgn, version, coincParams), null, true);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
-            NetRuntimeSystem.GC.KeepAlive(pRgn);
+            System.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(pRgn);
             return __ret;
         }
 
@@ -585,11 +582,11 @@ namespace Net
         /// <pdmref name="::MbCurve::GetPointsByEvenLengthDelta"/>
         public void GetPointsByEvenLengthDelta(ulong n, StdVectorMbCartPoint3D pnts)
         {
-            var npnts = pnts == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) pnts);
+            var npnts = pnts == null ? System.IntPtr.Zero : ((NetBase) pnts);
             // n is the number of intervals, so the vector receives n+1 points. For example, n = 4
             // on a curve of length 10 gives 5 points spaced 2.5 apart, ends included.
             NStruct.MbContourOnPlaneGetPointsByEvenLengthDelta(NPtr, n, npnts);
-            NetRuntimeSystem.GC.KeepAlive(pnts);
+            System.GC.KeepAlive(pnts);
         }
 
         /// <summary>Return placement.</summary>
@@ -622,10 +619,10 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::AdaptToPlace"/>
         public void AdaptToPlace(MbPlacement3D prm_0)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             // The placement is read during the call and is not retained by this wrapper.
             NStruct.MbContourOnPlaneAdaptToPlace(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>Set placement.
@@ -634,10 +631,10 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::SetPlacement"/>
         public void SetPlacement(MbPlacement3D prm_0)
         {
-            var nprm_0 = prm_0 == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) prm_0);
+            var nprm_0 = prm_0 == null ? System.IntPtr.Zero : ((NetBase) prm_0);
             // The placement is read during the call and is not retained by this wrapper.
             NStruct.MbContourOnPlaneSetPlacement(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>Change direction of normal.
@@ -647,14 +644,14 @@ namespace Net
         public void InvertNormal(MbRegTransform prm_0)
         {
             // The transformer register is optional and becomes a zero pointer when null.
-            var nprm_0 = (NetRuntimeSystem.IntPtr) 0;
+            var nprm_0 = (System.IntPtr) 0;
             if (prm_0 is not null)
             {
                 nprm_0 = prm_0;
             }
 
             NStruct.MbContourOnPlaneInvertNormal(NPtr, nprm_0);
-            NetRuntimeSystem.GC.KeepAlive(prm_0);
+            System.GC.KeepAlive(prm_0);
         }
 
         /// <summary>Extension of contour
@@ -664,14 +661,14 @@ namespace Net
         /// <pdmref name="::MbContourOnPlane::Extend"/>
         public MbResultType Extend(MbCurveExtensionParameters3D parameters, SptrMbCurve3D resCurve)
         {
-            var nparameters = parameters == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) parameters);
-            var nresCurve = resCurve == null ? NetRuntimeSystem.IntPtr.Zero : ((NetBase) resCurve);
+            var nparameters = parameters == null ? System.IntPtr.Zero : ((NetBase) parameters);
+            var nresCurve = resCurve == null ? System.IntPtr.Zero : ((NetBase) resCurve);
             // The extended curve is delivered through the shared-pointer argument, and the
             // returned code reports success or failure. The result holder must be non-null to
             // receive anything.
             var __ret = NStruct.MbContourOnPlaneExtend(NPtr, nparameters, nresCurve);
-            NetRuntimeSystem.GC.KeepAlive(resCurve);
-            NetRuntimeSystem.GC.KeepAlive(parameters);
+            System.GC.KeepAlive(resCurve);
+            System.GC.KeepAlive(parameters);
             return __ret;
         }
 
@@ -702,240 +699,240 @@ namespace Net
         /// </summary>
         private unsafe struct NStruct
         {
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__destroy")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneDestroy(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__destroy")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneDestroy(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_contour_on_surface")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetMbContourOnSurface(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_contour_on_surface")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetMbContourOnSurface(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_curve_3d")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetMbCurve3D(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_curve_3d")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetMbCurve3D(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_space_item")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetMbSpaceItem(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_space_item")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetMbSpaceItem(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_tape_base")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetTapeBase(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_tape_base")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetTapeBase(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_c_3d_memory_leaks_verifiable")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetC3DMemoryLeaksVerifiable(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_c_3d_memory_leaks_verifiable")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetC3DMemoryLeaksVerifiable(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_ref_item")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetMbRefItem(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_ref_item")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetMbRefItem(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_nest_sync_item")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetMbNestSyncItem(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="__mb_contour_on_plane__get_mb_nest_sync_item")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetMbNestSyncItem(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__create_prms_mb_plane_mb_contour_bool")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneCreatePrmsMbPlaneMbContourBool(NetRuntimeSystem.IntPtr prm_0, NetRuntimeSystem.IntPtr prm_1, bool same);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__create_prms_mb_plane_mb_contour_bool")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneCreatePrmsMbPlaneMbContourBool(System.IntPtr prm_0, System.IntPtr prm_1, bool same);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__create_prms_mb_placement_3d_mb_contour_bool")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneCreatePrmsMbPlacement3DMbContourBool(NetRuntimeSystem.IntPtr prm_0, NetRuntimeSystem.IntPtr prm_1, bool same);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__create_prms_mb_placement_3d_mb_contour_bool")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneCreatePrmsMbPlacement3DMbContourBool(System.IntPtr prm_0, System.IntPtr prm_1, bool same);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__create_prms_mb_plane_int")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneCreatePrmsMbPlaneInt(NetRuntimeSystem.IntPtr prm_0, int sense);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__create_prms_mb_plane_int")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneCreatePrmsMbPlaneInt(System.IntPtr prm_0, int sense);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__create_prms_mb_plane")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneCreatePrmsMbPlane(NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__create_prms_mb_plane")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneCreatePrmsMbPlane(System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_accept")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneAccept(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr visitor);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_accept")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneAccept(System.IntPtr self, System.IntPtr visitor);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_is_a")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern MbeSpaceType MbContourOnPlaneIsA(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_is_a")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern MbeSpaceType MbContourOnPlaneIsA(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_duplicate")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneDuplicate(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_duplicate")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneDuplicate(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_curves_duplicate")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneCurvesDuplicate(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_curves_duplicate")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneCurvesDuplicate(System.IntPtr self);
 
             /// <summary>
             /// Native bool results are marshalled as one byte. Without I1 the default four-byte
             /// marshalling could read garbage in the upper bytes.
             /// </summary>
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_is_same")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            [return: NetRuntimeSystem.Runtime.InteropServices.MarshalAs(NetRuntimeSystem.Runtime.InteropServices.UnmanagedType.I1)]
-            internal static extern bool MbContourOnPlaneIsSame(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0, double accuracy);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_is_same")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+            internal static extern bool MbContourOnPlaneIsSame(System.IntPtr self, System.IntPtr prm_0, double accuracy);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_properties")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneGetProperties(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_properties")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneGetProperties(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_set_properties")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneSetProperties(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_set_properties")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneSetProperties(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_point_on")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlanePointOn(NetRuntimeSystem.IntPtr self, double* t, NetRuntimeSystem.IntPtr prm_1);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_point_on")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlanePointOn(System.IntPtr self, double* t, System.IntPtr prm_1);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_first_der")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneFirstDer(NetRuntimeSystem.IntPtr self, double* t, NetRuntimeSystem.IntPtr prm_1);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_first_der")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneFirstDer(System.IntPtr self, double* t, System.IntPtr prm_1);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_second_der")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneSecondDer(NetRuntimeSystem.IntPtr self, double* t, NetRuntimeSystem.IntPtr prm_1);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_second_der")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneSecondDer(System.IntPtr self, double* t, System.IntPtr prm_1);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_third_der")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneThirdDer(NetRuntimeSystem.IntPtr self, double* t, NetRuntimeSystem.IntPtr prm_1);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_third_der")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneThirdDer(System.IntPtr self, double* t, System.IntPtr prm_1);
 
             /// <summary>
             /// These entry points take t by value, unlike the plain variants above, which take a
             /// pointer to it.
             /// </summary>
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__point_on")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlanePointOn_1(NetRuntimeSystem.IntPtr self, double t, NetRuntimeSystem.IntPtr prm_1);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__point_on")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlanePointOn_1(System.IntPtr self, double t, System.IntPtr prm_1);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__first_der")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneFirstDer_1(NetRuntimeSystem.IntPtr self, double t, NetRuntimeSystem.IntPtr prm_1);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__first_der")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneFirstDer_1(System.IntPtr self, double t, System.IntPtr prm_1);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__second_der")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneSecondDer_1(NetRuntimeSystem.IntPtr self, double t, NetRuntimeSystem.IntPtr prm_1);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__second_der")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneSecondDer_1(System.IntPtr self, double t, System.IntPtr prm_1);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__third_der")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneThirdDer_1(NetRuntimeSystem.IntPtr self, double t, NetRuntimeSystem.IntPtr prm_1);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane__third_der")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneThirdDer_1(System.IntPtr self, double t, System.IntPtr prm_1);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_explore")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneExplore(NetRuntimeSystem.IntPtr self, double* t, bool ext, NetRuntimeSystem.IntPtr pnt, NetRuntimeSystem.IntPtr fir, NetRuntimeSystem.IntPtr sec, NetRuntimeSystem.IntPtr thir);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_explore")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneExplore(System.IntPtr self, double* t, bool ext, System.IntPtr pnt, System.IntPtr fir, System.IntPtr sec, System.IntPtr thir);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_curvature")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern double MbContourOnPlaneCurvature(NetRuntimeSystem.IntPtr self, double t);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_curvature")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern double MbContourOnPlaneCurvature(System.IntPtr self, double t);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_step")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern double MbContourOnPlaneStep(NetRuntimeSystem.IntPtr self, double t, double sag);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_step")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern double MbContourOnPlaneStep(System.IntPtr self, double t, double sag);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_deviation_step")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern double MbContourOnPlaneDeviationStep(NetRuntimeSystem.IntPtr self, double t, double sag);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_deviation_step")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern double MbContourOnPlaneDeviationStep(System.IntPtr self, double t, double sag);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_trimmed")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneTrimmed(NetRuntimeSystem.IntPtr self, double t1, double t2, int sense, NetRuntimeSystem.IntPtr xyzEps, bool saveParamLenAndLaw, NetRuntimeSystem.IntPtr prm_5);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_trimmed")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneTrimmed(System.IntPtr self, double t1, double t2, int sense, System.IntPtr xyzEps, bool saveParamLenAndLaw, System.IntPtr prm_5);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_metric_length")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern double MbContourOnPlaneGetMetricLength(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_metric_length")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern double MbContourOnPlaneGetMetricLength(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_length_evaluation")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern double MbContourOnPlaneGetLengthEvaluation(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_length_evaluation")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern double MbContourOnPlaneGetLengthEvaluation(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_calculate_metric_length")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern double MbContourOnPlaneCalculateMetricLength(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_calculate_metric_length")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern double MbContourOnPlaneCalculateMetricLength(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_change_surface")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            [return: NetRuntimeSystem.Runtime.InteropServices.MarshalAs(NetRuntimeSystem.Runtime.InteropServices.UnmanagedType.I1)]
-            internal static extern bool MbContourOnPlaneChangeSurface(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr newsurf);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_change_surface")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+            internal static extern bool MbContourOnPlaneChangeSurface(System.IntPtr self, System.IntPtr newsurf);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_change_carrier")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneChangeCarrier(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr item, NetRuntimeSystem.IntPtr init);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_change_carrier")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneChangeCarrier(System.IntPtr self, System.IntPtr item, System.IntPtr init);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_is_planar")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            [return: NetRuntimeSystem.Runtime.InteropServices.MarshalAs(NetRuntimeSystem.Runtime.InteropServices.UnmanagedType.I1)]
-            internal static extern bool MbContourOnPlaneIsPlanar(NetRuntimeSystem.IntPtr self, double accuracy);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_is_planar")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+            internal static extern bool MbContourOnPlaneIsPlanar(System.IntPtr self, double accuracy);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_plane_curve")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            [return: NetRuntimeSystem.Runtime.InteropServices.MarshalAs(NetRuntimeSystem.Runtime.InteropServices.UnmanagedType.I1)]
-            internal static extern bool MbContourOnPlaneGetPlaneCurve(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr* curve2d, NetRuntimeSystem.IntPtr place3d, bool saveParams, NetRuntimeSystem.IntPtr @params);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_plane_curve")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+            internal static extern bool MbContourOnPlaneGetPlaneCurve(System.IntPtr self, System.IntPtr* curve2d, System.IntPtr place3d, bool saveParams, System.IntPtr @params);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_placement_prms_mb_placement_3d_planar_check_params_const")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            [return: NetRuntimeSystem.Runtime.InteropServices.MarshalAs(NetRuntimeSystem.Runtime.InteropServices.UnmanagedType.I1)]
-            internal static extern bool MbContourOnPlaneGetPlacementPrmsMbPlacement3DPlanarCheckParamsConst(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr place, NetRuntimeSystem.IntPtr @params);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_placement_prms_mb_placement_3d_planar_check_params_const")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+            internal static extern bool MbContourOnPlaneGetPlacementPrmsMbPlacement3DPlanarCheckParamsConst(System.IntPtr self, System.IntPtr place, System.IntPtr @params);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_radius")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern double MbContourOnPlaneGetRadius(NetRuntimeSystem.IntPtr self, double accuracy);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_radius")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern double MbContourOnPlaneGetRadius(System.IntPtr self, double accuracy);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_circle_axis")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            [return: NetRuntimeSystem.Runtime.InteropServices.MarshalAs(NetRuntimeSystem.Runtime.InteropServices.UnmanagedType.I1)]
-            internal static extern bool MbContourOnPlaneGetCircleAxis(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_circle_axis")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+            internal static extern bool MbContourOnPlaneGetCircleAxis(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_centre")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneGetCentre(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_centre")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneGetCentre(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_weight_centre")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneGetWeightCentre(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_weight_centre")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneGetWeightCentre(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_calculate_gabarit")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneCalculateGabarit(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_calculate_gabarit")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneCalculateGabarit(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_is_straight")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            [return: NetRuntimeSystem.Runtime.InteropServices.MarshalAs(NetRuntimeSystem.Runtime.InteropServices.UnmanagedType.I1)]
-            internal static extern bool MbContourOnPlaneIsStraight(NetRuntimeSystem.IntPtr self, bool ignoreParams);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_is_straight")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+            internal static extern bool MbContourOnPlaneIsStraight(System.IntPtr self, bool ignoreParams);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_map")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetMap(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0, NetRuntimeSystem.IntPtr pRgn, uint version, bool* coincParams);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_map")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetMap(System.IntPtr self, System.IntPtr prm_0, System.IntPtr pRgn, uint version, bool* coincParams);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_points_by_even_length_delta")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneGetPointsByEvenLengthDelta(NetRuntimeSystem.IntPtr self, ulong n, NetRuntimeSystem.IntPtr pnts);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_points_by_even_length_delta")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneGetPointsByEvenLengthDelta(System.IntPtr self, ulong n, System.IntPtr pnts);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_placement_const")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetPlacementConst(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_placement_const")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetPlacementConst(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_plane")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern NetRuntimeSystem.IntPtr MbContourOnPlaneGetPlane(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_get_plane")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern System.IntPtr MbContourOnPlaneGetPlane(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_set_right_placement")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneSetRightPlacement(NetRuntimeSystem.IntPtr self);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_set_right_placement")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneSetRightPlacement(System.IntPtr self);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_adapt_to_place")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneAdaptToPlace(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_adapt_to_place")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneAdaptToPlace(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_set_placement")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneSetPlacement(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_set_placement")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneSetPlacement(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_invert_normal")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern void MbContourOnPlaneInvertNormal(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr prm_0);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_invert_normal")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern void MbContourOnPlaneInvertNormal(System.IntPtr self, System.IntPtr prm_0);
 
-            [NetRuntimeSystem.Runtime.InteropServices.DllImport("capi", CallingConvention = NetRuntimeSystem.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_extend")]
-            [NetRuntimeSystem.Security.SuppressUnmanagedCodeSecurity]
-            internal static extern MbResultType MbContourOnPlaneExtend(NetRuntimeSystem.IntPtr self, NetRuntimeSystem.IntPtr parameters, NetRuntimeSystem.IntPtr resCurve);
+            [System.Runtime.InteropServices.DllImport("capi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="mb_contour_on_plane_extend")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern MbResultType MbContourOnPlaneExtend(System.IntPtr self, System.IntPtr parameters, System.IntPtr resCurve);
         }
     }
 }

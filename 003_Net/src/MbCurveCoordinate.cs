@@ -4,14 +4,12 @@ namespace Net
     using System.Runtime.InteropServices;
     using System.Security;
 
-    using Sys = System;
-
     /// <summary>
     /// <para>Базовый класс для параметрических кривых с рациональными координатными функциями (типа FunctionValue).</para>
     /// </summary>
     public unsafe class MbCurveCoordinate : NetBase, IRefItem
     {
-        private MbCurveCoordinate(Sys.IntPtr native, NetBase _link, bool owner) : base(native, _link, owner)
+        private MbCurveCoordinate(IntPtr native, NetBase _link, bool owner) : base(native, _link, owner)
         {
         }
 
@@ -26,7 +24,7 @@ namespace Net
         /// <param name="native">C++ object that have to be wrapped in current type</param>
         /// <param name="_link">Parent .net object that have link to child that will be created</param>
         /// <param name="owner">Flag indicates that current instance should delete native object when .net instance will be disposed</param>
-        public static MbCurveCoordinate CreateByNative(Sys.IntPtr native, Net.NetBase _link, bool owner)
+        public static MbCurveCoordinate CreateByNative(IntPtr native, Net.NetBase _link, bool owner)
         {
             // The owner flag decides whether disposing this wrapper frees the native object, so
             // passing the wrong value either leaks the native object or frees it twice.
@@ -136,8 +134,8 @@ namespace Net
             // other reachable until the native call returns, so its native object cannot be
             // released while it is in use. A null argument reaches the native side as a zero
             // pointer.
-            var __ret = NStruct.MbCurveCoordinateIsSame(NPtr, other == null ? Sys.IntPtr.Zero : (Sys.IntPtr) other, accuracy);
-            Sys.GC.KeepAlive(other);
+            var __ret = NStruct.MbCurveCoordinateIsSame(NPtr, other == null ? IntPtr.Zero : (IntPtr) other, accuracy);
+            GC.KeepAlive(other);
             return __ret;
         }
 
@@ -148,8 +146,8 @@ namespace Net
         {
             // The zero pointer for a null prm_0 is passed on as is. Per the summary, NURBS data is
             // not copied by this call.
-            var __ret = NStruct.MbCurveCoordinateSetEqual(NPtr, prm_0 == null ? Sys.IntPtr.Zero : (Sys.IntPtr) prm_0);
-            Sys.GC.KeepAlive(prm_0);
+            var __ret = NStruct.MbCurveCoordinateSetEqual(NPtr, prm_0 == null ? IntPtr.Zero : (IntPtr) prm_0);
+            GC.KeepAlive(prm_0);
             return __ret;
         }
 
@@ -160,8 +158,8 @@ namespace Net
         {
             // The native side fills prm_0, so prm_0 must stay alive across the call. KeepAlive
             // guarantees that.
-            NStruct.MbCurveCoordinateGetProperties(NPtr, prm_0 == null ? Sys.IntPtr.Zero : (Sys.IntPtr) prm_0);
-            Sys.GC.KeepAlive(prm_0);
+            NStruct.MbCurveCoordinateGetProperties(NPtr, prm_0 == null ? IntPtr.Zero : (IntPtr) prm_0);
+            GC.KeepAlive(prm_0);
         }
 
         /// <summary>
@@ -169,8 +167,8 @@ namespace Net
         /// </summary>
         public void SetProperties(Net.MbProperties prm_0)
         {
-            NStruct.MbCurveCoordinateSetProperties(NPtr, prm_0 == null ? Sys.IntPtr.Zero : (Sys.IntPtr) prm_0);
-            Sys.GC.KeepAlive(prm_0);
+            NStruct.MbCurveCoordinateSetProperties(NPtr, prm_0 == null ? IntPtr.Zero : (IntPtr) prm_0);
+            GC.KeepAlive(prm_0);
         }
 
         /// <summary>
@@ -251,9 +249,9 @@ namespace Net
         {
             // The pointer is taken before the call, and KeepAlive follows the call, so iReg stays
             // reachable for the whole native use of __arg0.
-            var __arg0 = iReg == null ? Sys.IntPtr.Zero : (Sys.IntPtr) iReg;
+            var __arg0 = iReg == null ? IntPtr.Zero : (IntPtr) iReg;
             NStruct.MbCurveCoordinateInverse(NPtr, __arg0);
-            Sys.GC.KeepAlive(iReg);
+            GC.KeepAlive(iReg);
         }
 
         /// <summary>
@@ -364,8 +362,8 @@ namespace Net
         {
             // The native side writes break parameters into vBreaks, which must stay alive until
             // the call ends. KeepAlive ensures it.
-            NStruct.MbCurveCoordinateBreakPoints(NPtr, vBreaks == null ? Sys.IntPtr.Zero : (Sys.IntPtr) vBreaks, precision);
-            Sys.GC.KeepAlive(vBreaks);
+            NStruct.MbCurveCoordinateBreakPoints(NPtr, vBreaks == null ? IntPtr.Zero : (IntPtr) vBreaks, precision);
+            GC.KeepAlive(vBreaks);
         }
 
         /// <summary>
@@ -386,112 +384,112 @@ namespace Net
         private class NStruct
         {
             [DllImport("capi", EntryPoint = "mb_curve_coordinate__destroy", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateDestroy(Sys.IntPtr self);
+            internal static extern void MbCurveCoordinateDestroy(IntPtr self);
             [DllImport("capi", EntryPoint = "__mb_curve_coordinate__get_mb_function", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern Sys.IntPtr MbCurveCoordinateGetMbFunction(Sys.IntPtr self);
+            internal static extern IntPtr MbCurveCoordinateGetMbFunction(IntPtr self);
             [DllImport("capi", EntryPoint = "__mb_curve_coordinate__get_mb_ref_item", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern Sys.IntPtr MbCurveCoordinateGetMbRefItem(Sys.IntPtr self);
+            internal static extern IntPtr MbCurveCoordinateGetMbRefItem(IntPtr self);
             [DllImport("capi", EntryPoint = "__mb_curve_coordinate__get_c_3d_memory_leaks_verifiable", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern Sys.IntPtr MbCurveCoordinateGetC3DMemoryLeaksVerifiable(Sys.IntPtr self);
+            internal static extern IntPtr MbCurveCoordinateGetC3DMemoryLeaksVerifiable(IntPtr self);
             [DllImport("capi", EntryPoint = "__mb_curve_coordinate__get_tape_base", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern Sys.IntPtr MbCurveCoordinateGetTapeBase(Sys.IntPtr self);
+            internal static extern IntPtr MbCurveCoordinateGetTapeBase(IntPtr self);
             /// <summary>
             /// The result code is written through res, which must point to writable memory for the
             /// whole call.
             /// </summary>
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_create", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern Sys.IntPtr MbCurveCoordinateCreate(Sys.IntPtr cur, ulong coord, Sys.IntPtr place, MbResultType* res);
+            internal static extern IntPtr MbCurveCoordinateCreate(IntPtr cur, ulong coord, IntPtr place, MbResultType* res);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_is_a", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern MbeFunctionType MbCurveCoordinateIsA(Sys.IntPtr self);
+            internal static extern MbeFunctionType MbCurveCoordinateIsA(IntPtr self);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_duplicate", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern Sys.IntPtr MbCurveCoordinateDuplicate(Sys.IntPtr self);
+            internal static extern IntPtr MbCurveCoordinateDuplicate(IntPtr self);
             /// <summary>
             /// The native bool is one byte. UnmanagedType.I1 reads just that byte instead of the
             /// default four-byte BOOL, whose extra bytes would be undefined.
             /// </summary>
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_is_same", CallingConvention = CallingConvention.Cdecl)]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MbCurveCoordinateIsSame(Sys.IntPtr self, Sys.IntPtr other, double accuracy);
+            internal static extern bool MbCurveCoordinateIsSame(IntPtr self, IntPtr other, double accuracy);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_set_equal", CallingConvention = CallingConvention.Cdecl)]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MbCurveCoordinateSetEqual(Sys.IntPtr self, Sys.IntPtr prm_0);
+            internal static extern bool MbCurveCoordinateSetEqual(IntPtr self, IntPtr prm_0);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_get_properties", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateGetProperties(Sys.IntPtr self, Sys.IntPtr prm_0);
+            internal static extern void MbCurveCoordinateGetProperties(IntPtr self, IntPtr prm_0);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_set_properties", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateSetProperties(Sys.IntPtr self, Sys.IntPtr prm_0);
+            internal static extern void MbCurveCoordinateSetProperties(IntPtr self, IntPtr prm_0);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_get_tmax", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateGetTmax(Sys.IntPtr self);
+            internal static extern double MbCurveCoordinateGetTmax(IntPtr self);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_get_tmin", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateGetTmin(Sys.IntPtr self);
+            internal static extern double MbCurveCoordinateGetTmin(IntPtr self);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_is_closed", CallingConvention = CallingConvention.Cdecl)]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MbCurveCoordinateIsClosed(Sys.IntPtr self);
+            internal static extern bool MbCurveCoordinateIsClosed(IntPtr self);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_set_closed", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateSetClosed(Sys.IntPtr self, bool cl);
+            internal static extern void MbCurveCoordinateSetClosed(IntPtr self, bool cl);
             /// <summary>
             /// Here t is passed by pointer, so the native side may read or change it in place.
             /// Callers must pass a pinned or stack address.
             /// </summary>
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_value", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateValue(Sys.IntPtr self, double* t);
+            internal static extern double MbCurveCoordinateValue(IntPtr self, double* t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_first_der", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateFirstDer(Sys.IntPtr self, double* t);
+            internal static extern double MbCurveCoordinateFirstDer(IntPtr self, double* t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_second_der", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateSecondDer(Sys.IntPtr self, double* t);
+            internal static extern double MbCurveCoordinateSecondDer(IntPtr self, double* t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_third_der", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateThirdDer(Sys.IntPtr self, double* t);
+            internal static extern double MbCurveCoordinateThirdDer(IntPtr self, double* t);
             /// <summary>
             /// The _Value, _FirstDer and the other underscored methods bind to these entries, which
             /// take t by value. The pointer-taking overloads above use separate entry points.
             /// </summary>
             [DllImport("capi", EntryPoint = "mb_curve_coordinate__value", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateValue_1(Sys.IntPtr self, double t);
+            internal static extern double MbCurveCoordinateValue_1(IntPtr self, double t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate__first_der", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateFirstDer_1(Sys.IntPtr self, double t);
+            internal static extern double MbCurveCoordinateFirstDer_1(IntPtr self, double t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate__second_der", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateSecondDer_1(Sys.IntPtr self, double t);
+            internal static extern double MbCurveCoordinateSecondDer_1(IntPtr self, double t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate__third_der", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateThirdDer_1(Sys.IntPtr self, double t);
+            internal static extern double MbCurveCoordinateThirdDer_1(IntPtr self, double t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_explore", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateExplore(Sys.IntPtr self, double* t, bool ext, double* val, double* fir, double* sec, double* thr);
+            internal static extern void MbCurveCoordinateExplore(IntPtr self, double* t, bool ext, double* val, double* fir, double* sec, double* thr);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_argument", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateArgument(Sys.IntPtr self, double* val);
+            internal static extern double MbCurveCoordinateArgument(IntPtr self, double* val);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_inverse", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateInverse(Sys.IntPtr self, Sys.IntPtr iReg);
+            internal static extern void MbCurveCoordinateInverse(IntPtr self, IntPtr iReg);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_step", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateStep(Sys.IntPtr self, double t, double sag);
+            internal static extern double MbCurveCoordinateStep(IntPtr self, double t, double sag);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_deviation_step", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateDeviationStep(Sys.IntPtr self, double t, double angle);
+            internal static extern double MbCurveCoordinateDeviationStep(IntPtr self, double t, double angle);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_min_value", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateMinValue(Sys.IntPtr self, double* t);
+            internal static extern double MbCurveCoordinateMinValue(IntPtr self, double* t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_max_value", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateMaxValue(Sys.IntPtr self, double* t);
+            internal static extern double MbCurveCoordinateMaxValue(IntPtr self, double* t);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_mid_value", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateMidValue(Sys.IntPtr self);
+            internal static extern double MbCurveCoordinateMidValue(IntPtr self);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_is_good", CallingConvention = CallingConvention.Cdecl)]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MbCurveCoordinateIsGood(Sys.IntPtr self);
+            internal static extern bool MbCurveCoordinateIsGood(IntPtr self);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_is_const", CallingConvention = CallingConvention.Cdecl)]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MbCurveCoordinateIsConst(Sys.IntPtr self);
+            internal static extern bool MbCurveCoordinateIsConst(IntPtr self);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_is_line", CallingConvention = CallingConvention.Cdecl)]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MbCurveCoordinateIsLine(Sys.IntPtr self);
+            internal static extern bool MbCurveCoordinateIsLine(IntPtr self);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_trimmed", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern Sys.IntPtr MbCurveCoordinateTrimmed(Sys.IntPtr self, double t1, double t2, int sense);
+            internal static extern IntPtr MbCurveCoordinateTrimmed(IntPtr self, double t1, double t2, int sense);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_break_function", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern Sys.IntPtr MbCurveCoordinateBreakFunction(Sys.IntPtr self, double t, bool beg);
+            internal static extern IntPtr MbCurveCoordinateBreakFunction(IntPtr self, double t, bool beg);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_set_offset_func", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateSetOffsetFunc(Sys.IntPtr self, double off, double scale);
+            internal static extern void MbCurveCoordinateSetOffsetFunc(IntPtr self, double off, double scale);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_set_limit_param", CallingConvention = CallingConvention.Cdecl)]
             [return: MarshalAsAttribute(UnmanagedType.I1)]
-            internal static extern bool MbCurveCoordinateSetLimitParam(Sys.IntPtr self, double newTMin, double newTMax);
+            internal static extern bool MbCurveCoordinateSetLimitParam(IntPtr self, double newTMin, double newTMax);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_set_limit_value", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateSetLimitValue(Sys.IntPtr self, ulong n, double newValue);
+            internal static extern void MbCurveCoordinateSetLimitValue(IntPtr self, ulong n, double newValue);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_get_limit_value", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern double MbCurveCoordinateGetLimitValue(Sys.IntPtr self, ulong n);
+            internal static extern double MbCurveCoordinateGetLimitValue(IntPtr self, ulong n);
             [DllImport("capi", EntryPoint = "mb_curve_coordinate_break_points", CallingConvention = CallingConvention.Cdecl)]
-            internal static extern void MbCurveCoordinateBreakPoints(Sys.IntPtr self, Sys.IntPtr vBreaks, double precision);
+            internal static extern void MbCurveCoordinateBreakPoints(IntPtr self, IntPtr vBreaks, double precision);
         }
     }
 }

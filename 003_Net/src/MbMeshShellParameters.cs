@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
-using CS = global::System;
 
 namespace Net
 {
@@ -11,19 +10,19 @@ namespace Net
     /// </summary>
     public unsafe class MbMeshShellParameters : NetBase
     {
-        private MbMeshShellParameters(CS.IntPtr native, NetBase _link = null, bool owner = false)
+        private MbMeshShellParameters(IntPtr native, NetBase _link = null, bool owner = false)
             : base(native, _link, owner)
         {
         }
 
-        public static unsafe MbMeshShellParameters CreateByNative(CS.IntPtr native, NetBase _link, bool owner)
+        public static unsafe MbMeshShellParameters CreateByNative(IntPtr native, NetBase _link, bool owner)
         {
             return new MbMeshShellParameters(native, _link, owner);
         }
 
-        protected override void RemoveNativePtr(CS.IntPtr n)
+        protected override void RemoveNativePtr(IntPtr n)
         {
-            NStruct.MbMeshShellParametersDestroy((CS.IntPtr) n);
+            NStruct.MbMeshShellParametersDestroy((IntPtr) n);
         }
 
         public override bool HasDestroyImpl { get { return true; } }
@@ -34,7 +33,7 @@ namespace Net
         /// </summary>
         public unsafe global::Net.MbPrecision GetMbPrecision()
         {
-            return global::Net.MbPrecision.CreateByNative((CS.IntPtr) NStruct.MbMeshShellParametersGetMbPrecision(NPtr), this, false);
+            return global::Net.MbPrecision.CreateByNative((IntPtr) NStruct.MbMeshShellParametersGetMbPrecision(NPtr), this, false);
         }
 
         /// <summary>
@@ -43,7 +42,7 @@ namespace Net
         /// </summary>
         public static unsafe explicit operator global::Net.MbPrecision(MbMeshShellParameters arg)
         {
-            return global::Net.MbPrecision.CreateByNative((CS.IntPtr) NStruct.MbMeshShellParametersGetMbPrecision(arg.NPtr), arg, false);
+            return global::Net.MbPrecision.CreateByNative((IntPtr) NStruct.MbMeshShellParametersGetMbPrecision(arg.NPtr), arg, false);
         }
 
         /// <summary>
@@ -51,12 +50,12 @@ namespace Net
         /// the create call returns.
         /// </summary>
         public MbMeshShellParameters(MeshSurfaceValues vals, MbSnameMaker operNames, bool isFant)
-            : base(CS.IntPtr.Zero, null, true)
+            : base(IntPtr.Zero, null, true)
         {
-            var __opt0 = vals == null ? IntPtr.Zero : (CS.IntPtr) vals;
-            var __opt1 = operNames == null ? IntPtr.Zero : (CS.IntPtr) operNames;
+            var __opt0 = vals == null ? IntPtr.Zero : (IntPtr) vals;
+            var __opt1 = operNames == null ? IntPtr.Zero : (IntPtr) operNames;
             var __ret = NStruct.MbMeshShellParametersCreatePrmsMeshSurfaceValuesMbSnameMakerBool(__opt0, __opt1, isFant);
-            SetNative((CS.IntPtr) __ret);
+            SetNative((IntPtr) __ret);
             // AddLink registers both inputs with this wrapper. It runs after SetNative, so the
             // links attach to an object that already has its native pointer.
             AddLink(operNames);
@@ -72,7 +71,7 @@ namespace Net
         /// </summary>
         public unsafe global::Net.MbSnameMaker GetNameMaker()
         {
-            return global::Net.MbSnameMaker.CreateByNative((CS.IntPtr) NStruct.MbMeshShellParametersGetNameMaker(NPtr), this, true);
+            return global::Net.MbSnameMaker.CreateByNative((IntPtr) NStruct.MbMeshShellParametersGetNameMaker(NPtr), this, true);
         }
 
         /// <summary>
@@ -80,7 +79,7 @@ namespace Net
         /// </summary>
         public unsafe global::Net.MeshSurfaceValues GetParams()
         {
-            return global::Net.MeshSurfaceValues.CreateByNative((CS.IntPtr) NStruct.MbMeshShellParametersGetParams(NPtr), this, true);
+            return global::Net.MeshSurfaceValues.CreateByNative((IntPtr) NStruct.MbMeshShellParametersGetParams(NPtr), this, true);
         }
 
         public unsafe bool IsPhantom()

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
-using CS = global::System;
 
 namespace Net
 {
@@ -11,7 +10,7 @@ namespace Net
     /// </summary>
     public unsafe class MbMeshShellResults : NetBase
     {
-        private MbMeshShellResults(CS.IntPtr native, NetBase _link = null, bool owner = false)
+        private MbMeshShellResults(IntPtr native, NetBase _link = null, bool owner = false)
             : base(native, _link, owner)
         {
         }
@@ -20,7 +19,7 @@ namespace Net
         /// Wraps an existing native pointer without creating a new native object. The owner flag
         /// decides whether this wrapper runs the native destroy call.
         /// </summary>
-        public static unsafe MbMeshShellResults CreateByNative(CS.IntPtr native, NetBase _link, bool owner)
+        public static unsafe MbMeshShellResults CreateByNative(IntPtr native, NetBase _link, bool owner)
         {
             return new MbMeshShellResults(native, _link, owner);
         }
@@ -29,9 +28,9 @@ namespace Net
         /// Only the native destroy entry point may release the pointer, because the memory was
         /// allocated on the native side.
         /// </summary>
-        protected override void RemoveNativePtr(CS.IntPtr n)
+        protected override void RemoveNativePtr(IntPtr n)
         {
-            NStruct.MbMeshShellResultsDestroy((CS.IntPtr) n);
+            NStruct.MbMeshShellResultsDestroy((IntPtr) n);
         }
 
         public override bool HasDestroyImpl { get { return true; } }
@@ -42,7 +41,7 @@ namespace Net
         /// </summary>
         public unsafe global::Net.MbOperationResults GetMbOperationResults()
         {
-            return global::Net.MbOperationResults.CreateByNative((CS.IntPtr) NStruct.MbMeshShellResultsGetMbOperationResults(NPtr), this, false);
+            return global::Net.MbOperationResults.CreateByNative((IntPtr) NStruct.MbMeshShellResultsGetMbOperationResults(NPtr), this, false);
         }
 
         /// <summary>
@@ -51,7 +50,7 @@ namespace Net
         /// </summary>
         public static unsafe explicit operator global::Net.MbOperationResults(MbMeshShellResults arg)
         {
-            return global::Net.MbOperationResults.CreateByNative((CS.IntPtr) NStruct.MbMeshShellResultsGetMbOperationResults(arg.NPtr), arg, false);
+            return global::Net.MbOperationResults.CreateByNative((IntPtr) NStruct.MbMeshShellResultsGetMbOperationResults(arg.NPtr), arg, false);
         }
 
         /// <summary>
@@ -67,10 +66,10 @@ namespace Net
         /// returns. A null argument is sent as IntPtr.Zero and is not converted.
         /// </summary>
         public MbMeshShellResults(MbMeshShellResults other)
-            : base(CS.IntPtr.Zero, null, true)
+            : base(IntPtr.Zero, null, true)
         {
-            var __ret = NStruct.MbMeshShellResultsCreatePrmsMbMeshShellResults(other == null ? IntPtr.Zero : (CS.IntPtr) other);
-            SetNative((CS.IntPtr) __ret);
+            var __ret = NStruct.MbMeshShellResultsCreatePrmsMbMeshShellResults(other == null ? IntPtr.Zero : (IntPtr) other);
+            SetNative((IntPtr) __ret);
             // Keeps the source wrapper reachable until the native copy has finished, so its native
             // object cannot be released while the call is running.
             GC.KeepAlive(other);
@@ -82,7 +81,7 @@ namespace Net
         /// </summary>
         public unsafe global::Net.SptrMbSolid GetResultSolid()
         {
-            return global::Net.SptrMbSolid.CreateByNative((CS.IntPtr) NStruct.MbMeshShellResultsGetResultSolid(NPtr), this, true);
+            return global::Net.SptrMbSolid.CreateByNative((IntPtr) NStruct.MbMeshShellResultsGetResultSolid(NPtr), this, true);
         }
 
         /// <summary>
@@ -91,7 +90,7 @@ namespace Net
         /// </summary>
         public unsafe global::Net.SptrMbSolid SetResultSolid()
         {
-            return global::Net.SptrMbSolid.CreateByNative((CS.IntPtr) NStruct.MbMeshShellResultsSetResultSolid(NPtr), this, true);
+            return global::Net.SptrMbSolid.CreateByNative((IntPtr) NStruct.MbMeshShellResultsSetResultSolid(NPtr), this, true);
         }
 
         /// <summary>
