@@ -274,9 +274,8 @@ namespace Net
         {
             // prm_0 is optional: when it is null, a zero pointer is sent instead of a registrator.
             var native_prm_0 = IntPtr.Zero;
-            global::Net.MbRegDuplicate mine_prm_0 = prm_0;
-            if ( mine_prm_0 != null )
-                native_prm_0 = (global::System.IntPtr)mine_prm_0;
+            if ( prm_0 != null )
+                native_prm_0 = (global::System.IntPtr)prm_0;
             // The result is typed only as a space item, so callers have to cast it to reach the
             // surface members.
             var __ret = global::Net.MbSpaceItem.CreateByNative(global::Net.MbRevolutionSurface.NStruct.MbRevolutionSurfaceDuplicate(NPtr, native_prm_0), this, true);
@@ -330,9 +329,8 @@ namespace Net
             // skipped.
             var native_prm_0 = (object)prm_0 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)prm_0;
             var native_prm_1 = IntPtr.Zero;
-            global::Net.MbRegTransform mine_prm_1 = prm_1;
-            if ( mine_prm_1 != null )
-                native_prm_1 = (global::System.IntPtr)mine_prm_1;
+            if ( prm_1 != null )
+                native_prm_1 = (global::System.IntPtr)prm_1;
             global::Net.MbRevolutionSurface.NStruct.MbRevolutionSurfaceTransform(NPtr, native_prm_0, native_prm_1);
             // Both arguments are kept alive until the native call returns. The order of the two
             // KeepAlive calls does not matter.
@@ -347,9 +345,8 @@ namespace Net
         {
             var native_prm_0 = (object)prm_0 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)prm_0;
             var native_prm_1 = IntPtr.Zero;
-            global::Net.MbRegTransform mine_prm_1 = prm_1;
-            if ( mine_prm_1 != null )
-                native_prm_1 = (global::System.IntPtr)mine_prm_1;
+            if ( prm_1 != null )
+                native_prm_1 = (global::System.IntPtr)prm_1;
             global::Net.MbRevolutionSurface.NStruct.MbRevolutionSurfaceMove(NPtr, native_prm_0, native_prm_1);
             global::System.GC.KeepAlive(prm_1);
             global::System.GC.KeepAlive(prm_0);
@@ -362,9 +359,8 @@ namespace Net
         {
             var native_prm_0 = prm_0 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)prm_0;
             var native_prm_2 = IntPtr.Zero;
-            global::Net.MbRegTransform mine_prm_2 = prm_2;
-            if ( mine_prm_2 != null )
-                native_prm_2 = (global::System.IntPtr)mine_prm_2;
+            if ( prm_2 != null )
+                native_prm_2 = (global::System.IntPtr)prm_2;
             global::Net.MbRevolutionSurface.NStruct.MbRevolutionSurfaceRotate(NPtr, native_prm_0, angle, native_prm_2);
             global::System.GC.KeepAlive(prm_2);
             global::System.GC.KeepAlive(prm_0);
@@ -735,9 +731,8 @@ namespace Net
             // uvRange is optional: when it is null, a zero pointer limits nothing on the managed
             // side.
             var native_uvRange = IntPtr.Zero;
-            global::Net.MbRect2D mine_uvRange = uvRange;
-            if ( mine_uvRange != null )
-                native_uvRange = (global::System.IntPtr)mine_uvRange;
+            if ( uvRange != null )
+                native_uvRange = (global::System.IntPtr)uvRange;
             global::Net.MbRevolutionSurface.NStruct.MbRevolutionSurfaceDirectPointProjection(NPtr, native_p, native_vect, native_uv, ext, native_uvRange);
             global::System.GC.KeepAlive(uvRange);
             global::System.GC.KeepAlive(uv);
