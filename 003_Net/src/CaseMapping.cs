@@ -48,8 +48,7 @@ namespace Net
 
             // SetNative runs only after the native call returns; the base constructor got
             // IntPtr.Zero, so until then this wrapper holds no native object.
-            global::System.IntPtr numken__ret_ = NStruct.SolidMiattireCreatePrmsMbSolidDoubleMbMatrix3D(sInternalPtr, d, mInternalPtr);
-            SetNative(numken__ret_);
+            SetNative(NStruct.SolidMiattireCreatePrmsMbSolidDoubleMbMatrix3D(sInternalPtr, d, mInternalPtr));
             // AddLink ties the matrix's lifetime to this wrapper, since the native object was
             // built from the matrix pointer and may keep using it after the constructor returns.
             AddLink(m);
