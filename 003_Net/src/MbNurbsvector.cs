@@ -115,8 +115,8 @@ namespace Net
         {
             // A null vector is passed to the native side as a zero pointer rather than rejected
             // here, so any null check happens in native code or not at all.
-            var ther__p = p == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(p as global::Net.NetBase);
-            global::Net.MbNurbsvector.NStruct.MbNurbsvectorSetPrmsPtrdiffTMbNurbsvectorPtrdiffT(NPtr, i, ther__p, ip);
+            var __p = p == null ? global::System.IntPtr.Zero : (global::System.IntPtr)p;
+            global::Net.MbNurbsvector.NStruct.MbNurbsvectorSetPrmsPtrdiffTMbNurbsvectorPtrdiffT(NPtr, i, __p, ip);
             // Keeps p reachable until the native call returns; without it the collector could
             // finalize p mid-call and free the native vector the call is still reading.
             global::System.GC.KeepAlive(p);
@@ -135,9 +135,9 @@ namespace Net
         {
             // Null operands become zero pointers; no managed check guards p1, p2 or the index
             // ranges ip1, ip2 and i before the native call.
-            var ther__p1 = p1 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(p1 as global::Net.NetBase);
-            var ther__p2 = p2 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(p2 as global::Net.NetBase);
-            global::Net.MbNurbsvector.NStruct.MbNurbsvectorDec(NPtr, i, ther__p1, ip1, ther__p2, ip2, kk);
+            var __p1 = p1 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)p1;
+            var __p2 = p2 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)p2;
+            global::Net.MbNurbsvector.NStruct.MbNurbsvectorDec(NPtr, i, __p1, ip1, __p2, ip2, kk);
             // Both sources must stay alive across the native call, since their native objects are
             // passed only as raw pointers that the collector cannot see.
             global::System.GC.KeepAlive(p2);
@@ -153,10 +153,10 @@ namespace Net
         /// <param name="kk">Coefficient of multiplication.</param>
         public void Set(long i, global::Net.MbNurbsvector p, long ip, double kk)
         {
-            var ther__p = p == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(p as global::Net.NetBase);
+            var __p = p == null ? global::System.IntPtr.Zero : (global::System.IntPtr)p;
             // Element i of this vector gets element ip of p multiplied by kk; with kk = 2 and a
             // source x of 1.5 the stored x would be 3.
-            global::Net.MbNurbsvector.NStruct.MbNurbsvectorSetPrmsPtrdiffTMbNurbsvectorPtrdiffTDouble(NPtr, i, ther__p, ip, kk);
+            global::Net.MbNurbsvector.NStruct.MbNurbsvectorSetPrmsPtrdiffTMbNurbsvectorPtrdiffTDouble(NPtr, i, __p, ip, kk);
             global::System.GC.KeepAlive(p);
         }
 
