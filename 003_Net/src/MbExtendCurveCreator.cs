@@ -55,7 +55,7 @@ namespace Net
             }
         }
         #endregion
-        #region CasterAgc
+        #region Upcast
         /// <summary>
         /// The returned wrapper is a non-owning view of the same native object, linked to this
         /// instance to keep it alive. Releasing it does not destroy the creator.

@@ -46,7 +46,7 @@ namespace Net
             }
         }
         #endregion
-        #region CasterAgc
+        #region Upcast
         /// <summary>
         /// Non-owning view of the same native object. It is linked to this wrapper so the shell
         /// stays alive while the view is used.
