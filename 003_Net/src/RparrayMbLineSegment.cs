@@ -10,7 +10,7 @@ namespace Net
         /// Each access asks the native array for its size, so the count always reflects native-side
         /// changes. The ulong result is truncated to int.
         /// </summary>
-        public int Count => (int) ((RparrayMbLineSegment) this).size();
+        public int Count => (int) size();
 
         public bool IsReadOnly => false;
 
@@ -22,8 +22,7 @@ namespace Net
                 if (index >= Count)
                     throw new global::System.IndexOutOfRangeException();
 
-                var native = (RparrayMbLineSegment)this;
-                var __ret = RparrayMbLineSegment.NStruct.RparrayMbLineSegmentGetElem(native.NPtr, (ulong) index);
+                var __ret = RparrayMbLineSegment.NStruct.RparrayMbLineSegmentGetElem(NPtr, (ulong) index);
                 // A pointer already in the cache returns the earlier wrapper, so `a[0] == a[0]`
                 // holds by reference and no second wrapper is created over the same native
                 // element.
@@ -51,29 +50,25 @@ namespace Net
 
         public void Insert(int index, MbLineSegment item)
         {
-            var native = (RparrayMbLineSegment) this;
-
             // The item is cached only when the native insert reports success. It is keyed by its
             // own native pointer, so later indexer reads of that slot return the caller's object.
             // Dictionary.Add throws ArgumentException if the same item's pointer is already
             // cached, for example when one wrapper is inserted twice.
-            if (native.insert((ulong) index, item))
-                WrapObjs.Add((global::System.IntPtr) (global::Net.NetBase) item, item);
+            if (insert((ulong) index, item))
+                WrapObjs.Add((global::System.IntPtr) item, item);
         }
 
         public void Add(MbLineSegment item)
         {
-            var native = (RparrayMbLineSegment) this;
-
             // Appending is an insert at the current native size. With 3 elements the item goes in
             // at index 3. The size is cast to int for Insert and back to ulong for the native
             // call.
-            Insert((int) native.size(), item);
+            Insert((int) size(), item);
         }
 
         public void Clear()
         {
-            ((RparrayMbLineSegment) this).SetSize(0);
+            SetSize(0);
             // The native size is set to 0 first. After that, every wrapper cached by the indexer
             // or Insert is disposed, including ones the caller passed in through Add or Insert.
             foreach (var entry in WrapObjs)
@@ -103,7 +98,7 @@ namespace Net
         /// FindIt returns 0xffff_ffff when the element is not found. Any other value is treated as
         /// the element's index.
         /// </summary>
-        public bool Contains(MbLineSegment item) => ((RparrayMbLineSegment) this).FindIt(item) != 0xffff_ffff;
+        public bool Contains(MbLineSegment item) => FindIt(item) != 0xffff_ffff;
 
         public void CopyTo(MbLineSegment[] array, int arrayIndex)
         {
@@ -111,23 +106,22 @@ namespace Net
 
         public bool Remove(MbLineSegment item)
         {
-            var native = (RparrayMbLineSegment) this;
             // Returns false and leaves the array unchanged when the item is absent.
             if (!Contains(item))
                 return false;
 
             // FindIt is called a second time to get the index to detach, after Contains has
             // already confirmed the item is present.
-            var size = native.FindIt(item);
-            native.RemoveAt(size);
+            var index = FindIt(item);
+            RemoveAt(index);
             return true;
         }
 
         public global::System.Collections.Generic.IEnumerator<MbLineSegment> GetEnumerator() =>
-            new RparrayMbLineSegmentEnumerator((RparrayMbLineSegment) this);
+            new RparrayMbLineSegmentEnumerator(this);
 
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() =>
-            new RparrayMbLineSegmentEnumerator((RparrayMbLineSegment) this);
+            new RparrayMbLineSegmentEnumerator(this);
 
         /// <summary>
         /// Walks the native array by index through the indexer, so it yields the same cached
@@ -487,7 +481,7 @@ namespace Net
         /// <summary>
         /// Re-read from native code on every access and truncated from ulong to int.
         /// </summary>
-        public int Count => (int) ((RparrayMbLineSegment3D) this).size();
+        public int Count => (int) size();
 
         public bool IsReadOnly => false;
 
@@ -498,8 +492,7 @@ namespace Net
                 if (index >= Count)
                     throw new global::System.IndexOutOfRangeException();
 
-                var native = (RparrayMbLineSegment3D)this;
-                var __ret = RparrayMbLineSegment3D.NStruct.RparrayMbLineSegment3DGetElem(native.NPtr, (ulong) index);
+                var __ret = RparrayMbLineSegment3D.NStruct.RparrayMbLineSegment3DGetElem(NPtr, (ulong) index);
                 // A cached pointer returns the earlier wrapper, so repeated reads of a slot give
                 // the same object.
                 if (WrapObjs.ContainsKey(__ret))
@@ -524,26 +517,22 @@ namespace Net
 
         public void Insert(int index, MbLineSegment3D item)
         {
-            var native = (RparrayMbLineSegment3D) this;
-
             // The item is cached only after a successful native insert. A second insert of the
             // same wrapper throws from Dictionary.Add.
-            if (native.insert((ulong) index, item))
-                WrapObjs.Add((global::System.IntPtr) (global::Net.NetBase) item, item);
+            if (insert((ulong) index, item))
+                WrapObjs.Add((global::System.IntPtr) item, item);
         }
 
         public void Add(MbLineSegment3D item)
         {
-            var native = (RparrayMbLineSegment3D) this;
-
             // Appends by inserting at the current native size, for example at index 3 when 3
             // elements exist.
-            Insert((int) native.size(), item);
+            Insert((int) size(), item);
         }
 
         public void Clear()
         {
-            ((RparrayMbLineSegment3D) this).SetSize(0);
+            SetSize(0);
             // Runs after the native size is set to 0. It disposes every cached wrapper, including
             // ones passed in by the caller.
             foreach (var entry in WrapObjs)
@@ -568,7 +557,7 @@ namespace Net
         /// <summary>
         /// 0xffff_ffff from FindIt means not found.
         /// </summary>
-        public bool Contains(MbLineSegment3D item) => ((RparrayMbLineSegment3D) this).FindIt(item) != 0xffff_ffff;
+        public bool Contains(MbLineSegment3D item) => FindIt(item) != 0xffff_ffff;
 
         public void CopyTo(MbLineSegment3D[] array, int arrayIndex)
         {
@@ -576,22 +565,21 @@ namespace Net
 
         public bool Remove(MbLineSegment3D item)
         {
-            var native = (RparrayMbLineSegment3D) this;
             if (!Contains(item))
                 return false;
 
             // Second FindIt call to get the index, after Contains has confirmed the item is
             // present.
-            var size = native.FindIt(item);
-            native.RemoveAt(size);
+            var index = FindIt(item);
+            RemoveAt(index);
             return true;
         }
 
         public global::System.Collections.Generic.IEnumerator<MbLineSegment3D> GetEnumerator() =>
-            new RparrayMbLineSegment3DEnumerator((RparrayMbLineSegment3D) this);
+            new RparrayMbLineSegment3DEnumerator(this);
 
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() =>
-            new RparrayMbLineSegment3DEnumerator((RparrayMbLineSegment3D) this);
+            new RparrayMbLineSegment3DEnumerator(this);
 
         public class RparrayMbLineSegment3DEnumerator : global::System.Collections.Generic.IEnumerator<MbLineSegment3D>,
             global::System.Collections.IEnumerator, global::System.IDisposable
