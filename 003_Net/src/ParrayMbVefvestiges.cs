@@ -66,7 +66,7 @@ namespace Net
         }
         public bool Contains(MbVefvestiges item)
         {
-            return FindIt(item) != 0xffffffff;
+            return FindIt(item) != uint.MaxValue;
         }
 
         public void CopyTo(MbVefvestiges[] array, int arrayIndex)

@@ -98,7 +98,7 @@ namespace Net
         /// FindIt returns 0xffff_ffff when the element is not found. Any other value is treated as
         /// the element's index.
         /// </summary>
-        public bool Contains(MbLineSegment item) => FindIt(item) != 0xffff_ffff;
+        public bool Contains(MbLineSegment item) => FindIt(item) != uint.MaxValue;
 
         public void CopyTo(MbLineSegment[] array, int arrayIndex)
         {
@@ -557,7 +557,7 @@ namespace Net
         /// <summary>
         /// 0xffff_ffff from FindIt means not found.
         /// </summary>
-        public bool Contains(MbLineSegment3D item) => FindIt(item) != 0xffff_ffff;
+        public bool Contains(MbLineSegment3D item) => FindIt(item) != uint.MaxValue;
 
         public void CopyTo(MbLineSegment3D[] array, int arrayIndex)
         {
