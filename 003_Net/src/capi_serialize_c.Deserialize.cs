@@ -37,7 +37,7 @@ namespace Net
             var p_data = Marshal.AllocHGlobal(data.Length);
             Marshal.Copy(data, 0, p_data, data.Length);
 
-            var p_model = model == null ? IntPtr.Zero : (IntPtr)(NetBase)model;
+            var p_model = model == null ? IntPtr.Zero : (IntPtr)model;
 
             var result = NStruct.CapiSerializeToMbModel(p_model, (char*)p_data.ToPointer());
             Marshal.FreeHGlobal(p_data);
