@@ -180,11 +180,7 @@ namespace Net
             IntPtr ptr_surf = ((object)surf != null) ? ((NetBase)surf).NPtr : IntPtr.Zero;
             IntPtr ptr_crv = ((object)crv != null) ? ((NetBase)crv).NPtr : IntPtr.Zero;
             IntPtr ptr_e = ((object)e != null) ? ((NetBase)e).NPtr : IntPtr.Zero;
-            IntPtr ptr_axis;
-            // The axis goes through a local copy with no NetBase cast, unlike the other arguments,
-            // but it still yields IntPtr.Zero for null.
-            MbAxis3D __my_axis = axis;
-            ptr_axis = ((object)__my_axis != null) ? __my_axis.NPtr : IntPtr.Zero;
+            IntPtr ptr_axis = ((object)axis != null) ? axis.NPtr : IntPtr.Zero;
             IntPtr __ret = MbSilhouetteCurve.NStruct.MbSilhouetteCurveCreatePrmsMbSurfaceMbCurveMbeCurveBuildTypeMbVector3DBoolMbAxis3D(ptr_surf, ptr_crv, _species, ptr_e, p, ptr_axis);
             this.SetNative(__ret);
             // Links are added in reverse order of the arguments. No code shown here depends on
