@@ -25,7 +25,7 @@ namespace Lordemex.Tests
             return p;
         }
 
-        // Job 2: open a LAS file (btnUcitajLas_Click, single mode).
+        // Open a LAS file (btnUcitajLas_Click, single mode).
         [Fact]
         public void Open_ReadsBoundsAndPointCount()
         {
@@ -44,7 +44,7 @@ namespace Lordemex.Tests
             Assert.Contains("ne postoji", Assert.Throws<Exception>(() => reader.ProcitajInfo(Path.Combine(_dir, "nema.las"))).Message);
         }
 
-        // Job 3: generate with the Standardni preset (RasterPostavke defaults), then save PNG + PGW
+        // Generate with the Standardni preset (RasterPostavke defaults), then save PNG + PGW
         // (btnGeneriraj_Click, btnSpremiPng_Click).
         [Fact]
         public void Generate_WritesPngWithBlackWallAndWorldFile()
@@ -70,7 +70,7 @@ namespace Lordemex.Tests
                 File.ReadAllLines(Path.ChangeExtension(png, ".pgw")));
         }
 
-        // Job 4: merge several LAS files into one raster (chkSpojiLas + btnGeneriraj_Click).
+        // Merge several LAS files into one raster (chkSpojiLas + btnGeneriraj_Click).
         [Fact]
         public void Merge_FillsOneRasterOverTheUnionOfAllFiles()
         {
@@ -94,7 +94,7 @@ namespace Lordemex.Tests
             Assert.Equal(SKColors.Black, bmp.GetPixel(250, 49));
         }
 
-        // Job 5: batch, the part of PokreniBatchObraduAsync outside the window: every LAS of the
+        // Batch, the part of PokreniBatchObraduAsync outside the window: every LAS of the
         // input folder gives <name>.png and <name>.pgw in the output folder.
         [Fact]
         public void Batch_EveryLasOfTheFolderGivesPngAndPgw()
@@ -159,7 +159,7 @@ namespace Lordemex.Tests
             Assert.Equal(2, raster.Count[0, 1]);
         }
 
-        // Job 6: LAZ input goes through Tools/laszip.exe beside the program; here it is missing.
+        // LAZ input goes through Tools/laszip.exe beside the program; here it is missing.
         [Theory]
         [InlineData("a.las", null)]
         [InlineData("a.laz", "Nije pronađen laszip.exe")]
@@ -175,7 +175,7 @@ namespace Lordemex.Tests
                 Assert.StartsWith(greska, Assert.Throws<Exception>(() => engine.PripremiLasPutanjuZaObradu(putanja)).Message);
         }
 
-        // Job 6 with a decompressor in Tools: a shell script copies the file and writes more to
+        // LAZ with a decompressor in Tools: a shell script copies the file and writes more to
         // stdout than a pipe holds. The fill must finish and delete its temporary copy.
         [UnixFact]
         public void Laz_IsConvertedAndItsTemporaryCopyDeleted()
@@ -204,7 +204,7 @@ namespace Lordemex.Tests
             }
         }
 
-        // Job 1: the licence token rules. Every token that is not signed by the licence key is
+        // The licence token rules. Every token that is not signed by the licence key is
         // refused, whatever its payload says, and so are empty and malformed ones.
         public static IEnumerable<object[]> NevaljaniTokeni()
         {
@@ -235,7 +235,7 @@ namespace Lordemex.Tests
             Assert.False(LicenceTokenValidator.ProvjeriTokenDetaljno(token, "SYVOVIK"));
         }
 
-        // Job 1, server answer: the client sends app id, version and HWID, and reads the refusal.
+        // Licence, server answer: the client sends app id, version and HWID, and reads the refusal.
         [Fact]
         public async Task Licence_ServerRefusal_IsReadAndAnHttpErrorThrows()
         {
@@ -250,7 +250,7 @@ namespace Lordemex.Tests
             await Assert.ThrowsAsync<Exception>(() => new LicenceClient(server.Url + "drugo/").ProvjeriLicencuAsync("SYVOVIK", "1.0.3"));
         }
 
-        // Job 1, start: with no stored token and no licence server reachable the start check throws,
+        // Licence, start: with no stored token and no licence server reachable the start check throws,
         // and the window then shuts the program down.
         [Fact]
         public async Task Licence_StartWithoutTokenOrServer_Fails()
@@ -259,7 +259,7 @@ namespace Lordemex.Tests
             await Assert.ThrowsAnyAsync<Exception>(LicenceManager.ProvjeriPravoPokretanjaDetaljnoAsync);
         }
 
-        // Job 8: the update JSON as ProvjeriNovuVerzijuAsync reads it (default, case-sensitive
+        // The update JSON as ProvjeriNovuVerzijuAsync reads it (default, case-sensitive
         // options; compared with the fixed local 1.0.3; any error means no panel).
         [Theory]
         [InlineData("{\"latestVersion\":\"1.0.4\",\"downloadUrl\":\"https://d/x.zip\",\"releaseNotesUrl\":\"https://d/n\",\"message\":\"Nova\",\"mandatory\":true}", true)]
