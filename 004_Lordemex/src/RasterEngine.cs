@@ -440,21 +440,21 @@ public class RasterEngine
             postavke = new RasterPostavke();
         }
 
-        double maxVertikalniVeting = 0.0;
+        double maxVerticalScore = 0.0;
         for (int xMax = 0; xMax <= raster.Sirina - 1; xMax++)
         {
             for (int yMax = 0; yMax <= raster.Visina - 1; yMax++)
             {
                 double kandidat = raster.VerticalScore[xMax, yMax];
-                if (kandidat > maxVertikalniVeting)
+                if (kandidat > maxVerticalScore)
                 {
-                    maxVertikalniVeting = kandidat;
+                    maxVerticalScore = kandidat;
                 }
             }
         }
 
         // This also avoids dividing by log(1 + 0) in the grey scale below.
-        if (maxVertikalniVeting <= 0)
+        if (maxVerticalScore <= 0)
         {
             throw new Exception("Raster nema nijednu aktivnu ćeliju.");
         }
@@ -492,11 +492,11 @@ public class RasterEngine
                         }
                         else
                         {
-                            double verticalniVeting = raster.VerticalScore[celijaX, celijaY];
+                            double verticalScore = raster.VerticalScore[celijaX, celijaY];
                             // A log scale keeps a few very tall cells from washing out the rest.
                             // The maximum score gives 245 − 120 = 125, and a score of 0 gives 245.
-                            double odnosVeting = Math.Log(1.0 + verticalniVeting) / Math.Log(1.0 + maxVertikalniVeting);
-                            int siva = 245 - (int)Math.Round(odnosVeting * 120.0);
+                            double odnosScore = Math.Log(1.0 + verticalScore) / Math.Log(1.0 + maxVerticalScore);
+                            int siva = 245 - (int)Math.Round(odnosScore * 120.0);
 
                             if (siva < 80) siva = 80;
                             if (siva > 245) siva = 245;
