@@ -441,11 +441,11 @@ public class RasterEngine
         }
 
         double maxVerticalScore = 0.0;
-        for (int xMax = 0; xMax <= raster.Sirina - 1; xMax++)
+        for (int x = 0; x <= raster.Sirina - 1; x++)
         {
-            for (int yMax = 0; yMax <= raster.Visina - 1; yMax++)
+            for (int y = 0; y <= raster.Visina - 1; y++)
             {
-                double kandidat = raster.VerticalScore[xMax, yMax];
+                double kandidat = raster.VerticalScore[x, y];
                 if (kandidat > maxVerticalScore)
                 {
                     maxVerticalScore = kandidat;
