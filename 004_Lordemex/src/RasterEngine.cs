@@ -154,7 +154,7 @@ public class RasterEngine
             double yOffset = br.ReadDouble();
             double zOffset = br.ReadDouble();
 
-            long pointCount = (long)legacyPointCount;
+            long pointCount = legacyPointCount;
 
             // A legacy count of 0 with a header of at least 375 bytes means the count is in the
             // 64-bit field.
@@ -205,7 +205,7 @@ public class RasterEngine
             }
 
             // Jumps past any variable-length records between the header and the points.
-            fs.Position = (long)offsetToPointData;
+            fs.Position = offsetToPointData;
             byte[] recordBuffer = new byte[pointDataRecordLength];
 
             for (long i = 1L; i <= pointCount; i++)
@@ -348,7 +348,7 @@ public class RasterEngine
                 if (celijaX % 100 == 0)
                 {
                     // Scoring covers progress 65–70 and reports every 100 columns.
-                    int progressValue = 65 + (int)Math.Round((double)celijaX * 5.0 / (double)raster.Sirina);
+                    int progressValue = 65 + (int)Math.Round(celijaX * 5.0 / raster.Sirina);
                     if (progressValue > 70)
                     {
                         progressValue = 70;
@@ -477,9 +477,9 @@ public class RasterEngine
 
                         if (postavke.KolorPrikaz && raster.ImaRgb)
                         {
-                            int r = (int)Math.Round((double)raster.SumR[celijaX, celijaY] / (double)brojTocakaCelije);
-                            int g = (int)Math.Round((double)raster.SumG[celijaX, celijaY] / (double)brojTocakaCelije);
-                            int b = (int)Math.Round((double)raster.SumB[celijaX, celijaY] / (double)brojTocakaCelije);
+                            int r = (int)Math.Round((double)raster.SumR[celijaX, celijaY] / brojTocakaCelije);
+                            int g = (int)Math.Round((double)raster.SumG[celijaX, celijaY] / brojTocakaCelije);
+                            int b = (int)Math.Round((double)raster.SumB[celijaX, celijaY] / brojTocakaCelije);
 
                             if (r < 0) r = 0;
                             if (r > 255) r = 255;
@@ -547,7 +547,7 @@ public class RasterEngine
                 {
                     // Drawing covers progress 70–98 and reports every 50 columns. The values 99
                     // and 100 bracket the file write.
-                    int progressValue = 70 + (int)Math.Round((double)celijaX * 30.0 / (double)raster.Sirina);
+                    int progressValue = 70 + (int)Math.Round(celijaX * 30.0 / raster.Sirina);
                     if (progressValue > 98)
                     {
                         progressValue = 98;
