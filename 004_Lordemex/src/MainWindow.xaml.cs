@@ -320,30 +320,30 @@ namespace Lordemex
                 // gives the merge loop its own list, so reassigning _lasDatoteke cannot change
                 // what it iterates.
                 RasterRezultat raster = null;
-                List<string> sljedeceLasDatoteke = _lasDatoteke != null
+                List<string> lokalneLasDatoteke = _lasDatoteke != null
                     ? _lasDatoteke.ToList()
                     : new List<string>();
 
-                string sljedecePutanjaLas = _putanjaLas;
-                LasInfo sljedeciLasInfo = _lasInfo;
+                string lokalnaPutanjaLas = _putanjaLas;
+                LasInfo lokalniLasInfo = _lasInfo;
 
                 // For a LAZ file _lasInfo is still null, so the header is read here, on the UI
                 // thread. It is read from the path the engine prepares. PopuniRaster below still
                 // receives the originally selected path.
-                if (!spojiLas && sljedeciLasInfo == null)
+                if (!spojiLas && lokalniLasInfo == null)
                 {
                     var reader = new LasReaderService();
 
-                    string lasZaObradu = engine.PripremiLasPutanjuZaObradu(sljedecePutanjaLas);
+                    string lasZaObradu = engine.PripremiLasPutanjuZaObradu(lokalnaPutanjaLas);
 
                     try
                     {
-                        sljedeciLasInfo = reader.ProcitajInfo(lasZaObradu);
+                        lokalniLasInfo = reader.ProcitajInfo(lasZaObradu);
                     }
                     finally
                     {
                         // The decompressed copy is only needed for the header.
-                        if (lasZaObradu != sljedecePutanjaLas)
+                        if (lasZaObradu != lokalnaPutanjaLas)
                         {
                             File.Delete(lasZaObradu);
                         }
@@ -382,17 +382,17 @@ namespace Lordemex
                          * a potom svaki LAS punimo u taj isti raster.
                          * Tek poslije toga izvozi se zajednički PNG.
                          */
-                        raster = engine.PripremiRasterZaViseLas(sljedeceLasDatoteke, postavke);
+                        raster = engine.PripremiRasterZaViseLas(lokalneLasDatoteke, postavke);
 
-                        foreach (string lasPath in sljedeceLasDatoteke)
+                        foreach (string lasPath in lokalneLasDatoteke)
                         {
                             engine.PopuniRaster(lasPath, raster, progress, postavke);
                         }
                     }
                     else
                     {
-                        raster = engine.PripremiRaster(sljedeciLasInfo, postavke);
-                        engine.PopuniRaster(sljedecePutanjaLas, raster, progress, postavke);
+                        raster = engine.PripremiRaster(lokalniLasInfo, postavke);
+                        engine.PopuniRaster(lokalnaPutanjaLas, raster, progress, postavke);
                     }
                 });
 
