@@ -1029,9 +1029,12 @@ namespace Net
         /// <summary>
         /// Вычисление значений коэффициентов в уравнении линии. 
         /// </summary>
-        public void Implicit(double A, double B, double C)
+        public void Implicit(ref double A, ref double B, ref double C)
         {
-            NStruct.MbLineImplicit(NPtr, &A, &B, &C);
+            // The coefficients are pinned so that the native call writes them into the caller's
+            // variables.
+            fixed (double* __A = &A, __B = &B, __C = &C)
+                NStruct.MbLineImplicit(NPtr, __A, __B, __C);
         }
 
         /// <summary>
