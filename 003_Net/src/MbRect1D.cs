@@ -262,10 +262,11 @@ namespace Net
         }
         
         
-        public void SetInR(Net.MbRect1D prm_0)
+        public void SetInR(ref double prm_0)
         {
-            var __arg0 = prm_0?.NativePtr ?? IntPtr.Zero;
-            Net.MbRect1D.NStruct.MbRect1DSetInR((IntPtr)NPtr, (__arg0 != IntPtr.Zero) ? (double*)(__arg0) : null);
+            // The native side takes the value by address, so the caller's variable is pinned.
+            fixed (double* __arg0 = &prm_0)
+                Net.MbRect1D.NStruct.MbRect1DSetInR((IntPtr)NPtr, __arg0);
         }
         /// <param name="prm_0">constant C3D.MbRect1D& reference</param>
         public void SetInRect(MbRect1D prm_0)
