@@ -1381,16 +1381,16 @@ namespace Net
         }
 
         /// <summary>
-        /// Both outputs start at zero and are passed to native code by address. Whatever the native
-        /// side leaves in them is returned.
+        /// The caller's parameters are passed to native code by address. Whatever the native side
+        /// leaves in them, checked against the surface range, is returned.
         /// </summary>
-        public void CheckSurfParams(out double u, out double v)
+        public void CheckSurfParams(ref double u, ref double v)
         {
             unsafe
             {
-                double uLoc_marshalled = default;
-                double vLoc_marshalled = default;
-                // Locals are used because out parameters cannot be passed by address without
+                double uLoc_marshalled = u;
+                double vLoc_marshalled = v;
+                // Locals are used because ref parameters cannot be passed by address without
                 // pinning.
                 NStruct.MbSplineSurfaceCheckSurfParamsPrmsDoubleDoubleConst(NPtr, &uLoc_marshalled, &vLoc_marshalled);
                 u = uLoc_marshalled;
