@@ -57,18 +57,17 @@ namespace Net
         /// <param name="way">Modification type.</param>
         /// <param name="radius">Radius of parameters for modification.</param>
         /// <param name="faces">Collected faces.</param>
-        public static MbResultType CollectFacesForModification(MbFaceShell shell, MbeModifyingType way, double radius, RparrayMbFace faces)
+        public static void CollectFacesForModification(MbFaceShell shell, MbeModifyingType way, double radius, RparrayMbFace faces)
         {
             var __shell = shell == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase) shell;
             var __faces = faces == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase) faces;
             // The faces array is filled in place by native code, so the caller must pass a live
             // RparrayMbFace; passing null sends a null reference target to native code.
-            var __ret = NStruct.ActionDirectCollectFacesForModificationPrmsMbFaceShellMbeModifyingTypeDoubleRparrayMbFace(__shell, way, radius, __faces);
+            NStruct.ActionDirectCollectFacesForModificationPrmsMbFaceShellMbeModifyingTypeDoubleRparrayMbFace(__shell, way, radius, __faces);
             // faces is kept alive as well as shell because native code writes into it during the
             // call.
             GC.KeepAlive(faces);
             GC.KeepAlive(shell);
-            return __ret;
         }
 
         /// <summary>
@@ -337,7 +336,7 @@ namespace Net
             internal static extern unsafe MbResultType ActionDirectTransformedSolid(global::System.IntPtr solid, MbeCopyMode sameShell, global::System.IntPtr p, global::System.IntPtr names, global::System.IntPtr* result);
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", EntryPoint = "action_direct_collect_faces_for_modification_prms_mb_face_shell_mbe_modifying_type_double_rparray_mb_face", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-            internal static extern MbResultType ActionDirectCollectFacesForModificationPrmsMbFaceShellMbeModifyingTypeDoubleRparrayMbFace(global::System.IntPtr shell, MbeModifyingType way, double radius, global::System.IntPtr faces);
+            internal static extern void ActionDirectCollectFacesForModificationPrmsMbFaceShellMbeModifyingTypeDoubleRparrayMbFace(global::System.IntPtr shell, MbeModifyingType way, double radius, global::System.IntPtr faces);
             [SuppressUnmanagedCodeSecurity]
             [DllImport("capi", EntryPoint = "action_direct_modified_solid", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
             internal static extern MbResultType ActionDirectModifiedSolid(global::System.IntPtr solid, MbeCopyMode sameShell, global::System.IntPtr @params, global::System.IntPtr results);
