@@ -304,30 +304,30 @@ namespace Net
         public BtreeNode GetFirstTree()
         {
             var __ret = NStruct.IntervalConstNodeGetFirstTree(NPtr);
-            // The returned wrapper is an owner, so its native tree is destroyed when the wrapper
-            // is released, and the link to this node keeps the node alive for at least as long as
-            // the tree wrapper.
-            return BtreeNode.CreateByNative(__ret,this, true);
+            // The returned wrapper is a non-owning view of the node's own tree, so releasing it
+            // leaves the tree to the node, and the link to this node keeps the node alive for at
+            // least as long as the tree wrapper.
+            return BtreeNode.CreateByNative(__ret,this, false);
         }
 
         public BtreeNode GetSecondTree()
         {
             var __ret = NStruct.IntervalConstNodeGetSecondTree(NPtr);
-            return BtreeNode.CreateByNative(__ret,this, true);
+            return BtreeNode.CreateByNative(__ret,this, false);
         }
 
         public BtreeNode SetFirstTree()
         {
             var __ret = NStruct.IntervalConstNodeSetFirstTree(NPtr);
-            // The wrapper returned here is created as an owner with a link to this node, the same
-            // way as the tree getters above.
-            return BtreeNode.CreateByNative(__ret,this, true);
+            // The wrapper returned here is created as a non-owning view with a link to this node,
+            // the same way as the tree getters above.
+            return BtreeNode.CreateByNative(__ret,this, false);
         }
 
         public BtreeNode SetSecondTree()
         {
             var __ret = NStruct.IntervalConstNodeSetSecondTree(NPtr);
-            return BtreeNode.CreateByNative(__ret,this, true);
+            return BtreeNode.CreateByNative(__ret,this, false);
         }
 
         #region Dynamic Calls
