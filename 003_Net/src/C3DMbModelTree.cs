@@ -71,9 +71,9 @@ namespace Net
         // internal namespace 'Net'
         public Net.C3DIembodimentTree GetEmbodimentsTree()
         {
-            // Wrapped as owned and linked to this tree, so releasing the result destroys that
-            // native object.
-            var __ret = Net.C3DIembodimentTree.CreateByNative(NStruct.C3DMbModelTreeGetEmbodimentsTree(NPtr), this, true);
+            // Wrapped as a non-owning view linked to this tree: the embodiments tree stays the
+            // model tree's, so releasing the result does not destroy it.
+            var __ret = Net.C3DIembodimentTree.CreateByNative(NStruct.C3DMbModelTreeGetEmbodimentsTree(NPtr), this, false);
             return __ret;
         }
         
