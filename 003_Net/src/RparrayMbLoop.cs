@@ -278,14 +278,17 @@ namespace Net
         
         public void Clear()
         {
-            // Size drops to zero without reallocation, per SetSize. Element objects are left to
-            // the disposal loop below.
+            // Size drops to zero without reallocation, per SetSize. The cached wrappers are left to
+            // the loop below.
             this.SetSize(0);
-            // Every wrapper handed out or inserted through this collection is disposed. References
-            // to them held elsewhere must not be used after Clear.
+            // Wrappers that do not own their element, such as those the indexer handed out, are
+            // disposed, so references to them held elsewhere must not be used after Clear. An
+            // owning item the caller inserted stays the caller's: the array does not own its
+            // elements.
             foreach (var it in WrapObjs)
             {
-                it.Value.Dispose();
+                if (!it.Value.owner)
+                    it.Value.Dispose();
             }
             WrapObjs.Clear();
         }
