@@ -316,13 +316,15 @@ namespace Net
             return __ret;
         }
 
-        public static void CalculateUv(MbCurve curve1, MbCurve curve2, double u, double v)
+        public static void CalculateUv(MbCurve curve1, MbCurve curve2, out double u, out double v)
         {
             var __curve1 = curve1 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase)curve1;
             var __curve2 = curve2 == null ? global::System.IntPtr.Zero : (global::System.IntPtr)(NetBase)curve2;
             var __u = new double();
             var __v = new double();
             NStruct.AlgCurveDistanceCalculateUv(__curve1, __curve2, &__u, &__v);
+            u = __u;
+            v = __v;
             GC.KeepAlive(curve2);
             GC.KeepAlive(curve1);
         }
