@@ -1572,15 +1572,17 @@ namespace Net
         /// <summary>
         ///<para>Ближайшая проекция.</para>
         /// </summary>
-        public bool NearPointProjection(Net.MbCartPoint3D pnt, double u, double v, bool ext, Net.MbRect2D uvRange)
+        public bool NearPointProjection(Net.MbCartPoint3D pnt, ref double u, ref double v, bool ext, Net.MbRect2D uvRange)
         {
-            // u and v are passed by address as starting values for the native search.
+            // u and v are pinned and passed by address: they are the starting values for the
+            // native search and receive the projection.
             var __arg0 = ReferenceEquals(pnt, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(Net.NetBase)pnt;
-            var __arg1 = &u;
-            var __arg2 = &v;
             var __arg4 = ReferenceEquals(uvRange, null) ? global::System.IntPtr.Zero : (global::System.IntPtr)(Net.NetBase)uvRange;
-            var __ret = __Internal.MbLoftedSurfaceNearPointProjection((NPtr), (__arg0), (__arg1), (__arg2), ext, (__arg4));
-            return __ret;
+            fixed (double* __arg1 = &u, __arg2 = &v)
+            {
+                var __ret = __Internal.MbLoftedSurfaceNearPointProjection((NPtr), (__arg0), (__arg1), (__arg2), ext, (__arg4));
+                return __ret;
+            }
         }
 
         /// <summary>
@@ -1637,12 +1639,12 @@ namespace Net
         /// <summary>
         ///<para>Корректирует параметры.</para>
         /// </summary>
-        public void CheckSurfParams(double u, double v)
+        public void CheckSurfParams(ref double u, ref double v)
         {
-            // Passes the addresses of the local copies of u and v, as the export requires.
-            var __arg0 = &u;
-            var __arg1 = &v;
-            __Internal.MbLoftedSurfaceCheckSurfParams((NPtr), (__arg0), (__arg1));
+            // Passes the addresses of the caller's u and v, pinned, so the corrected values reach
+            // the caller.
+            fixed (double* __arg0 = &u, __arg1 = &v)
+                __Internal.MbLoftedSurfaceCheckSurfParams((NPtr), (__arg0), (__arg1));
         }
 
         /// <summary>
