@@ -42,9 +42,9 @@ namespace Net
                 }
                 else
                 {
-                    // A new wrapper is built with no link and with the owner flag set, then cached
-                    // under its native pointer.
-                    var obj = MbCurveVestige.CreateByNative(tPtr, null, true);
+                    // A new wrapper is built as a non-owning view linked to this array, which still
+                    // holds the element, then cached under its native pointer.
+                    var obj = MbCurveVestige.CreateByNative(tPtr, this, false);
                     WrapObjs.Add(tPtr, obj);
                     return obj;
                 }
@@ -95,6 +95,12 @@ namespace Net
             if (tPtr == IntPtr.Zero)
             {
                 return;
+            }
+            // An element the array owned has no owner once detached, so it is destroyed here
+            // unless a cached wrapper, such as an owning item the caller inserted, owns it.
+            if (OwnsElem() && !(WrapObjs.TryGetValue(tPtr, out var cached) && cached.owner))
+            {
+                MbCurveVestige.CreateByNative(tPtr, null, true).Dispose();
             }
             if (WrapObjs.ContainsKey(tPtr))
             {
