@@ -450,9 +450,9 @@ public class ParrayMbArc : NetBase, System.Collections.Generic.ICollection<MbArc
             var __native = NStruct.ParrayMbArcGetElem (NPtr, (ulong)index);
             if (WrapObjs.ContainsKey(__native))
                 return WrapObjs[__native];
-            // New wrappers made here are created with owner set to true and no link. The cache
-            // keeps them so that later reads return this same object.
-            var ret = MbArc.CreateByNative(__native, null, true);
+            // New wrappers made here are non-owning views linked to this array, which still holds
+            // the element. The cache keeps them so that later reads return this same object.
+            var ret = MbArc.CreateByNative(__native, this, false);
             WrapObjs.Add(__native, ret);
             return ret;
         }
@@ -504,6 +504,10 @@ public class ParrayMbArc : NetBase, System.Collections.Generic.ICollection<MbArc
         var __native = NStruct.ParrayMbArcDetachInd (NPtr, index);
         if (__native == IntPtr.Zero)
             return;
+        // An element the array owned has no owner once detached, so it is destroyed here unless a
+        // cached wrapper, such as an owning item the caller inserted, owns it.
+        if (OwnsElem() && !(WrapObjs.TryGetValue(__native, out var cached) && cached.owner))
+            MbArc.CreateByNative(__native, null, true).Dispose();
         // Elements that were never read through the indexer or Insert have no cache entry, hence
         // the check before removing.
         if (WrapObjs.ContainsKey(__native))
@@ -945,7 +949,8 @@ public class ParrayMbContour : NetBase, global::System.Collections.Generic.IColl
 
     /// <summary>
     /// Indices from Count upward throw before any native call is made. Otherwise the cached wrapper
-    /// is returned, or a new one is created with owner set to true and stored in the cache.
+    /// is returned, or a new non-owning view linked to this array is created and stored in the
+    /// cache.
     /// </summary>
     public MbContour this[int index]
     {
@@ -956,7 +961,7 @@ public class ParrayMbContour : NetBase, global::System.Collections.Generic.IColl
             var __native = NStruct.ParrayMbContourGetElem (NPtr, (ulong)index);
             if (WrapObjs.ContainsKey(__native))
                 return WrapObjs[__native];
-            var ret = MbContour.CreateByNative(__native, null, true);
+            var ret = MbContour.CreateByNative(__native, this, false);
             WrapObjs.Add(__native, ret);
             return ret;
         }
@@ -1007,6 +1012,10 @@ public class ParrayMbContour : NetBase, global::System.Collections.Generic.IColl
         var __native = NStruct.ParrayMbContourDetachInd (NPtr, index);
         if (__native == IntPtr.Zero)
             return;
+        // An element the array owned has no owner once detached, so it is destroyed here unless a
+        // cached wrapper, such as an owning item the caller inserted, owns it.
+        if (OwnsElem() && !(WrapObjs.TryGetValue(__native, out var cached) && cached.owner))
+            MbContour.CreateByNative(__native, null, true).Dispose();
         if (WrapObjs.ContainsKey(__native))
             WrapObjs.Remove(__native);
     }
