@@ -295,9 +295,10 @@ namespace Net
                 }
                 else
                 {
-                    // New wrappers are created as owners of the element pointer. The cache keeps
-                    // them alive for as long as the element stays in this collection.
-                    MbAnnCurves p = MbAnnCurves.CreateByNative((System.IntPtr)native, null, true);
+                    // New wrappers are non-owning views linked to this collection, as the array does
+                    // not own its elements. The cache keeps them alive for as long as the element
+                    // stays in this collection.
+                    MbAnnCurves p = MbAnnCurves.CreateByNative((System.IntPtr)native, this, false);
                     WrapObjs.Add(native, p);
                     return p;
                 }
@@ -328,13 +329,14 @@ namespace Net
 
         public void Clear()
         {
-            // The native size is set to zero first. The cached wrappers are then disposed, which
-            // frees their element objects through the owner flag.
+            // The native size is set to zero first. The cached wrappers that do not own their
+            // element are then disposed; an owning item the caller inserted stays the caller's.
             SetSize(0);
 
             foreach (var p in WrapObjs)
             {
-                p.Value.Dispose();
+                if (!p.Value.owner)
+                    p.Value.Dispose();
             }
 
             // Emptying the cache means later reads build fresh wrappers rather than return

@@ -149,9 +149,9 @@ namespace Net
                 if (WrapObjs.ContainsKey(ptr0))
                     return WrapObjs[ptr0];
 
-                // A wrapper made here has no link and owns its native face. Clear disposes it
-                // through WrapObjs.
-                var wrapped = Net.MbFace.CreateByNative(ptr0, null, true);
+                // A wrapper made here is linked to this array and does not own its native face,
+                // which stays its owner's. Clear disposes it through WrapObjs.
+                var wrapped = Net.MbFace.CreateByNative(ptr0, this, false);
                 WrapObjs.Add(ptr0, wrapped);
                 return wrapped;
             }
@@ -184,14 +184,16 @@ namespace Net
             Insert((int) size(), item);
         }
         /// <summary>
-        /// The native size drops to zero first. Every cached wrapper is then disposed and the cache
-        /// emptied, so no wrapper outlives its slot in the cache.
+        /// The native size drops to zero first. Every cached wrapper that does not own its face is
+        /// then disposed and the cache emptied; an owning item the caller inserted stays the
+        /// caller's, as the array does not own its elements.
         /// </summary>
         public void Clear()
         {
             SetSize(0);
             foreach(var v in WrapObjs)
-                v.Value.Dispose();
+                if (!v.Value.owner)
+                    v.Value.Dispose();
             WrapObjs.Clear();
         }
         /// <summary>
