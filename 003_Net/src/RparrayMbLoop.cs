@@ -50,7 +50,7 @@ namespace Net
                     return WrapObjs[__ret];
                 }
                 // A new wrapper is linked to this array and does not own the element. It is
-                // disposed by Clear together with the rest of the cache.
+                // disposed by Clear together with the other non-owning wrappers in the cache.
                 MbLoop __result0 = global::Net.MbLoop.CreateByNative(__ret, this, false);
                 WrapObjs.Add(__ret, __result0);
                 return __result0;
@@ -62,7 +62,8 @@ namespace Net
         
         /// <summary>
         /// Cache of wrappers keyed by native element pointer. It is filled by the indexer and by a
-        /// successful Insert, trimmed by RemoveAt, and emptied and disposed by Clear.
+        /// successful Insert, trimmed by RemoveAt, and emptied by Clear, which disposes its
+        /// non-owning wrappers.
         /// </summary>
         private global::System.Collections.Generic.Dictionary<IntPtr, MbLoop> WrapObjs = new global::System.Collections.Generic.Dictionary<IntPtr, MbLoop>();
         
